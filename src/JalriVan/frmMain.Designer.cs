@@ -1,0 +1,660 @@
+namespace JalriVan {
+    using BrightIdeasSoftware;
+    using EpServerEngine;
+    using EpLibrary;
+    using EpServerEngine.Group;
+    using System.Drawing;
+    using System;
+    using System.Net.Sockets;
+    using System.Data;
+    using AutoUpdaterDotNET;
+    using System.Diagnostics;
+    using System.IO;
+    using EpLibrary.cs;
+    using System.Windows.Forms;
+    using System.Net;
+    using ListViewPrinter;
+    using System.Drawing.Printing;
+
+    public partial class frmMain {
+
+        private void lstUsers_CellToolTipShowing(object sender, ToolTipShowingEventArgs e) {
+            Sessions.Session d = (Sessions.Session)e.Model;
+            TimeSpan elapsed = DateTime.Now - d.StartTime;
+
+            e.IsBalloon = true;
+            e.StandardIcon = ToolTipControl.StandardIcons.Info;
+
+            if (d.Status == Sessions.Session.STATUS.CONNECTED && d.Account_Type != Accounts.ACCOUNT_TYPE.ADMIN) {
+
+                if(d.Account_Type == Accounts.ACCOUNT_TYPE.FREE) {
+                    e.Title = String.Format(Resources.lstUsers_ToolTip_01, d.Account_Login);
+                    e.Text = String.Format(Resources.lstUsers_ToolTip_02, elapsed.ToString(Resources.GENERIC_DATE_4));
+                } else 
+                if(d.Account_Type == Accounts.ACCOUNT_TYPE.POSTPAY) {
+                    TimeSpan tp = DateTime.Now - d.UpdateTime;
+                    decimal vm = d.Hour_value / 60;
+                    decimal actual_tp = (d.CreditUsed + (Convert.ToDecimal(Math.Floor(tp.TotalMinutes)) * vm));
+
+                    e.Title = String.Format(Resources.lstUsers_ToolTip_03, d.Account_Login);
+                    e.Text = String.Format(Resources.lstUsers_ToolTip_04, elapsed.ToString(Resources.GENERIC_DATE_4), actual_tp);
+                    return;
+                } else {
+
+                    TimeSpan tp = DateTime.Now - d.UpdateTime;
+                    decimal vm = d.Hour_value / 60;
+                    decimal actual_tp = (d.CreditUsed + (Convert.ToDecimal(Math.Floor(tp.TotalMinutes)) * vm));
+
+                    actual_tp = Math.Round((Convert.ToInt32(Math.Floor(elapsed.TotalMinutes)) * vm), 2, MidpointRounding.ToEven);
+
+                    e.Title = String.Format(Resources.lstUsers_ToolTip_05, d.Account_Login);
+                    e.Text = String.Format(Resources.lstUsers_ToolTip_06, elapsed.ToString(Resources.GENERIC_DATE_4), actual_tp, (d.Credit + d.Bonus) - actual_tp);
+
+                    try {
+                        TimeSpan remaining_time = TimeSpan.FromMinutes((Convert.ToDouble((d.Credit + d.Bonus) / vm) - elapsed.TotalMinutes));
+
+                        int hours = (int)remaining_time.TotalHours;
+                        int minutes = remaining_time.Minutes;
+                        int seconds = remaining_time.Seconds;
+
+                        if (hours < 0) { hours = 0; }
+                        if (minutes < 0) { minutes = 0; }
+                        if (seconds < 0) { seconds = 0; }
+
+                        e.Text += String.Format(Resources.lstUsers_ToolTip_07, hours, minutes, seconds);
+
+                        e.Text += String.Format(Resources.lstUsers_ToolTip_08);
+                    } catch { }
+                }
+            } else {
+                if (d.Status == Sessions.Session.STATUS.DISCONNECTED && d.Account_Type == Accounts.ACCOUNT_TYPE.POSTPAY) {
+                    e.Title = String.Format(Resources.lstUsers_ToolTip_03, d.Account_Login);
+                    e.Text = String.Format(Resources.lstUsers_ToolTip_09, d.CreditUsed);
+                }
+            }
+        }
+
+        private void lstUsers_FormatRow(object sender, FormatRowEventArgs e) {
+            Sessions.Session d = e.Model as Sessions.Session;
+
+            if (d != null) {
+                if(d.Account_Type == Accounts.ACCOUNT_TYPE.POSTPAY && d.Status == Sessions.Session.STATUS.DISCONNECTED) {
+                    e.Item.BackColor = Color.FromArgb(253, 249, 247);
+                    e.Item.ForeColor = Color.FromArgb(229, 77, 66);
+                } else {
+                    e.Item.BackColor = Color.White;
+                    e.Item.ForeColor = Color.DimGray;
+                }
+            }
+        }
+
+        private void lstUsers_DoubleClick(object sender, EventArgs e) {
+            
+            Sessions.Session d = lstUsers.SelectedObject as Sessions.Session;
+
+            if (d != null) {
+                if(d.Account_Type == Accounts.ACCOUNT_TYPE.POSTPAY && d.Status == Sessions.Session.STATUS.DISCONNECTED) {
+                    DataRow account = objAccounts.SelectAccountByID(d.Account_Id).Tables[0].Rows[0];
+
+                    frmPay2 frm = new frmPay2(d.CreditUsed, Convert.ToInt32(account[Resources.TABLE_ACCOUNTS_CATEGORY_ID]), d.Account_Login, Convert.ToBoolean(account[Resources.TABLE_ACCOUNTS_BONUS_DAILY_INACTIVE]));
+                    frm.ShowDialog();
+
+                    if (frm.pay_confirm) {
+
+                        if (frm._total_debit > 0) {
+                            decimal limit_debit = 0;
+
+                            if (!account.IsNull(Resources.TABLE_ACCOUNTS_DEBIT_LIMIT)) {
+                                limit_debit = Convert.ToDecimal(Crypt.GetCrypt(CryptAlgo.SHA1, Convert.ToString(account[Resources.TABLE_ACCOUNTS_DEBIT_LIMIT]), Globals.crypt_key, CryptType.DECRYPT));
+                            }
+
+                            if(limit_debit < 0) {
+                                limit_debit = 0;
+                            }
+
+                            objAccounts.AddDebit(d.Account_Id, frm._total_debit, limit_debit);
+                        }
+                        
+                        objTransactions.AddPostPayTransaction(d.Account_Id, d.CreditUsed, frm._discount_value, frm._total_pay, frm._total_debit);
+
+                        RemoveList(lstUsers, d);
+                        objSessions.RemoveUserLogged(d, false);
+
+                        objSessions.ForceDeleteSession(d);
+                    }
+                } else if (d.Account_Type == Accounts.ACCOUNT_TYPE.NORMAL && d.Status == Sessions.Session.STATUS.CONNECTED) {
+
+                    DataRow account = objAccounts.SelectAccountByID(d.Account_Id).Tables[0].Rows[0];
+
+                    frmAddCredit add_credit = new frmAddCredit(account);
+                    add_credit.ShowDialog();
+                }
+            }
+        }
+
+        private void button5_Click(object sender, EventArgs e) {
+
+            frmLogin frm = new frmLogin() {ControlBox = false };
+
+            frm.ShowDialog();
+
+            UpdateEmployerAccess();
+        }
+
+        private void loginStationActionMenu_Click(object sender, EventArgs e) {
+            frmFindAccount objFindAccount = new frmFindAccount();
+            objFindAccount.AccountSelectedCallBack += ObjFindAccount_AccountSelectedCallBack;
+            objFindAccount.ShowDialog();
+        }
+
+        private void ObjFindAccount_AccountSelectedCallBack(DataRow dr) {
+
+
+            decimal dCredit = 0;
+            decimal dBonus = 0;
+            objAccounts.GetCreditAndBonus(Convert.ToInt32(dr[Resources.TABLE_ACCOUNTS_ID]), out dCredit, out dBonus);
+
+            if (!Convert.ToBoolean(dr[Resources.TABLE_ACCOUNTS_IS_POSTPAY]) && !Convert.ToBoolean(dr[Resources.TABLE_ACCOUNTS_IS_ADMIN])) {
+                if (dCredit + dBonus <= 0) {
+                    MessageBox.Show(Resources.USER_CREDIT_NOTALLOW, Resources.MESSAGE_WARNING, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    return;
+                }
+            }
+
+            Stations.Station d = lstStations.SelectedObject as Stations.Station;
+
+            if (d != null) {
+                if (d.Status == Stations.Station.STATION_STATUS.ONLINE) {
+                    string login = Crypt.GetCrypt(CryptAlgo.SHA1, Convert.ToString(dr[Resources.TABLE_ACCOUNTS_LOGIN]), Globals.crypt_key, CryptType.DECRYPT);
+                    CheckLogin(Convert.ToString(dr[Resources.TABLE_ACCOUNTS_SESSION]), login, d.Socket, d);
+                } else {
+                    MessageBox.Show(Resources.MESSAGE_STATION_OFFLINE, Resources.MESSAGE_WARNING, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                }
+            } else {
+                MessageBox.Show(Resources.MESSAGE_STATION_OFFLINE, Resources.MESSAGE_WARNING, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+            }
+        }
+
+        private void logoutStationActionMenu_Click(object sender, EventArgs e) {
+
+            Stations.Station d = lstStations.SelectedObject as Stations.Station;
+
+            if (d != null) {
+                if (MessageBox.Show(Resources.FMAIN_LOGOFF_01 + d.Name.ToUpper() + Resources.QUESTION_1, Resources.MESSAGE_SESSION, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes) {
+
+                    if (d.Status > Stations.Station.STATION_STATUS.ONLINE) {
+                        objNetworkServer.SendMessage(d.Socket, COMMAND.LOGOUT, Resources.EMPTY, Resources.EMPTY, Resources.EMPTY, Resources.EMPTY, Resources.EMPTY);
+                    } else {
+                        MessageBox.Show(Resources.FMAIN_LOGOFF_02, Resources.MESSAGE_WARNING, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    }
+                }
+            }
+        }
+
+        private void openUrlStationActionMenu_Click(object sender, EventArgs e) {
+
+            Stations.Station d = lstStations.SelectedObject as Stations.Station;
+
+            if (d != null && d.Status > Stations.Station.STATION_STATUS.ONLINE) {
+                frmOpenURL obj = new frmOpenURL(d);
+                obj.ShowDialog();
+            }
+        }
+
+        private void volumeControlStationActionMenu_Click(object sender, EventArgs e) {
+
+            Stations.Station d = lstStations.SelectedObject as Stations.Station;
+
+            if (d != null && d.Status != Stations.Station.STATION_STATUS.OFFLINE) {
+                objNetworkServer.SendMessage(d.Socket, COMMAND.GET_VOLUME_CONTROL, Resources.EMPTY, Resources.EMPTY, Resources.EMPTY, Resources.EMPTY, Resources.EMPTY);
+            }
+        }
+
+        private void addSalesButton_Click(object sender, EventArgs e) {
+            frmSales objSales = new frmSales(-1);
+            objSales.ShowDialog();
+        }
+
+        private void lstUsers_CellRightClick(object sender, CellRightClickEventArgs e) {
+            Sessions.Session d = lstUsers.SelectedObject as Sessions.Session;
+
+            if (d != null && d.Status == Sessions.Session.STATUS.CONNECTED) {
+
+                lstUsers.ContextMenuStrip = menuUsers;
+
+                if (d.IsTicket) {
+                    this.menuUsers.Items["OpenUserAccount"].Enabled = false;
+                    this.menuUsers.Items["addUserCredit"].Enabled = false;
+                } else {
+                    menuUsers.Items["OpenUserAccount"].Enabled = true;
+                    menuUsers.Items["addUserCredit"].Enabled = true;
+                }
+            } else {
+                lstUsers.ContextMenuStrip = null;
+            }
+        }
+
+        private void menuUsers_Closed(object sender, ToolStripDropDownClosedEventArgs e) {
+            lstUsers.ContextMenuStrip = null;
+        }
+
+        private void stopUserAccess_Click(object sender, EventArgs e) {
+            Sessions.Session d = lstUsers.SelectedObject as Sessions.Session;
+
+            if (d != null && MessageBox.Show(Resources.FMAIN_CLOSESESSION_01 + d.Account_Login.ToUpper() + Resources.QUESTION_1, Resources.MESSAGE_SESSION, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes) {
+                Stations.Station station = this.objStations.GetStation(d.Station_Udid);
+
+                if(station.Status > Stations.Station.STATION_STATUS.ONLINE) {
+                    objNetworkServer.SendMessage(station.Socket, COMMAND.LOGOUT, Resources.EMPTY, Resources.EMPTY, Resources.EMPTY, Resources.EMPTY, Resources.EMPTY);
+                } else {
+                    MessageBox.Show(Resources.FMAIN_CLOSESESSION_02, Resources.MESSAGE_WARNING, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                }
+            }
+        }
+
+        private void stopAllUserAccess_Click(object sender, EventArgs e) {
+            if(MessageBox.Show(Resources.FMAIN_STOPALLSESSION, Resources.MESSAGE_SESSION, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes) {
+                foreach (Stations.Station s in lstStations.Objects) {
+                    if(s.Status > Stations.Station.STATION_STATUS.ONLINE) {
+                        objNetworkServer.SendMessage(s.Socket, COMMAND.LOGOUT, Resources.EMPTY, Resources.EMPTY, Resources.EMPTY, Resources.EMPTY, Resources.EMPTY);
+                    }
+                }
+            }
+        }
+
+        private void OpenUserAccount_Click(object sender, EventArgs e) {
+            Sessions.Session d = lstUsers.SelectedObject as Sessions.Session;
+
+            if (d != null) {
+                frmAccounts objAccount = new frmAccounts(d.Account_Id);
+                objAccount.ShowDialog();
+            }
+        }
+
+        private void AddUserSale_Click(object sender, EventArgs e) {
+            Sessions.Session d = lstUsers.SelectedObject as Sessions.Session;
+
+            if (d != null) {
+                frmSales objSales = new frmSales(d.Account_Id);
+                objSales.ShowDialog();
+            }
+        }
+
+        private void addUserCredit_Click(object sender, EventArgs e) {
+            Sessions.Session d = lstUsers.SelectedObject as Sessions.Session;
+
+            if (d != null) {
+                DataRow account = objAccounts.SelectAccountByID(d.Account_Id).Tables[0].Rows[0];
+
+                frmAddCredit add_credit = new frmAddCredit(account);
+                add_credit.ShowDialog();
+            }
+        }
+
+        private void statsButton_Click(object sender, EventArgs e) {
+            frmStats frmStats = new frmStats();
+            frmStats.ShowDialog();
+        }
+
+        private void timerCheckDate_Tick(object sender, EventArgs e) {
+            DateTime data_agora = DateTime.Now;
+            TimeSpan diferenca = data_agora - this.current_date;
+
+            if (diferenca.TotalMinutes <= -1 || diferenca.TotalMinutes >= 2) {
+
+                if(objSessions.ExistUserLogged()) {
+                    timerBrokenSessions.Stop();
+                    timerCheckDate.Stop();
+                    timerCheckStations.Stop();
+                    timerSessions.Stop();
+
+                    Settings.SetDateError(true);
+                    MessageBox.Show(Resources.MESSAGE_ERROR_DATETIME + current_date.ToString() + Environment.NewLine + Environment.NewLine + Resources.MESSAGE_ERROR_DATETIME_02, Resources.MESSAGE_WARNING, MessageBoxButtons.OK, MessageBoxIcon.Stop);
+
+                    CloseServer();
+                    return;
+                } else {
+                    SaveLastUpdateDate(data_agora);
+                    return;
+                }
+            } else {
+                SaveLastUpdateDate(data_agora);
+            }
+        }
+
+        private void SaveLastUpdateDate(DateTime now) {
+            Settings.SaveLastUpdateDate(now);
+            this.current_date = now;
+        }
+
+        private void addRestrict_Click(object sender, EventArgs e) {
+            Stations.Station d = lstStations.SelectedObject as Stations.Station;
+
+            if (d != null && d.Status != Stations.Station.STATION_STATUS.OFFLINE) {
+                objNetworkServer.SendMessage(d.Socket, COMMAND.APPLY_RESTRICTIONS, Resources.EMPTY, Resources.EMPTY, Resources.EMPTY, Resources.EMPTY, Resources.EMPTY);
+            }
+        }
+
+        private void removeRestrict_Click(object sender, EventArgs e) {
+            Stations.Station d = lstStations.SelectedObject as Stations.Station;
+
+            if (d != null && d.Status != Stations.Station.STATION_STATUS.OFFLINE) {
+                objNetworkServer.SendMessage(d.Socket, COMMAND.REMOVE_RESTRICTIONS, Resources.EMPTY, Resources.EMPTY, Resources.EMPTY, Resources.EMPTY, Resources.EMPTY);
+            }
+        }
+
+        private void AddAllRestrict_Click(object sender, EventArgs e) {
+
+            if(MessageBox.Show(Resources.MESSAGE_APPLY_RESTRICT, Resources.MESSAGE_WARNING, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes) {
+                foreach (Stations.Station s in lstStations.Objects) {
+                    if(s.Status > Stations.Station.STATION_STATUS.ONLINE) {
+                        objNetworkServer.SendMessage(s.Socket, COMMAND.APPLY_RESTRICTIONS, Resources.EMPTY, Resources.EMPTY, Resources.EMPTY, Resources.EMPTY, Resources.EMPTY);
+                    }
+                }
+            }
+        }
+
+        private void removeAllRestrict_Click(object sender, EventArgs e) {
+
+            if (MessageBox.Show(Resources.MESSAGE_REMOVE_RESTRICT, Resources.MESSAGE_WARNING, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes) {
+                foreach (Stations.Station s in lstStations.Objects) {
+                    if (s.Status > Stations.Station.STATION_STATUS.ONLINE) {
+                        objNetworkServer.SendMessage(s.Socket, COMMAND.REMOVE_RESTRICTIONS, Resources.EMPTY, Resources.EMPTY, Resources.EMPTY, Resources.EMPTY, Resources.EMPTY);
+                    }
+                }
+
+            }
+        }
+
+        private void desligarEstaçãoToolStripMenuItem_Click(object sender, EventArgs e) {
+
+            if (MessageBox.Show(Resources.QUESTION_2, Resources.MESSAGE_WARNING, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes) {
+
+                Stations.Station d = lstStations.SelectedObject as Stations.Station;
+
+                if (d != null && d.Status != Stations.Station.STATION_STATUS.OFFLINE) {
+                    objNetworkServer.SendMessage(d.Socket, COMMAND.STATION_POWEROFF, Resources.EMPTY, Resources.EMPTY, Resources.EMPTY, Resources.EMPTY, Resources.EMPTY);
+                }
+            }
+
+        }
+
+        private void desligarTodasAsEstaçõesToolStripMenuItem_Click(object sender, EventArgs e) {
+
+            if (MessageBox.Show(Resources.QUESTION_3, Resources.MESSAGE_WARNING, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes) {
+                foreach (Stations.Station s in lstStations.Objects) {
+                    if (s.Status != Stations.Station.STATION_STATUS.OFFLINE) {
+                        objNetworkServer.SendMessage(s.Socket, COMMAND.STATION_POWEROFF, Resources.EMPTY, Resources.EMPTY, Resources.EMPTY, Resources.EMPTY, Resources.EMPTY);
+                    }
+                }
+            }
+
+        }
+
+        private void desligarTodasAsEstaçõesLivresToolStripMenuItem_Click(object sender, EventArgs e) {
+            if (MessageBox.Show(Resources.QUESTION_4, Resources.MESSAGE_WARNING, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes) {
+                foreach (Stations.Station s in lstStations.Objects) {
+                    if (s.Status == Stations.Station.STATION_STATUS.ONLINE) {
+                        objNetworkServer.SendMessage(s.Socket, COMMAND.STATION_POWEROFF, Resources.EMPTY, Resources.EMPTY, Resources.EMPTY, Resources.EMPTY, Resources.EMPTY);
+                    }
+                }
+            }
+        }
+
+        private void reiniciarComputadorSelecionadoToolStripMenuItem_Click(object sender, EventArgs e) {
+
+            if (MessageBox.Show(Resources.QUESTION_5, Resources.MESSAGE_WARNING, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes) {
+
+                Stations.Station d = lstStations.SelectedObject as Stations.Station;
+
+                if (d != null && d.Status != Stations.Station.STATION_STATUS.OFFLINE) {
+                    objNetworkServer.SendMessage(d.Socket, COMMAND.STATION_RESTART, Resources.EMPTY, Resources.EMPTY, Resources.EMPTY, Resources.EMPTY, Resources.EMPTY);
+                }
+            }
+        }
+
+        private void reiniciarTodosOsComputadoresToolStripMenuItem_Click(object sender, EventArgs e) {
+
+            if (MessageBox.Show(Resources.QUESTION_6, Resources.MESSAGE_WARNING, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes) {
+                foreach (Stations.Station s in lstStations.Objects) {
+                    if (s.Status != Stations.Station.STATION_STATUS.OFFLINE) {
+                        objNetworkServer.SendMessage(s.Socket, COMMAND.STATION_RESTART, Resources.EMPTY, Resources.EMPTY, Resources.EMPTY, Resources.EMPTY, Resources.EMPTY);
+                    }
+                }
+            }
+        }
+
+        private void reiniciarTodosOsComputadoresLIVRESToolStripMenuItem_Click(object sender, EventArgs e) {
+            if (MessageBox.Show(Resources.QUESTION_7, Resources.MESSAGE_WARNING, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes) {
+                foreach (Stations.Station s in lstStations.Objects) {
+                    if (s.Status == Stations.Station.STATION_STATUS.ONLINE) {
+                        objNetworkServer.SendMessage(s.Socket, COMMAND.STATION_RESTART, Resources.EMPTY, Resources.EMPTY, Resources.EMPTY, Resources.EMPTY, Resources.EMPTY);
+                    }
+                }
+            }
+        }
+
+        private void toolStripMenuItem5_Click(object sender, EventArgs e) {
+            if (MessageBox.Show(Resources.QUESTION_8, Resources.MESSAGE_WARNING, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes) {
+
+                Stations.Station d = lstStations.SelectedObject as Stations.Station;
+                if (d != null && d.Status != Stations.Station.STATION_STATUS.OFFLINE) {
+                    objNetworkServer.SendMessage(d.Socket, COMMAND.MONITOR_TURNOFF, Resources.EMPTY, Resources.EMPTY, Resources.EMPTY, Resources.EMPTY, Resources.EMPTY);
+                }
+            }
+        }
+
+        private void toolStripMenuItem6_Click(object sender, EventArgs e) {
+            if(MessageBox.Show(Resources.QUESTION_9, Resources.MESSAGE_WARNING, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes) {
+                foreach(Stations.Station s in lstStations.Objects) {
+                        if (s.Status != Stations.Station.STATION_STATUS.OFFLINE) {
+                        objNetworkServer.SendMessage(s.Socket, COMMAND.MONITOR_TURNOFF, Resources.EMPTY, Resources.EMPTY, Resources.EMPTY, Resources.EMPTY, Resources.EMPTY);
+                    }
+                }
+            }
+        }
+
+        private void toolStripMenuItem7_Click(object sender, EventArgs e) {
+            if(MessageBox.Show(Resources.QUESTION_10, Resources.MESSAGE_WARNING, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes) {
+                foreach (Stations.Station s in lstStations.Objects) {
+                    if (s.Status == Stations.Station.STATION_STATUS.ONLINE) {
+                        objNetworkServer.SendMessage(s.Socket, COMMAND.MONITOR_TURNOFF, Resources.EMPTY, Resources.EMPTY, Resources.EMPTY, Resources.EMPTY, Resources.EMPTY);
+                    }
+                }
+            }
+        }
+
+        private void ticketsButton_Click(object sender, EventArgs e) {
+            frmTicketSale frmTicketSale = new frmTicketSale();
+            frmTicketSale.ShowDialog();
+        }
+        private void printerButton_Click(object sender, EventArgs e) {
+            Button btnSender = (Button)sender;
+            Point ptLowerLeft = new Point(0, btnSender.Height);
+            ptLowerLeft = btnSender.PointToScreen(ptLowerLeft);
+            this.menuPrint.Show(ptLowerLeft);
+        }
+
+        private void relatórioDeVendaToolStripMenuItem_Click(object sender, EventArgs e) {
+            frmReport_TotalSales frm = new frmReport_TotalSales();
+            frm.ShowDialog();
+        }
+
+        private void lstPrint_FormatRow(object sender, FormatRowEventArgs e) {
+            PrinterMonitor.PrintJobDetails d = e.Model as PrinterMonitor.PrintJobDetails;
+
+            if (d != null) {
+                if (d.JobStatus == PrinterMonitor.PrintJobDetails.JOB_TYPE.PAUSED || d.JobStatus == PrinterMonitor.PrintJobDetails.JOB_TYPE.SPOOL) {
+                    e.Item.ForeColor = Color.FromArgb(64, 64,64);
+                } else {
+                    e.Item.ForeColor = Color.Gray;
+                }
+            }
+        }
+
+        private void wakeUpOnLanSelected_Click(object sender, EventArgs e) {
+
+            if(MessageBox.Show(Resources.FMAIN_WAKEUPONLAN_01, Resources.MESSAGE_WARNING, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes) {
+
+                Stations.Station d = lstStations.SelectedObject as Stations.Station;
+
+                if (d != null && d.Status != Stations.Station.STATION_STATUS.OFFLINE) {
+                    WakeUpOnLan.WaKeUpWithMacAddress(d.MacAddress);
+                }
+            }
+        }
+
+        private void wakeUpOnLanAll_Click(object sender, EventArgs e) {
+
+            if (MessageBox.Show(Resources.FMAIN_WAKEUPONLAN_02, Resources.MESSAGE_WARNING, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes) {
+                foreach (Stations.Station d in lstStations.Objects) {
+                    if (d.Status != Stations.Station.STATION_STATUS.OFFLINE) {
+                        WakeUpOnLan.WaKeUpWithMacAddress(d.MacAddress);
+                    }
+                }
+            }
+        }
+
+        private void remoteControlActionMenu_Click(object sender, EventArgs e) {
+
+            Stations.Station d = lstStations.SelectedObject as Stations.Station;
+
+            if (d != null && d.Status >= Stations.Station.STATION_STATUS.ONLINE) {
+
+                if (MessageBox.Show(Resources.FMAIN_REMOTE_CONTROL, Resources.MESSAGE_WARNING, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes) {
+
+                    if(d.Status >= Stations.Station.STATION_STATUS.ONLINE) {
+
+                        IPAddress station_ip;
+
+                        if (File.Exists(Resources.ROOT_SYSTEM + FolderHelper.GetModuleFileDirectory() + Resources.FILENAME_VNC_DESKTOP) == false && IPAddress.TryParse(Convert.ToString(d.IpAddress), out station_ip)) {
+                            Process objTeamViewer = new Process();
+                            objTeamViewer.EnableRaisingEvents = false;
+                            objTeamViewer.StartInfo.UseShellExecute = false;
+                            objTeamViewer.StartInfo.FileName = FolderHelper.GetModuleFileDirectory() + Resources.FILENAME_TEAMVIEWER;
+                            objTeamViewer.StartInfo.Arguments = Resources.LOGOFF_ARGS_01 + station_ip.ToString() + Resources.LOGOFF_ARGS_02;
+                            objTeamViewer.Start();
+                        }
+                    } else {
+                        MessageBox.Show(Resources.MESSAGE_STATION_OFFLINE, Resources.MESSAGE_WARNING, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                    }
+                   
+                }
+            }
+        }
+
+        private void lstMessages_FormatRow(object sender, FormatRowEventArgs e) {
+            ChatMessage.ChatItem d = e.Model as ChatMessage.ChatItem;
+
+            if (d != null) {
+                if (d.Status == ChatMessage.STATUS.UNREAD) {
+                    e.Item.ForeColor = Color.FromArgb(64, 64, 64);
+                } else {
+                    e.Item.ForeColor = Color.Gray;
+                }
+            }
+        }
+
+        private void ShowMessage(ChatMessage.ChatItem item, string login = null, string station_name = null, string station_udid = null) {
+            frmChatView frm = new frmChatView(item, login, station_name, station_udid);
+            frm.ShowDialog(this);
+        }
+
+        public void RefreshMessages(bool rebuild = true) {
+
+            if (rebuild) {
+                lstMessages.RebuildColumns();
+            }
+
+            lstMessages.ListViewItemSorter = new ColumnComparer(olvColumn28, SortOrder.Ascending, olvColumn32, SortOrder.Descending);
+        }
+
+        private void MenuItemReadMessage_Click(object sender, EventArgs e) {
+            ChatMessage.ChatItem d = lstMessages.SelectedObject as ChatMessage.ChatItem;
+
+            if (d != null) {
+                ShowMessage(d);
+            }
+        }
+
+        private void MenuItemDeleteMessage_Click(object sender, EventArgs e) {
+            ChatMessage.ChatItem d = lstMessages.SelectedObject as ChatMessage.ChatItem;
+
+            if (d != null) {
+                if (MessageBox.Show(Resources.MESSAGE_DELETE_01, Resources.MESSAGE_WARNING, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes) {
+
+                    objChatMessage.DeleteMessage(d);
+
+                    lstMessages.RemoveObject(d);
+
+                    RefreshMessages();
+                }
+            }
+        }
+
+        private void MenuItemDeleteAllUserMessage_Click(object sender, EventArgs e) {
+            ChatMessage.ChatItem d = lstMessages.SelectedObject as ChatMessage.ChatItem;
+
+            if (d != null) {
+                if(MessageBox.Show(Resources.MESSAGE_DELETE_02 + d.Login.ToUpper() + Resources.QUESTION_1, Resources.MESSAGE_WARNING, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes) {
+                    objChatMessage.DeleteAllUserMessages(d.Login);
+                    RefreshMessages();
+                }
+            }
+        }
+
+        private void MenuItemDeleteAllReadMessages_Click(object sender, EventArgs e) {
+            ChatMessage.ChatItem d = lstMessages.SelectedObject as ChatMessage.ChatItem;
+
+            if (d != null) {
+                if (MessageBox.Show(Resources.MESSAGE_DELETE_03, Resources.MESSAGE_WARNING, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes) {
+                    objChatMessage.DeleteAllReadMessages();
+                    RefreshMessages();
+                }
+            }
+        }
+
+        private void MenuItemDeleteAllMessages_Click(object sender, EventArgs e) {
+            ChatMessage.ChatItem d = lstMessages.SelectedObject as ChatMessage.ChatItem;
+
+            if (d != null) {
+                if (MessageBox.Show(Resources.MESSAGE_DELETE_04, Resources.MESSAGE_WARNING, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes) {
+                    objChatMessage.DeleteAllMessages();
+                    RefreshMessages();
+                }
+            }
+        }
+
+        private void lstMessages_CellRightClick(object sender, CellRightClickEventArgs e) {
+            ChatMessage.ChatItem d = lstMessages.SelectedObject as ChatMessage.ChatItem;
+
+            if (d != null) {
+
+                lstMessages.ContextMenuStrip = menuMessage;
+
+            } else {
+                lstMessages.ContextMenuStrip = null;
+            }
+        }
+
+        private void lstMessages_SelectedIndexChanged(object sender, EventArgs e) {
+            ChatMessage.ChatItem d = lstMessages.SelectedObject as ChatMessage.ChatItem;
+
+            if (d != null) {
+                d.Status = ChatMessage.STATUS.READ;
+            }
+        }
+
+        private void tabControl1_SelectedIndexChanged(object sender, EventArgs e) {
+            RefreshTabMenu();
+        }
+
+        private void lstMessages_DoubleClick(object sender, EventArgs e) {
+            ChatMessage.ChatItem d = lstMessages.SelectedObject as ChatMessage.ChatItem;
+
+            if (d != null) {
+                ShowMessage(d);
+            }
+        }
+    }
+}
