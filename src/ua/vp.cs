@@ -1943,5 +1943,780 @@ namespace ua
 		{
 			return agw[373] ?? LoadString(373, 8827, 14);
 		}
+
+		public static string @do()
+		{
+			return agw[374] ?? LoadString(374, 8841, 0);
+		}
+
+		public static string dF()
+		{
+			return agw[375] ?? LoadString(375, 8841, 0);
+		}
+
+		public static string df()
+		{
+			return agw[376] ?? LoadString(376, 8841, 0);
+		}
+
+		public static string dG()
+		{
+			return agw[377] ?? LoadString(377, 8841, 0);
+		}
+
+		public static string dg()
+		{
+			return agw[378] ?? LoadString(378, 8841, 0);
+		}
+
+		public static string dH()
+		{
+			return agw[379] ?? LoadString(379, 8841, 0);
+		}
+
+		public static string dh()
+		{
+			return agw[380] ?? LoadString(380, 8841, 0);
+		}
+
+		public static string dI()
+		{
+			return agw[381] ?? LoadString(381, 8841, 0);
+		}
+
+		public static string di()
+		{
+			return agw[382] ?? LoadString(382, 8841, 0);
+		}
+
+		public static string dJ()
+		{
+			return agw[383] ?? LoadString(383, 8841, 0);
+		}
+
+		public static string dj()
+		{
+			return agw[384] ?? LoadString(384, 8841, 0);
+		}
+
+		public static string dK()
+		{
+			return agw[385] ?? LoadString(385, 8841, 0);
+		}
+
+		public static string dk()
+		{
+			return agw[386] ?? LoadString(386, 8841, 0);
+		}
+
+		public static string dL()
+		{
+			return agw[387] ?? LoadString(387, 8841, 0);
+		}
+
+		public static string dl()
+		{
+			return agw[388] ?? LoadString(388, 8841, 0);
+		}
+
+		public static string dM()
+		{
+			return agw[389] ?? LoadString(389, 8841, 0);
+		}
+
+		public static string dm()
+		{
+			return agw[390] ?? LoadString(390, 8841, 0);
+		}
+
+		public static string dN()
+		{
+			return agw[391] ?? LoadString(391, 8841, 0);
+		}
+
+		public static string dn()
+		{
+			return agw[392] ?? LoadString(392, 8841, 0);
+		}
+
+		public static string dO()
+		{
+			return agw[393] ?? LoadString(393, 8841, 0);
+		}
+
+		public static string dP()
+		{
+			return agw[394] ?? LoadString(394, 8841, 0);
+		}
+
+		public static string dp()
+		{
+			return agw[395] ?? LoadString(395, 8841, 0);
+		}
+
+		public static string dQ()
+		{
+			return agw[396] ?? LoadString(396, 8841, 0);
+		}
+
+		public static string dq()
+		{
+			return agw[397] ?? LoadString(397, 8841, 0);
+		}
+
+		public static string dR()
+		{
+			return agw[398] ?? LoadString(398, 8841, 0);
+		}
+
+		public static string dT()
+		{
+			return agw[399] ?? LoadString(399, 8841, 0);
+		}
+
+		public static string ek()
+		{
+			return agw[400] ?? LoadString(400, 8841, 0);
+		}
+
+		public static string fp()
+		{
+			return agw[401] ?? LoadString(401, 8841, 0);
+		}
+
+		public static string GD()
+		{
+			return agw[402] ?? LoadString(402, 8841, 0);
+		}
+
+		public static string GI()
+		{
+			return agw[403] ?? LoadString(403, 8841, 0);
+		}
+
+		public static string Gl()
+		{
+			return agw[404] ?? LoadString(404, 8841, 0);
+		}
+
+		public static string Gn()
+		{
+			return agw[405] ?? LoadString(405, 8841, 0);
+		}
+
+		public static string GO()
+		{
+			return agw[406] ?? LoadString(406, 8841, 0);
+		}
+
+		public static string Hf()
+		{
+			return agw[407] ?? LoadString(407, 8841, 0);
+		}
+
+		public static string Hh()
+		{
+			return agw[408] ?? LoadString(408, 8841, 0);
+		}
+
+		public static string hh()
+		{
+			return agw[409] ?? LoadString(409, 8841, 0);
+		}
+
+		public static string hJ()
+		{
+			return agw[410] ?? LoadString(410, 8841, 0);
+		}
+
+		public static string hL()
+		{
+			return agw[411] ?? LoadString(411, 8841, 0);
+		}
+
+		public static string hz()
+		{
+			return agw[412] ?? LoadString(412, 8841, 0);
+		}
+
+		public static string IA()
+		{
+			return agw[413] ?? LoadString(413, 8841, 0);
+		}
+
+		public static string Ia()
+		{
+			return agw[414] ?? LoadString(414, 8841, 0);
+		}
+
+		public static string jE()
+		{
+			return agw[415] ?? LoadString(415, 8841, 0);
+		}
+
+		public static string jF()
+		{
+			return agw[416] ?? LoadString(416, 8841, 0);
+		}
+
+		public static string jf()
+		{
+			return agw[417] ?? LoadString(417, 8841, 0);
+		}
+
+		public static string jG()
+		{
+			return agw[418] ?? LoadString(418, 8841, 0);
+		}
+
+		public static string JO()
+		{
+			return agw[419] ?? LoadString(419, 8841, 0);
+		}
+
+		public static string JT()
+		{
+			return agw[420] ?? LoadString(420, 8841, 0);
+		}
+
+		public static string Jt()
+		{
+			return agw[421] ?? LoadString(421, 8841, 0);
+		}
+
+		public static string JV()
+		{
+			return agw[422] ?? LoadString(422, 8841, 0);
+		}
+
+		public static string Jv()
+		{
+			return agw[423] ?? LoadString(423, 8841, 0);
+		}
+
+		public static string JW()
+		{
+			return agw[424] ?? LoadString(424, 8841, 0);
+		}
+
+		public static string Jw()
+		{
+			return agw[425] ?? LoadString(425, 8841, 0);
+		}
+
+		public static string KE()
+		{
+			return agw[426] ?? LoadString(426, 8841, 0);
+		}
+
+		public static string Kg()
+		{
+			return agw[427] ?? LoadString(427, 8841, 0);
+		}
+
+		public static string KH()
+		{
+			return agw[428] ?? LoadString(428, 8841, 0);
+		}
+
+		public static string Kh()
+		{
+			return agw[429] ?? LoadString(429, 8841, 0);
+		}
+
+		public static string KI()
+		{
+			return agw[430] ?? LoadString(430, 8841, 0);
+		}
+
+		public static string Ki()
+		{
+			return agw[431] ?? LoadString(431, 8841, 0);
+		}
+
+		public static string KJ()
+		{
+			return agw[432] ?? LoadString(432, 8841, 0);
+		}
+
+		public static string Kj()
+		{
+			return agw[433] ?? LoadString(433, 8841, 0);
+		}
+
+		public static string KK()
+		{
+			return agw[434] ?? LoadString(434, 8841, 0);
+		}
+
+		public static string Kk()
+		{
+			return agw[435] ?? LoadString(435, 8841, 0);
+		}
+
+		public static string KL()
+		{
+			return agw[436] ?? LoadString(436, 8841, 0);
+		}
+
+		public static string Kl()
+		{
+			return agw[437] ?? LoadString(437, 8841, 0);
+		}
+
+		public static string kt()
+		{
+			return agw[438] ?? LoadString(438, 8841, 0);
+		}
+
+		public static string LQ()
+		{
+			return agw[439] ?? LoadString(439, 8841, 0);
+		}
+
+		public static string py()
+		{
+			return agw[440] ?? LoadString(440, 8841, 0);
+		}
+
+		public static string QA()
+		{
+			return agw[441] ?? LoadString(441, 8841, 0);
+		}
+
+		public static string Qa()
+		{
+			return agw[442] ?? LoadString(442, 8841, 0);
+		}
+
+		public static string qA()
+		{
+			return agw[443] ?? LoadString(443, 8841, 0);
+		}
+
+		public static string QB()
+		{
+			return agw[444] ?? LoadString(444, 8841, 0);
+		}
+
+		public static string Qb()
+		{
+			return agw[445] ?? LoadString(445, 8841, 0);
+		}
+
+		public static string QC()
+		{
+			return agw[446] ?? LoadString(446, 8841, 0);
+		}
+
+		public static string Qc()
+		{
+			return agw[447] ?? LoadString(447, 8841, 0);
+		}
+
+		public static string QD()
+		{
+			return agw[448] ?? LoadString(448, 8841, 0);
+		}
+
+		public static string Qd()
+		{
+			return agw[449] ?? LoadString(449, 8841, 0);
+		}
+
+		public static string QE()
+		{
+			return agw[450] ?? LoadString(450, 8841, 0);
+		}
+
+		public static string Qe()
+		{
+			return agw[451] ?? LoadString(451, 8841, 0);
+		}
+
+		public static string QF()
+		{
+			return agw[452] ?? LoadString(452, 8841, 0);
+		}
+
+		public static string Qf()
+		{
+			return agw[453] ?? LoadString(453, 8841, 0);
+		}
+
+		public static string QG()
+		{
+			return agw[454] ?? LoadString(454, 8841, 0);
+		}
+
+		public static string Qg()
+		{
+			return agw[455] ?? LoadString(455, 8841, 0);
+		}
+
+		public static string QH()
+		{
+			return agw[456] ?? LoadString(456, 8841, 0);
+		}
+
+		public static string Qh()
+		{
+			return agw[457] ?? LoadString(457, 8841, 0);
+		}
+
+		public static string QI()
+		{
+			return agw[458] ?? LoadString(458, 8841, 0);
+		}
+
+		public static string Qi()
+		{
+			return agw[459] ?? LoadString(459, 8841, 0);
+		}
+
+		public static string QJ()
+		{
+			return agw[460] ?? LoadString(460, 8841, 0);
+		}
+
+		public static string Qj()
+		{
+			return agw[461] ?? LoadString(461, 8841, 0);
+		}
+
+		public static string QK()
+		{
+			return agw[462] ?? LoadString(462, 8841, 0);
+		}
+
+		public static string Qk()
+		{
+			return agw[463] ?? LoadString(463, 8841, 0);
+		}
+
+		public static string QL()
+		{
+			return agw[464] ?? LoadString(464, 8841, 0);
+		}
+
+		public static string Ql()
+		{
+			return agw[465] ?? LoadString(465, 8841, 0);
+		}
+
+		public static string QM()
+		{
+			return agw[466] ?? LoadString(466, 8841, 0);
+		}
+
+		public static string Qm()
+		{
+			return agw[467] ?? LoadString(467, 8841, 0);
+		}
+
+		public static string QN()
+		{
+			return agw[468] ?? LoadString(468, 8841, 0);
+		}
+
+		public static string Qn()
+		{
+			return agw[469] ?? LoadString(469, 8841, 0);
+		}
+
+		public static string QO()
+		{
+			return agw[470] ?? LoadString(470, 8841, 0);
+		}
+
+		public static string Qo()
+		{
+			return agw[471] ?? LoadString(471, 8841, 0);
+		}
+
+		public static string QP()
+		{
+			return agw[472] ?? LoadString(472, 8841, 0);
+		}
+
+		public static string Qp()
+		{
+			return agw[473] ?? LoadString(473, 8841, 0);
+		}
+
+		public static string QQ()
+		{
+			return agw[474] ?? LoadString(474, 8841, 0);
+		}
+
+		public static string Qq()
+		{
+			return agw[475] ?? LoadString(475, 8841, 0);
+		}
+
+		public static string QR()
+		{
+			return agw[476] ?? LoadString(476, 8841, 0);
+		}
+
+		public static string Qr()
+		{
+			return agw[477] ?? LoadString(477, 8841, 0);
+		}
+
+		public static string QS()
+		{
+			return agw[478] ?? LoadString(478, 8841, 0);
+		}
+
+		public static string Qs()
+		{
+			return agw[479] ?? LoadString(479, 8841, 0);
+		}
+
+		public static string QT()
+		{
+			return agw[480] ?? LoadString(480, 8841, 0);
+		}
+
+		public static string Qt()
+		{
+			return agw[481] ?? LoadString(481, 8841, 0);
+		}
+
+		public static string QU()
+		{
+			return agw[482] ?? LoadString(482, 8841, 0);
+		}
+
+		public static string Qu()
+		{
+			return agw[483] ?? LoadString(483, 8841, 0);
+		}
+
+		public static string QV()
+		{
+			return agw[484] ?? LoadString(484, 8841, 0);
+		}
+
+		public static string Qv()
+		{
+			return agw[485] ?? LoadString(485, 8841, 0);
+		}
+
+		public static string QW()
+		{
+			return agw[486] ?? LoadString(486, 8841, 0);
+		}
+
+		public static string Qw()
+		{
+			return agw[487] ?? LoadString(487, 8841, 0);
+		}
+
+		public static string QX()
+		{
+			return agw[488] ?? LoadString(488, 8841, 0);
+		}
+
+		public static string Qx()
+		{
+			return agw[489] ?? LoadString(489, 8841, 0);
+		}
+
+		public static string QY()
+		{
+			return agw[490] ?? LoadString(490, 8841, 0);
+		}
+
+		public static string Qy()
+		{
+			return agw[491] ?? LoadString(491, 8841, 0);
+		}
+
+		public static string QZ()
+		{
+			return agw[492] ?? LoadString(492, 8841, 0);
+		}
+
+		public static string Qz()
+		{
+			return agw[493] ?? LoadString(493, 8841, 0);
+		}
+
+		public static string Rz()
+		{
+			return agw[494] ?? LoadString(494, 8841, 0);
+		}
+
+		public static string tA()
+		{
+			return agw[495] ?? LoadString(495, 8841, 0);
+		}
+
+		public static string ta()
+		{
+			return agw[496] ?? LoadString(496, 8841, 0);
+		}
+
+		public static string tB()
+		{
+			return agw[497] ?? LoadString(497, 8841, 0);
+		}
+
+		public static string tb()
+		{
+			return agw[498] ?? LoadString(498, 8841, 0);
+		}
+
+		public static string tC()
+		{
+			return agw[499] ?? LoadString(499, 8841, 0);
+		}
+
+		public static string tc()
+		{
+			return agw[500] ?? LoadString(500, 8841, 0);
+		}
+
+		public static string tD()
+		{
+			return agw[501] ?? LoadString(501, 8841, 0);
+		}
+
+		public static string td()
+		{
+			return agw[502] ?? LoadString(502, 8841, 0);
+		}
+
+		public static string tE()
+		{
+			return agw[503] ?? LoadString(503, 8841, 0);
+		}
+
+		public static string te()
+		{
+			return agw[504] ?? LoadString(504, 8841, 0);
+		}
+
+		public static string tF()
+		{
+			return agw[505] ?? LoadString(505, 8841, 0);
+		}
+
+		public static string tf()
+		{
+			return agw[506] ?? LoadString(506, 8841, 0);
+		}
+
+		public static string tG()
+		{
+			return agw[507] ?? LoadString(507, 8841, 0);
+		}
+
+		public static string tg()
+		{
+			return agw[508] ?? LoadString(508, 8841, 0);
+		}
+
+		public static string tH()
+		{
+			return agw[509] ?? LoadString(509, 8841, 0);
+		}
+
+		public static string th()
+		{
+			return agw[510] ?? LoadString(510, 8841, 0);
+		}
+
+		public static string tI()
+		{
+			return agw[511] ?? LoadString(511, 8841, 0);
+		}
+
+		public static string ti()
+		{
+			return agw[512] ?? LoadString(512, 8841, 0);
+		}
+
+		public static string tJ()
+		{
+			return agw[513] ?? LoadString(513, 8841, 0);
+		}
+
+		public static string tj()
+		{
+			return agw[514] ?? LoadString(514, 8841, 0);
+		}
+
+		public static string tK()
+		{
+			return agw[515] ?? LoadString(515, 8841, 0);
+		}
+
+		public static string tk()
+		{
+			return agw[516] ?? LoadString(516, 8841, 0);
+		}
+
+		public static string tL()
+		{
+			return agw[517] ?? LoadString(517, 8841, 0);
+		}
+
+		public static string tl()
+		{
+			return agw[518] ?? LoadString(518, 8841, 0);
+		}
+
+		public static string tM()
+		{
+			return agw[519] ?? LoadString(519, 8841, 0);
+		}
+
+		public static string Ty()
+		{
+			return agw[520] ?? LoadString(520, 8841, 0);
+		}
+
+		public static string tY()
+		{
+			return agw[521] ?? LoadString(521, 8841, 0);
+		}
+
+		public static string ty()
+		{
+			return agw[522] ?? LoadString(522, 8841, 0);
+		}
+
+		public static string TZ()
+		{
+			return agw[523] ?? LoadString(523, 8841, 0);
+		}
+
+		public static string Tz()
+		{
+			return agw[524] ?? LoadString(524, 8841, 0);
+		}
+
+		public static string tz()
+		{
+			return agw[525] ?? LoadString(525, 8841, 0);
+		}
+
+		public static string UA()
+		{
+			return agw[526] ?? LoadString(526, 8841, 0);
+		}
+
+		public static string Ua()
+		{
+			return agw[527] ?? LoadString(527, 8841, 0);
+		}
+
+		public static string UB()
+		{
+			return agw[528] ?? LoadString(528, 8841, 0);
+		}
 	}
 }

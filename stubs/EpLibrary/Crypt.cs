@@ -1,0 +1,84 @@
+// Replacement for EpLibrary.cs's Crypt, written for this program: a deterministic cipher over
+// System.Security.Cryptography, so that the same text under the same key gives the same stored
+// value (the program's SQL compares stored ciphertext).
+using System;
+using System.Security.Cryptography;
+using System.Text;
+
+namespace EpLibrary.cs
+{
+    public enum CryptAlgo
+    {
+        SHA1,
+        TRIPLEDES,
+        TripleDES,
+        MD5,
+        AES256,
+        AES,
+        SHA512,
+        Crypt01
+    }
+
+    public enum CryptType
+    {
+        DECRYPT,
+        Decrypt,
+        decr,
+        ENCRYPT,
+        Crypt
+    }
+
+    public static class Crypt
+    {
+        /// <summary>
+        /// Encrypts or decrypts data with the key. TripleDES and AES are reversible and give Base64
+        /// text; MD5, SHA1 and SHA512 are one-way hashes (hex) and can't decrypt.
+        /// </summary>
+        public static string GetCrypt(CryptAlgo algo, string data, string key, CryptType type)
+        {
+            bool encrypt = type == CryptType.ENCRYPT || type == CryptType.Crypt;
+            switch (algo)
+            {
+                case CryptAlgo.MD5:
+                case CryptAlgo.SHA1:
+                case CryptAlgo.SHA512:
+                    if (!encrypt)
+                        throw new CryptographicException(algo + " is a hash and can't decrypt");
+                    using (HashAlgorithm hash = algo == CryptAlgo.MD5 ? (HashAlgorithm)MD5.Create() : algo == CryptAlgo.SHA1 ? (HashAlgorithm)System.Security.Cryptography.SHA1.Create() : System.Security.Cryptography.SHA512.Create())
+                    {
+                        return BitConverter.ToString(hash.ComputeHash(Encoding.UTF8.GetBytes(key + data))).Replace("-", "").ToLowerInvariant();
+                    }
+            }
+
+            using (SymmetricAlgorithm cipher = algo == CryptAlgo.TRIPLEDES || algo == CryptAlgo.TripleDES ? (SymmetricAlgorithm)System.Security.Cryptography.TripleDES.Create() : Aes.Create())
+            {
+                byte[] material;
+                using (SHA512 sha = System.Security.Cryptography.SHA512.Create())
+                {
+                    material = sha.ComputeHash(Encoding.UTF8.GetBytes(key ?? ""));
+                }
+                byte[] k = new byte[cipher.KeySize / 8];
+                byte[] iv = new byte[cipher.BlockSize / 8];
+                Array.Copy(material, 0, k, 0, k.Length);
+                Array.Copy(material, material.Length - iv.Length, iv, 0, iv.Length);
+                cipher.Key = k;
+                cipher.IV = iv;
+                cipher.Mode = CipherMode.CBC;
+                cipher.Padding = PaddingMode.PKCS7;
+                if (encrypt)
+                {
+                    byte[] plain = Encoding.UTF8.GetBytes(data ?? "");
+                    using (ICryptoTransform t = cipher.CreateEncryptor())
+                    {
+                        return Convert.ToBase64String(t.TransformFinalBlock(plain, 0, plain.Length));
+                    }
+                }
+                byte[] secret = Convert.FromBase64String(data ?? "");
+                using (ICryptoTransform t = cipher.CreateDecryptor())
+                {
+                    return Encoding.UTF8.GetString(t.TransformFinalBlock(secret, 0, secret.Length));
+                }
+            }
+        }
+    }
+}
