@@ -3,16 +3,15 @@ using System.Linq;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Net.Sockets;
-using StationNetworkServer;
 using Microsoft.Win32;
 using EpLibrary.cs;
 using BrightIdeasSoftware;
-using ListViewPrinter;
 using System.Data;
 using System.Threading;
 using System.Threading.Tasks;
 using System.Diagnostics;
 using AutoUpdaterEasy;
+using Constant = JalriVan.Constants;
 
 namespace JalriVan
 {
@@ -204,10 +203,10 @@ namespace JalriVan
 						decimal account_credit = 0;
 						// Credit and bonus are stored encrypted and decrypted with the global key;
 						// a null column means zero.
-						if (!row.IsNull(CRYPT.CREDIT)) account_credit = Convert.ToDecimal(EpLibrary.cs.Crypt.GetCrypt(CryptAlgo.MD5, Convert.ToString(row[CRYPT.CREDIT]), Globals.crypt_key, CryptType.DECRYPT));
+						if (!row.IsNull(CRYPT.CREDIT)) account_credit = Convert.ToDecimal(EpLibrary.cs.Crypt.GetCrypt(CryptAlgo.TripleDES, Convert.ToString(row[CRYPT.CREDIT]), Globals.crypt_key, CryptType.DECRYPT));
 
 						decimal account_bonus = 0;
-						if (!row.IsNull(CRYPT.BONUS)) account_bonus = Convert.ToDecimal(EpLibrary.cs.Crypt.GetCrypt(CryptAlgo.MD5, Convert.ToString(row[CRYPT.BONUS]), Globals.crypt_key, CryptType.DECRYPT));
+						if (!row.IsNull(CRYPT.BONUS)) account_bonus = Convert.ToDecimal(EpLibrary.cs.Crypt.GetCrypt(CryptAlgo.TripleDES, Convert.ToString(row[CRYPT.BONUS]), Globals.crypt_key, CryptType.DECRYPT));
 
 						bool isTicket = objAccounts.isTicket(Convert.ToInt32(row[Constant.ACCOUNT_ID]));
 						Sessions.Session session = objSessions.JoinUserLogged(isTicket,
@@ -402,7 +401,7 @@ namespace JalriVan
 
 		private void RefreshTabMenu()
 		{
-			if (tabControl1.SelectedIndex == (int)TabMenu.STATIONS) // Strations
+			if (tabControl1.SelectedIndex == (int)TABMENU.USERS) // Strations
 			{
 				tabButton1.BackColor = Color.FromArgb(235, 233, 236);
 				tabButton2.BackColor = Color.FromArgb(226, 223, 227);
@@ -411,7 +410,7 @@ namespace JalriVan
 				tabButton5.BackColor = Color.FromArgb(226, 223, 227);
 				tabIndicator.Left = tabButton1.Location.X;
 			}
-			else if (tabControl1.SelectedIndex == (int)TabMenu.MESSAGES)
+			else if (tabControl1.SelectedIndex == (int)TABMENU.MESSAGES)
 			{
 				MessageAlert(false);
 				tabButton2.BackColor = Color.FromArgb(235, 233, 236);
@@ -422,7 +421,7 @@ namespace JalriVan
 				tabIndicator.Left = tabButton2.Location.X;
 				RefreshMessages(false);
 			}
-			else if (tabControl1.SelectedIndex == (int)TabMenu.QUEUE) // PRINT
+			else if (tabControl1.SelectedIndex == (int)TABMENU.PRINTER) // PRINT
 			{
 				PrintAlert(false);
 				tabButton3.BackColor = Color.FromArgb(235, 233, 236);
@@ -450,7 +449,7 @@ namespace JalriVan
 				}
 				catch { }
 			}
-			else if (tabControl1.SelectedIndex == (int)TabMenu.LOGS)
+			else if (tabControl1.SelectedIndex == (int)TABMENU.LOGS)
 			{
 				tabButton5.BackColor = Color.FromArgb(235, 233, 236);
 				tabButton2.BackColor = Color.FromArgb(226, 223, 227);
@@ -459,7 +458,7 @@ namespace JalriVan
 				tabButton1.BackColor = Color.FromArgb(226, 223, 227);
 				tabIndicator.Left = tabButton5.Location.X;
 			}
-			else if (tabControl1.SelectedIndex == (int)TabMenu.SETTINGS)
+			else if (tabControl1.SelectedIndex == (int)TABMENU.CONNECTIONS)
 			{
 				tabButton4.BackColor = Color.FromArgb(235, 233, 236);
 				tabButton2.BackColor = Color.FromArgb(226, 223, 227);
@@ -472,27 +471,27 @@ namespace JalriVan
 
 		private void tabButton1_Click(object sender, EventArgs e)
 		{
-			tabControl1.SelectedIndex = (int)TabMenu.STATIONS;
+			tabControl1.SelectedIndex = (int)TABMENU.USERS;
 		}
 
 		private void tabButton2_Click(object sender, EventArgs e)
 		{
-			tabControl1.SelectedIndex = (int)TabMenu.MESSAGES;
+			tabControl1.SelectedIndex = (int)TABMENU.MESSAGES;
 		}
 
 		private void tabButton3_Click(object sender, EventArgs e)
 		{
-			tabControl1.SelectedIndex = (int)TabMenu.QUEUE;
+			tabControl1.SelectedIndex = (int)TABMENU.PRINTER;
 		}
 
 		private void tabButton4_Click(object sender, EventArgs e)
 		{
-			tabControl1.SelectedIndex = (int)TabMenu.SETTINGS;
+			tabControl1.SelectedIndex = (int)TABMENU.CONNECTIONS;
 		}
 
 		private void tabButton5_Click(object sender, EventArgs e)
 		{
-			tabControl1.SelectedIndex = (int)TabMenu.LOGS;
+			tabControl1.SelectedIndex = (int)TABMENU.LOGS;
 		}
 
 		private void closeButton_Click(object sender, EventArgs e)
@@ -739,7 +738,7 @@ namespace JalriVan
 
 							objSessions.UpdateUserLogged(session);
 						}
-						else if (session.Account_Type == Accounts.ACCOUNT_TYPE.PREPAY
+						else if (session.Account_Type == Accounts.ACCOUNT_TYPE.NORMAL
 							  || session.Account_Type == Accounts.ACCOUNT_TYPE.POSTPAY)
 						{
 							decimal user_hour_value = Settings.GetHourValue((Int32)DateTime.Now.DayOfWeek + 1, DateTime.Now.Hour, session.Price_group_id);
@@ -772,7 +771,7 @@ namespace JalriVan
 								now = now.AddMinutes(offset * -1);
 								session.EndTime = now;
 
-								if (session.Account_Type == Accounts.ACCOUNT_TYPE.PREPAY)
+								if (session.Account_Type == Accounts.ACCOUNT_TYPE.NORMAL)
 								{
 									// Prepay charge is recomputed from the session start, not
 									// added per tick, so rounding errors never accumulate.

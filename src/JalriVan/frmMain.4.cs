@@ -1,7 +1,5 @@
 using BrightIdeasSoftware;
 using EpLibrary;
-using GravarDados;
-using JalriVan.Printers;
 using System;
 using System.Data;
 using System.Drawing;

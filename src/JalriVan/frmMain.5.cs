@@ -6,8 +6,6 @@ namespace JalriVan
     using System.Net.Sockets;
     using System.Security.Cryptography;
 
-    using JalriVan.UI;
-
     // EXTERNAL LIB FILES
     using BrightIdeasSoftware;
     using EpLibrary;
@@ -40,15 +38,29 @@ namespace JalriVan
 
         //**************************************************************
         //
-        //  Delegates declaration for thread-safe controls
+        //   Status bar and station menu item keys (item names)
         //
         // *************************************************************
-        delegate void RebuildList_Involk(ObjectListView list);
+        const string statusBar_Version_ID = "version";
+        const string statusBar_Company_ID = "company";
+        const string statusBar_ServerID_ID = "ident";
+
         /// <summary>
-        /// The defaults must match those of the method this delegate wraps, since a marshalled
-        /// invoke passes every argument explicitly.
+        /// Each key names the station menu item whose enabling rule in lstStations_CellRightClick
+        /// fits the item's own handler (e.g. log in only on a free station, log out and open URL
+        /// only on a busy one, restrictions only with the RESTRICT_STATION access).
         /// </summary>
-        delegate void RefreshList_Involk(ObjectListView list, Object item_object, bool isnew, SortOrder sort_order = SortOrder.Ascending, int index_order = -1);
-        delegate void RemoveList_Involk(ObjectListView list, Object item_object);
+        const string stationOpenRemoteMenu_ID = "remoteControlActionMenu";
+        const string stationShowScreenMenu_ID = "loginStationActionMenu";
+        const string stationCloseRemoteMenu_ID = "logoutStationActionMenu";
+        const string stationRestart_ID = "openUrlStationActionMenu";
+        const string stationRestartMenu_ID = "restrictStationActionMenu";
+        const string stationOpenStationRestrictions_ID = "powerOffStationActionMenu";
+        const string stationSyncTimeMenu_ID = "restartStationActionMenu";
+        const string stationSoftwareUpdateMenu_ID = "monitorOffStationActionMenu";
+        const string stationViewProcessesMenu_ID = "volumeControlStationActionMenu";
+        const string stationWakeUpMenu_ID = "wakeUpOnLanActionMenu";
+        const string removeStationActionMenu_ID = "removeStationActionMenu";
+        const string renameStationActionMenu_ID = "renameStationActionMenu";
     }
 }

@@ -2,18 +2,15 @@ namespace JalriVan {
     using BrightIdeasSoftware;
     using EpServerEngine;
     using EpLibrary;
-    using EpServerEngine.Group;
     using System.Drawing;
     using System;
     using System.Net.Sockets;
     using System.Data;
-    using AutoUpdaterDotNET;
     using System.Diagnostics;
     using System.IO;
     using EpLibrary.cs;
     using System.Windows.Forms;
     using System.Net;
-    using ListViewPrinter;
     using System.Drawing.Printing;
 
     public partial class frmMain {
@@ -105,7 +102,7 @@ namespace JalriVan {
                             decimal limit_debit = 0;
 
                             if (!account.IsNull(Resources.TABLE_ACCOUNTS_DEBIT_LIMIT)) {
-                                limit_debit = Convert.ToDecimal(Crypt.GetCrypt(CryptAlgo.SHA1, Convert.ToString(account[Resources.TABLE_ACCOUNTS_DEBIT_LIMIT]), Globals.crypt_key, CryptType.DECRYPT));
+                                limit_debit = Convert.ToDecimal(Crypt.GetCrypt(CryptAlgo.TripleDES, Convert.ToString(account[Resources.TABLE_ACCOUNTS_DEBIT_LIMIT]), Globals.crypt_key, CryptType.DECRYPT));
                             }
 
                             if(limit_debit < 0) {
@@ -165,7 +162,7 @@ namespace JalriVan {
 
             if (d != null) {
                 if (d.Status == Stations.Station.STATION_STATUS.ONLINE) {
-                    string login = Crypt.GetCrypt(CryptAlgo.SHA1, Convert.ToString(dr[Resources.TABLE_ACCOUNTS_LOGIN]), Globals.crypt_key, CryptType.DECRYPT);
+                    string login = Crypt.GetCrypt(CryptAlgo.TripleDES, Convert.ToString(dr[Resources.TABLE_ACCOUNTS_LOGIN]), Globals.crypt_key, CryptType.DECRYPT);
                     CheckLogin(Convert.ToString(dr[Resources.TABLE_ACCOUNTS_SESSION]), login, d.Socket, d);
                 } else {
                     MessageBox.Show(Resources.MESSAGE_STATION_OFFLINE, Resources.MESSAGE_WARNING, MessageBoxButtons.OK, MessageBoxIcon.Warning);

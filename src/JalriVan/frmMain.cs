@@ -459,7 +459,7 @@ namespace JalriVan
 
             olvColumn25.ImageGetter += delegate (Object rowObject)
             {
-                if ((rowObject as ChatMessage.ChatItem).Status == ChatMessage.MESSAGE_STATUS.UNREAD)
+                if ((rowObject as ChatMessage.ChatItem).Status == ChatMessage.STATUS.UNREAD)
                 {
                     return 0;
                 }
@@ -482,7 +482,7 @@ namespace JalriVan
 
             olvColumn9.ImageGetter += delegate (Object rowObject)
             {
-                return (Sessions.Session.SESSION_STATUS)((Sessions.Session)rowObject).Status == Sessions.Session.SESSION_STATUS.CLOSED ? 0 : 1;
+                return ((Sessions.Session)rowObject).Status == Sessions.Session.STATUS.DISCONNECTED ? 0 : 1;
             };
 
             objSessions.SetListLogs(lstLogs);
