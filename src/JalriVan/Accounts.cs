@@ -3,6 +3,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Data.SQLite;
+using tables = ua.vp;
 
 namespace JalriVan
 {
@@ -401,9 +402,9 @@ namespace JalriVan
                 string query = tables.av() + id;
                 DataSet ds = sqlHr.GetTable(query);
 
-                foreach (DataTable data in ds.Tables)
+                foreach (DataTable dt in ds.Tables)
                 {
-                    foreach (DataRow dr in data.Rows)
+                    foreach (DataRow dr in dt.Rows)
                     {
                         if (!dr.IsNull(tables.aT()))
                         {

@@ -2,6 +2,7 @@ using SQLite.Helper;
 using System;
 using System.Collections.Generic;
 using System.Data;
+using tables = ua.vp;
 
 namespace JalriVan
 {

@@ -1,0 +1,81 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using SQLite.Helper;
+using Xunit;
+
+namespace JalriVan.Tests
+{
+    public class DataTests
+    {
+        static Stations Reload() { return (Stations)Activator.CreateInstance(typeof(Stations), true); }
+
+        [Fact]
+        public void FirstStartCreatesDatabase()
+        {
+            string folder = Path.Combine(Path.GetTempPath(), "jalrivan-" + Guid.NewGuid().ToString("N"));
+            Program.OpenDatabase(folder);
+            Assert.True(File.Exists(folder + "/data/jalrivan.db"));
+            Assert.Equal("Padrão", new SQLiteHelper(Globals.database).Get("SELECT name FROM price_group WHERE id = 1"));
+        }
+
+        [Fact]
+        public void MoneyInAndOutComeBackPerTypeUntilFinancialClose()
+        {
+            TestDb.Create();
+            Globals.current_employer = new Employers.Employer(1, "Administrador", "admin", "", "", true);
+            Transactions t = new Transactions();
+            Assert.True(t.AddMoneyIN(10.5m));
+            Assert.True(t.AddMoneyOUT(4m));
+            var stats = t.GetStatsWithLastFinancialClose();
+            Assert.Equal(10.5m, ((Dictionary<string, object>)stats[((int)Transactions.TYPE.MONEY_IN).ToString()])["paid"]);
+            Assert.Equal(4m, ((Dictionary<string, object>)stats[((int)Transactions.TYPE.MONEY_OUT).ToString()])["paid"]);
+            Settings.SaveLastFinancialClose(DateTime.Now.AddSeconds(1));
+            Assert.Empty(t.GetStatsWithLastFinancialClose());
+        }
+
+        [Fact]
+        public void StationAddedRenamedRemovedAndRevived()
+        {
+            TestDb.Create();
+            Stations st = Reload();
+            Assert.True(st.AddStation("pc-01", "u1", "pc-01", "AA").Item1);
+            st.AddStation("pc-02", "u2", "pc-02", "BB");
+            st.EditStation("u1", "caixa");
+            Assert.Equal("CAIXA", Reload().GetStation("u1").Name);
+            st.RemoveStation(st.GetStation("u1"));
+            Assert.Null(Reload().GetStation("u1"));
+            Assert.True(st.AddStation("pc-03", "u1", "pc-03", "CC").Item1);
+            Stations again = Reload();
+            Assert.Equal("PC-03", again.GetStation("u1").Name);
+            Assert.Equal("CC", again.GetStation("u1").MacAddress);
+            Assert.Equal("PC-02", again.GetStation("u2").Name);
+        }
+
+        [Fact]
+        public void SettingsSavedComeBackOnLoad()
+        {
+            TestDb.Create();
+            Assert.True(Settings.SaveSettings("admin", "pw", true, true, false, true, 12.5m, false, true, false, true, (int)Settings.ACTION_END_SESSION.SHUTDOWN,
+                "http://127.0.0.1/", "a;b", "C;D", 3, true, false, true, false, true, false, true, false, true, "127.0.0.1", 2525, "to@x", "from@x", "u", "p"));
+            Settings.debit_limit = 0; Settings.mail_smtp = ""; Settings.action_end_session = Settings.ACTION_END_SESSION.NOTHING; Settings.disable_station_login = false;
+            Settings.LoadSettings();
+            Assert.Equal(12.5m, Settings.debit_limit);
+            Assert.Equal(Settings.ACTION_END_SESSION.SHUTDOWN, Settings.action_end_session);
+            Assert.True(Settings.disable_station_login);
+            Assert.Equal("127.0.0.1", Settings.mail_smtp);
+            Assert.Equal(2525, Settings.mail_port);
+            Assert.Equal(3, Settings.nodrives);
+        }
+
+        [Fact]
+        public void HourValueIsTheStoredPriceOfDayHourAndGroup()
+        {
+            TestDb.Create();
+            new SQLiteHelper(Globals.database).ExecuteQuery("INSERT INTO price_hour (price_group_id, week_day, hour, price) VALUES (1, 2, 14, 3.5), (1, 3, 14, 9), (2, 2, 14, 7)");
+            Assert.Equal(3.5m, Settings.GetHourValue(2, 14, 1));
+            Assert.Equal(7m, Settings.GetHourValue(2, 14, 2));
+            Assert.Equal(0m, Settings.GetHourValue(2, 15, 1));
+        }
+    }
+}
