@@ -79,3 +79,83 @@ namespace JalriVan.Tests
         }
     }
 }
+
+namespace JalriVan.Tests
+{
+    public class CatalogTests
+    {
+        static Products.Product Find(string barcode)
+        {
+            List<Products.Product> list = new List<Products.Product>();
+            new Products().PopulateProducts(list);
+            return list.Find(p => p.Barcode == barcode);
+        }
+
+        [Fact]
+        public void CategoryAndProductCreatedEditedListed()
+        {
+            TestDb.Create();
+            new SQLiteHelper(Globals.database).ExecuteQuery("INSERT INTO categories (id, name) VALUES (2, 'bebidas')");
+            Products products = new Products();
+            List<Products.Category> cats = new List<Products.Category>();
+            products.PopulateCategories(cats);
+            Assert.Contains(cats, c => c.Id == 2 && c.Name == "Bebidas");
+            Assert.True(products.New("Água", "789", 2, 1m, 2.5m, 10, 2));
+            Assert.True(products.ExistProductBarcode("789"));
+            Products.Product p = Find("789");
+            Assert.Equal("bebidas", p.CategoryName);
+            Assert.True(products.Edit(p.Id, "Água gelada", "789", 2, 1m, 3m, 8, 2, false));
+            p = Find("789");
+            Assert.Equal(3m, p.Price_Sale);
+            Assert.Equal(8, p.Stock);
+            List<Products.Product> enabled = new List<Products.Product>();
+            products.PopulateProducts(enabled, true);
+            Assert.Empty(enabled);
+            products.ChangeProductsCategoryToDefault(2);
+            products.DeleteCategory(2);
+            Assert.Equal(1, Find("789").Category.Id);
+            products.Delete(p.Id);
+            Assert.Null(Find("789"));
+        }
+
+        [Fact]
+        public void SaleLowersStockAndRecordsRowsWithTransaction()
+        {
+            TestDb.Create();
+            Globals.current_employer = new Employers.Employer(1, "Administrador", "admin", "", "", true);
+            Products products = new Products();
+            products.New("Café", "111", 1, 1m, 2m, 5, 1);
+            Products.Product p = products.SelectProductWithBarcode("111");
+            int transaction = new Transactions().AddProductTransaction(-1, 4m);
+            Assert.True(products.SaveSales(transaction, new Products.Sales(p.Id, p.Name, p.Barcode, p.Price_Sale, 2)));
+            Assert.Equal(3, products.SelectProductWithBarcode("111").Stock);
+            SQLiteHelper db = new SQLiteHelper(Globals.database);
+            Assert.Equal(2L, db.Get("SELECT amount FROM sales WHERE transaction_id = " + transaction + " AND product_id = " + p.Id));
+            Assert.Equal(4m, db.Get("SELECT paid FROM transactions WHERE id = " + transaction));
+        }
+
+        [Fact]
+        public void PromotionOfWeekdayFoundOnlyForThatDay()
+        {
+            TestDb.Create();
+            new SQLiteHelper(Globals.database).InsertSecure("wcf_promotions", new Dictionary<string, object> { { "credit_amount", 10m }, { "bonus_amount", 2m }, { "day_week", (int)StringsPT.DAY_WEEK.MONDAY } });
+            List<Promotion> all = new List<Promotion>();
+            Promotion.PopulatePromotions(all);
+            Assert.Equal(StringsPT.DAY_MONDAY, Assert.Single(all).DayWeek);
+            Assert.Single(Promotion.GetPromotionsOfDay((int)DayOfWeek.Monday + 1).Tables[0].Rows);
+            Assert.Empty(Promotion.GetPromotionsOfDay((int)DayOfWeek.Tuesday + 1).Tables[0].Rows);
+        }
+
+        [Fact]
+        public void NewChatMessageListedAndFoundForItsStation()
+        {
+            ChatMessage chat = ChatMessage.Instance;
+            chat.DeleteAllMessages();
+            ChatMessage.ChatItem item = chat.NewMessage(DateTime.Now, "PC-01", "u1", "joao", "olá");
+            Assert.Same(item, Assert.Single(chat.ListOfChat));
+            Assert.Equal(ChatMessage.STATUS.UNREAD, item.Status);
+            Assert.Same(item, chat.SelectChatMessage("joao", "u1"));
+            Assert.Null(chat.SelectChatMessage("joao", "u2"));
+        }
+    }
+}
