@@ -539,7 +539,7 @@ namespace JalriVan
 
                     station_ip_address = socket.IPInfo.IPAddress;
 
-                    Tuple<bool, Stations.Station> station_add_result = objStations.AddStation(station_mac, station_name, station_local_ip, station_local);
+                    Tuple<bool, Stations.Station> station_add_result = objStations.AddStation(station_name, station_mac, station_local, station_mac);
 
                     // Error adding station
                     if (station_add_result.Item2 == null)
