@@ -495,7 +495,7 @@ namespace JalriVan {
 
                 Stations.Station d = lstStations.SelectedObject as Stations.Station;
 
-                if (d != null && d.Status != Stations.Station.STATION_STATUS.OFFLINE) {
+                if (d != null && d.Status == Stations.Station.STATION_STATUS.OFFLINE) {
                     WakeUpOnLan.WaKeUpWithMacAddress(d.MacAddress);
                 }
             }
@@ -505,7 +505,7 @@ namespace JalriVan {
 
             if (MessageBox.Show(Resources.FMAIN_WAKEUPONLAN_02, Resources.MESSAGE_WARNING, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes) {
                 foreach (Stations.Station d in lstStations.Objects) {
-                    if (d.Status != Stations.Station.STATION_STATUS.OFFLINE) {
+                    if (d.Status == Stations.Station.STATION_STATUS.OFFLINE) {
                         WakeUpOnLan.WaKeUpWithMacAddress(d.MacAddress);
                     }
                 }
