@@ -75,7 +75,7 @@ namespace JalriVan
     private void transferClient_Queued(object sender, TransferQueue queue)
     {
       this.ListOfTransferQueue.Add(queue);
-      if (queue.Type == TransferQueueType.Upload)
+      if (queue.Type == QueueType.Upload)
         this.transferClient.StartTransfer(queue);
     }
 

@@ -7,12 +7,15 @@ namespace EpServerEngine.cs
     /// </summary>
     public class IPInfo
     {
-        public IPInfo(string ipAddress)
+        public IPInfo(string ipAddress, int port = 0)
         {
             IPAddress = ipAddress;
+            Port = port;
         }
 
         public string IPAddress { get; private set; }
+
+        public int Port { get; private set; }
     }
 
     /// <summary>
@@ -21,5 +24,12 @@ namespace EpServerEngine.cs
     public interface INetworkSocket
     {
         IPInfo IPInfo { get; }
+
+        /// <summary>
+        /// Sends one line of text; a connection already closed sends nothing.
+        /// </summary>
+        void Send(string line);
+
+        void Disconnect();
     }
 }
