@@ -9,13 +9,16 @@ using Xunit;
 
 namespace JalriVan.Tests
 {
-    public class NetworkTests : IDisposable
+    /// <summary>
+    /// Starts NetworkServer on free ports for each test; station stand-ins connect to it.
+    /// </summary>
+    public abstract class NetworkTestBase : IDisposable
     {
         static readonly BlockingCollection<Tuple<INetworkSocket, Message>> received = new BlockingCollection<Tuple<INetworkSocket, Message>>();
         static bool registered;
-        readonly NetworkServer server = NetworkServer.Instance;
+        protected readonly NetworkServer server = NetworkServer.Instance;
 
-        public NetworkTests()
+        protected NetworkTestBase()
         {
             if (!registered)
             {
@@ -63,7 +66,10 @@ namespace JalriVan.Tests
                 if (m.Command == command) return m;
             throw new TimeoutException(command.ToString());
         }
+    }
 
+    public class NetworkTests : NetworkTestBase
+    {
         [Fact]
         public void ConnectReachesCallbackWithDataAndAddress()
         {

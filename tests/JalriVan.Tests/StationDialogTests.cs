@@ -1,12 +1,48 @@
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
+using System.Windows.Forms;
 using Xunit;
 
 namespace JalriVan.Tests
 {
-    public class StationDialogTests
+    public class StationDialogTests : NetworkTestBase
     {
+        static T Find<T>(Form form, string name) where T : Control
+        {
+            return (T)form.Controls.Find(name, true)[0];
+        }
+
+        [Fact]
+        public void OpenUrlSendsTypedAddressToStation()
+        {
+            var inbox = Inbox(Connect("PC01"));
+            var station = new Stations.Station("PC01", "udid-1", "00-1A-2B-3C-4D-5E") { Socket = Next(COMMAND.CONNECT).Item1 };
+            using (frmOpenURL frm = new frmOpenURL(station))
+            {
+                frm.Show();
+                Find<TextBox>(frm, "txtURL").Text = "http://127.0.0.1/jogos";
+                Find<Button>(frm, "btnOpen").PerformClick();
+            }
+            Assert.Equal("http://127.0.0.1/jogos", Take(inbox, COMMAND.OPEN_URL).Args[0]);
+        }
+
+        [Fact]
+        public void VolumeControlShowsReportedLevelAndSendsChosenOne()
+        {
+            var inbox = Inbox(Connect("PC01"));
+            var station = new Stations.Station("PC01", "udid-1", "00-1A-2B-3C-4D-5E") { Socket = Next(COMMAND.CONNECT).Item1 };
+            using (frmVolumeControl frm = new frmVolumeControl(station, 30))
+            {
+                frm.Show();
+                TrackBar track = Find<TrackBar>(frm, "trackVolume");
+                Assert.Equal(30, track.Value);
+                track.Value = 75;
+                Find<Button>(frm, "btnApply").PerformClick();
+            }
+            Assert.Equal("75", Take(inbox, COMMAND.SET_VOLUME_CONTROL).Args[0]);
+        }
+
         [Fact]
         public void WakeUpOnLanSendsMagicPacket()
         {
