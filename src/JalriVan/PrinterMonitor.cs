@@ -305,8 +305,9 @@ namespace JalriVan
                         }
                     } else
                     {
-                        jb.JobStatus = PrintJobDetails.JOB_TYPE.PRINTING;
-                        output_status = "Imprimiendo";
+                        // JobStatus bit 1 is the spooler's paused flag: a paused job stays listed as paused.
+                        jb.JobStatus = (job_status & 1) == 1 ? PrintJobDetails.JOB_TYPE.PAUSED : PrintJobDetails.JOB_TYPE.PRINTING;
+                        output_status = (job_status & 1) == 1 ? "Paused" : "Imprimiendo";
                     }
                     jb.Status = output_status;
                 }
