@@ -123,7 +123,9 @@ namespace System.Management
                     within = watchers.Min(w => w.Within);
                 }
                 Thread.Sleep(TimeSpan.FromSeconds(within));
-                Dictionary<int, ManagementObject> now = ReadJobs();
+                Dictionary<int, ManagementObject> now;
+                try { now = ReadJobs(); }
+                catch (IOException) { continue; } // the folder went away meanwhile: compare again next poll
                 List<KeyValuePair<string, ManagementObject>> events = new List<KeyValuePair<string, ManagementObject>>();
                 foreach (KeyValuePair<int, ManagementObject> job in now)
                 {
