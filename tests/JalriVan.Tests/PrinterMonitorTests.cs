@@ -12,7 +12,8 @@ namespace JalriVan.Tests
 {
     public class PrinterMonitorTests
     {
-        readonly PrinterMonitor monitor = PrinterMonitor.Instance;
+        // first reached after the test database is made, as the program makes it before the main window
+        PrinterMonitor monitor { get { return PrinterMonitor.Instance; } }
         readonly List<PrinterMonitor.PrintJobDetails> changed = new List<PrinterMonitor.PrintJobDetails>();
 
         // The monitor started as the main window starts it, on a new spool folder, with the printer "Laser" priced.
