@@ -270,7 +270,8 @@ namespace BrightIdeasSoftware
                     sub.ImageSelector = column.GetImage(model);
                 }
                 else if (c == 0) sub.Text = model?.ToString();
-                item.SubItems.Add(sub);
+                if (c < item.SubItems.Count) item.SubItems[c] = sub;
+                else item.SubItems.Add(sub);
             }
             if (CheckBoxes && checkColumn != null) item.Checked = checkColumn.GetValue(model) as bool? ?? false;
         }
