@@ -447,7 +447,9 @@ namespace BrightIdeasSoftware
             CellEditEventArgs e = new CellEditEventArgs(column, EditorRegistry.GetEditor(column.GetValueType(item.RowObject)), r, item, subItemIndex);
             PropertyInfo p = ValueProperty(e.Control.GetType());
             if (p == null) e.Control.Text = e.Value?.ToString() ?? "";
-            else if (e.Value != null) p.SetValue(e.Control, Convert.ChangeType(e.Value, p.PropertyType), null);
+            else if (e.Value != null)
+                try { p.SetValue(e.Control, Convert.ChangeType(e.Value, p.PropertyType), null); }
+                catch (TargetInvocationException) { } // a value outside the editor's range: it starts at its own
             CellEditStarting?.Invoke(this, e);
             if (e.Cancel)
             {
