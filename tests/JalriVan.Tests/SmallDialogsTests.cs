@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
@@ -7,9 +6,10 @@ using Xunit;
 namespace JalriVan.Tests
 {
     /// <summary>
-    /// The settings dialogs driven as the operator uses them; modal windows are answered from a timer.
+    /// The input box and the printer price dialog driven as the operator uses them; a modal window is
+    /// answered from a timer.
     /// </summary>
-    public class DialogsTests
+    public class SmallDialogsTests
     {
         static T Find<T>(Control form, string name) where T : Control
         {
@@ -66,44 +66,6 @@ namespace JalriVan.Tests
                 Find<Button>(form, "btnClose").PerformClick();
                 Assert.Equal("", form.printer_name);
             }
-        }
-
-        static void FillProduct(Form form, string name, string barcode)
-        {
-            form.Show();
-            Find<TextBox>(form, "txtName").Text = name;
-            Find<TextBox>(form, "txtBarcode").Text = barcode;
-            Find<NumericUpDown>(form, "txtPricePurchase").Value = 1.5m;
-            Find<NumericUpDown>(form, "txtPriceSale").Value = 3m;
-            Find<NumericUpDown>(form, "txtStock").Value = 10;
-            Find<NumericUpDown>(form, "txtStockMin").Value = 2;
-        }
-
-        [Fact]
-        public void ProductCreatedIsListedWithItsCategoryAndPricesAndItsBarcodeIsNotTakenAgain()
-        {
-            TestDb.Create();
-            using (frmAddProdutcs form = new frmAddProdutcs(null))
-            {
-                FillProduct(form, "café", "789100");
-                Find<Button>(form, "btnSave").PerformClick();
-            }
-            List<Products.Product> products = new List<Products.Product>();
-            new Products().PopulateProducts(products);
-            Products.Product product = Assert.Single(products);
-            Assert.Equal(("Café", "789100", "geral", 1.5m, 3m, 10, 2), (product.Name, product.Barcode, product.CategoryName,
-                product.Price_Purchase, product.Price_Sale, product.Stock, product.Stock_Min));
-
-            string refusal = null;
-            using (frmAddProdutcs form = new frmAddProdutcs(null))
-            {
-                FillProduct(form, "chá", "789100");
-                WhenShown(f => !(f is frmAddProdutcs), box => { refusal = box.Text; box.Close(); });
-                Find<Button>(form, "btnSave").PerformClick();
-            }
-            Assert.Equal("Erro", refusal);
-            new Products().PopulateProducts(products);
-            Assert.Single(products);
         }
     }
 }
