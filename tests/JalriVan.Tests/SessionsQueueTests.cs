@@ -60,6 +60,8 @@ namespace JalriVan.Tests
                 Assert.Equal(start, stored.StartTime);
                 Assert.Equal(2m, stored.CreditUsed);
                 Assert.Equal("PC-07", stored.Station_Name);
+                // The shared Sessions must not keep this form's list once it is gone.
+                sessions.SetListLogs(null);
             }
         }
 
