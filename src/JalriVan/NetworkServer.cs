@@ -194,13 +194,14 @@ namespace JalriVan
                 // The first line is the local port of the station's message connection.
                 StringBuilder port = new StringBuilder();
                 byte[] b = new byte[1];
+                string key;
                 try
                 {
                     while (client.Receive(b) == 1 && b[0] != '\n')
                         port.Append((char)b[0]);
+                    key = Key(((IPEndPoint)client.RemoteEndPoint).Address.ToString(), port.ToString().Trim());
                 }
                 catch (SocketException) { client.Close(); return; }
-                string key = Key(((IPEndPoint)client.RemoteEndPoint).Address.ToString(), port.ToString().Trim());
                 lock (ListOfSockets)
                 {
                     INetworkSocket socket = ListOfSockets.Keys.FirstOrDefault(s => Key(s.IPInfo.IPAddress, s.IPInfo.Port) == key);

@@ -107,13 +107,18 @@ namespace JalriVan
             {
                 byte[] buffer = new byte[CHUNK_SIZE];
                 int read;
-                while (queue.Running && (read = queue.FS.Read(buffer, 0, buffer.Length)) > 0)
+                try
                 {
-                    if (!Send(Headers.Chunk, queue.ID, w => { w.Write(read); w.Write(buffer, 0, read); }))
-                        return;
-                    queue.Transferred += read;
-                    ProgressChanged?.Invoke(this, queue);
+                    while (queue.Running && (read = queue.FS.Read(buffer, 0, buffer.Length)) > 0)
+                    {
+                        if (!Send(Headers.Chunk, queue.ID, w => { w.Write(read); w.Write(buffer, 0, read); }))
+                            return;
+                        queue.Transferred += read;
+                        ProgressChanged?.Invoke(this, queue);
+                    }
                 }
+                // Closed meanwhile (Close, or the connection ended).
+                catch (ObjectDisposedException) { return; }
                 if (queue.Running)
                 {
                     queue.Running = false;
@@ -185,6 +190,11 @@ namespace JalriVan
             }
             catch (IOException) { }
             catch (ObjectDisposedException) { }
+            // A packet that can't be taken ends the connection too.
+            catch (Exception e)
+            {
+                Console.WriteLine(e.Message);
+            }
             Disconnected?.Invoke(this, EventArgs.Empty);
         }
 

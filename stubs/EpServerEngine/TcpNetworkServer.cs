@@ -24,14 +24,27 @@ namespace EpServerEngine.cs
             TcpListener current = listener;
             Thread thread = new Thread(() =>
             {
-                try
+                while (true)
                 {
-                    while (true)
-                        accepted(current.AcceptSocket());
+                    Socket socket;
+                    try
+                    {
+                        socket = current.AcceptSocket();
+                    }
+                    catch (SocketException) { return; }
+                    catch (ObjectDisposedException) { return; }
+                    catch (InvalidOperationException) { return; }
+                    // A connection that fails while being taken ends only itself.
+                    try
+                    {
+                        accepted(socket);
+                    }
+                    catch (Exception e)
+                    {
+                        Console.WriteLine(e.Message);
+                        socket.Close();
+                    }
                 }
-                catch (SocketException) { }
-                catch (ObjectDisposedException) { }
-                catch (InvalidOperationException) { }
             });
             thread.IsBackground = true;
             thread.Start();
