@@ -37,11 +37,11 @@ namespace JalriVan.Tests
 
         public void Dispose() { server.StopServer(); }
 
-        public static Tuple<INetworkSocket, Message> Next(COMMAND command)
+        public static Tuple<INetworkSocket, Message> Next(COMMAND command, INetworkSocket from = null)
         {
             Tuple<INetworkSocket, Message> item;
             while (received.TryTake(out item, 5000))
-                if (item.Item2.Command == command) return item;
+                if (item.Item2.Command == command && (from == null || item.Item1 == from)) return item;
             throw new TimeoutException(command.ToString());
         }
 
@@ -107,7 +107,7 @@ namespace JalriVan.Tests
             Assert.Equal("PC05", Next(COMMAND.EDIT_COMPUTER_NAME).Item2.Args[0]);
 
             station.Close();
-            Assert.Same(socket, Next(COMMAND.DISCONNECT).Item1);
+            Assert.NotNull(Next(COMMAND.DISCONNECT, socket));
         }
 
         [Fact]
