@@ -274,10 +274,10 @@ namespace JalriVan
 				}
 				else
 				{
-					// The stored balance, credit and bonus are AES256-encrypted strings and must
+					// The stored balance, credit and bonus are TripleDES-encrypted strings and must
 					// be decrypted with Globals.crypt_key before conversion. A null column is
 					// skipped and leaves the value at 0.
-					if (Settings.show_debit_msg && !dr.IsNull(Fields.Accounts.BALANCE) && Convert.ToDecimal(Crypt.GetCrypt(CryptAlgo.AES256, Convert.ToString(dr[Fields.Accounts.BALANCE]), Globals.crypt_key, CryptType.DECRYPT)) > 0m)
+					if (Settings.show_debit_msg && !dr.IsNull(Fields.Accounts.BALANCE) && Convert.ToDecimal(Crypt.GetCrypt(CryptAlgo.TripleDES, Convert.ToString(dr[Fields.Accounts.BALANCE]), Globals.crypt_key, CryptType.DECRYPT)) > 0m)
 					{
 						MessageBox.Show((Strings.ACCOUNT_BALANCE_MSG), (Strings.ATTENTION), MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 					}
@@ -313,11 +313,11 @@ namespace JalriVan
 					}
 					if (!dr.IsNull((Fields.Accounts.CREDIT)))
 					{
-						this.previous_credit = Convert.ToDecimal(Crypt.GetCrypt(CryptAlgo.AES256, Convert.ToString(dr[(Fields.Accounts.CREDIT)]), Globals.crypt_key, CryptType.DECRYPT));
+						this.previous_credit = Convert.ToDecimal(Crypt.GetCrypt(CryptAlgo.TripleDES, Convert.ToString(dr[(Fields.Accounts.CREDIT)]), Globals.crypt_key, CryptType.DECRYPT));
 					}
 					if (!dr.IsNull((Fields.Accounts.BONUS)))
 					{
-						this.previous_bonus = Convert.ToDecimal(Crypt.GetCrypt(CryptAlgo.AES256, Convert.ToString(dr[(Fields.Accounts.BONUS)]), Globals.crypt_key, CryptType.DECRYPT));
+						this.previous_bonus = Convert.ToDecimal(Crypt.GetCrypt(CryptAlgo.TripleDES, Convert.ToString(dr[(Fields.Accounts.BONUS)]), Globals.crypt_key, CryptType.DECRYPT));
 					}
 				}
 			}
@@ -695,11 +695,11 @@ namespace JalriVan
 					decimal num2 = 0.0m;
 					if (!row.IsNull(Fields.Accounts.CREDIT))
 					{
-						num = Convert.ToDecimal(Crypt.GetCrypt(CryptAlgo.AES256, Convert.ToString(row[Fields.Accounts.CREDIT]), Globals.crypt_key, CryptType.DECRYPT));
+						num = Convert.ToDecimal(Crypt.GetCrypt(CryptAlgo.TripleDES, Convert.ToString(row[Fields.Accounts.CREDIT]), Globals.crypt_key, CryptType.DECRYPT));
 					}
 					if (!row.IsNull(Fields.Accounts.BONUS))
 					{
-						num2 = Convert.ToDecimal(Crypt.GetCrypt(CryptAlgo.AES256, Convert.ToString(row[Fields.Accounts.BONUS]), Globals.crypt_key, CryptType.DECRYPT));
+						num2 = Convert.ToDecimal(Crypt.GetCrypt(CryptAlgo.TripleDES, Convert.ToString(row[Fields.Accounts.BONUS]), Globals.crypt_key, CryptType.DECRYPT));
 					}
 					int num3 = Convert.ToInt32(row[Fields.Accounts.DISCOUNT]);
 					// The discount is capped at 90% here, so the divisor below stays positive

@@ -166,7 +166,7 @@ namespace JalriVan
       int sales_found = 0;
       foreach( Sales sale in ListOfSales )
       {
-        sales_found += sale.Amount;
+        if( sale.Product_Id == product_id ) sales_found += sale.Amount;
       }
       return sales_found;
     }
@@ -305,7 +305,7 @@ namespace JalriVan
 
       // The stored credit is kept encrypted. A decrypted value that is not numeric makes
       // Convert.ToDecimal throw.
-      string crypAccountCredit = Crypt.GetCrypt( CryptAlgo.Crypt01, Convert.ToString( dr[ "account_credit" ] ), Globals.crypt_key, CryptType.Decrypt );
+      string crypAccountCredit = Crypt.GetCrypt( CryptAlgo.TripleDES, Convert.ToString( dr[ "account_credit" ] ), Globals.crypt_key, CryptType.Decrypt );
       this._account_credit = Convert.ToDecimal( crypAccountCredit );
 
       if( Settings.pay_credit )
@@ -338,7 +338,7 @@ namespace JalriVan
         Session session_logged = objSessions.GetUserLogged( _account_id );
 
         // User logged
-        if( session_logged != null && session_logged.Status == Session.SessionStatus.Active )
+        if( session_logged != null && session_logged.Status == Session.STATUS.CONNECTED )
         {
           User_Credit = session_logged.Credit;
           // For a logged-in account the usable balance is the session credit minus what it has
@@ -354,7 +354,7 @@ namespace JalriVan
 
             // The session is read again after the question, so the check uses the values current
             // when staff answer.
-            if( session_logged != null && session_logged.Status == Session.SessionStatus.Active )
+            if( session_logged != null && session_logged.Status == Session.STATUS.CONNECTED )
             {
               user_logged = true;
               User_Credit = session_logged.Credit;
@@ -817,7 +817,7 @@ namespace JalriVan
       // 
       // olvColumn14
       // 
-      this.olvColumn14.AspectName = "Delete";
+      this.olvColumn14.AspectName = "Action";
       this.olvColumn14.ButtonSizing = OLVColumn.ButtonSizingMode.TextBounds;
       this.olvColumn14.EnableButtonWhenItemIsDisabled = true;
       this.olvColumn14.FillsFreeSpace = true;
