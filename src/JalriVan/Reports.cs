@@ -522,7 +522,7 @@ namespace JalriVan {
                     // before parsing. If the decrypted text is not a decimal in the current
                     // culture, Convert.ToDecimal throws and the whole report fails. A null column
                     // becomes an empty string through Convert.ToString before decryption.
-                    decimal debit = Convert.ToDecimal(Crypt.GetCrypt(CryptAlgo.SHA512, Convert.ToString(row[ServerOC.Default.acc_debit]), Globals.crypt_key, CryptType.decr));
+                    decimal debit = Convert.ToDecimal(Crypt.GetCrypt(CryptAlgo.TripleDES, Convert.ToString(row[ServerOC.Default.acc_debit]), Globals.crypt_key, CryptType.DECRYPT));
                     // Rows are filtered here as well as in SQL because the stored value is
                     // encrypted, so the database cannot compare it numerically. Accounts whose
                     // debit is zero or negative are dropped. The counter only advances for kept

@@ -241,7 +241,7 @@ namespace JalriVan
 
                     total_sales += total_money;
                 }
-                else if (Convert.ToInt32(m_pair.Key) == ((int)Transactions.TYPE.TICKETS))
+                else if (Convert.ToInt32(m_pair.Key) == ((int)Transactions.TYPE.TICKET_PAYMENT))
                 {
                     item = ListOfItems[((int)ITEMS.TOTAL_TICKETS)];
                     
@@ -256,7 +256,7 @@ namespace JalriVan
 
                     total_sales += total_money;
                 }
-                else if (Convert.ToInt32(m_pair.Key) == ((int)Transactions.TYPE.DEBIT_PAY))
+                else if (Convert.ToInt32(m_pair.Key) == ((int)Transactions.TYPE.DEBIT_PAYMENT))
                 {
                     item = ListOfItems[((int)ITEMS.TOTAL_DEBIT_PAYMENT)];
                     
@@ -271,7 +271,7 @@ namespace JalriVan
 
                     total_sales += total_money;
                 }
-                else if (Convert.ToInt32(m_pair.Key) == ((int)Transactions.TYPE.POST_PAY))
+                else if (Convert.ToInt32(m_pair.Key) == ((int)Transactions.TYPE.POSTPAY_PAYMENT))
                 {
                     item = ListOfItems[((int)ITEMS.TOTAL_POST_PAY)];
                     

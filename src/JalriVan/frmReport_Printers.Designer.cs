@@ -1,0 +1,105 @@
+namespace JalriVan
+{
+    partial class frmReport_Printers
+    {
+        private void InitializeComponent()
+        {
+            this.olvColumn1 = new BrightIdeasSoftware.OLVColumn();
+            this.olvColumn2 = new BrightIdeasSoftware.OLVColumn();
+            this.olvColumn3 = new BrightIdeasSoftware.OLVColumn();
+            this.olvColumn4 = new BrightIdeasSoftware.OLVColumn();
+            this.olvColumn5 = new BrightIdeasSoftware.OLVColumn();
+            this.olvColumn6 = new BrightIdeasSoftware.OLVColumn();
+            this.olvColumn7 = new BrightIdeasSoftware.OLVColumn();
+            ((System.ComponentModel.ISupportInitialize)(this.lstReport)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // lstReport
+            // 
+            this.lstReport.AllColumns.Add(this.olvColumn1);
+            this.lstReport.AllColumns.Add(this.olvColumn2);
+            this.lstReport.AllColumns.Add(this.olvColumn3);
+            this.lstReport.AllColumns.Add(this.olvColumn4);
+            this.lstReport.AllColumns.Add(this.olvColumn5);
+            this.lstReport.AllColumns.Add(this.olvColumn6);
+            this.lstReport.AllColumns.Add(this.olvColumn7);
+            this.lstReport.Columns.AddRange(new System.Windows.Forms.ColumnHeader[] {
+            this.olvColumn1,
+            this.olvColumn2,
+            this.olvColumn3,
+            this.olvColumn4,
+            this.olvColumn5,
+            this.olvColumn6,
+            this.olvColumn7});
+            // 
+            // olvColumn1
+            // 
+            this.olvColumn1.AspectName = "Col0";
+            this.olvColumn1.AspectToStringFormat = "{0:dd/MM/yyyy HH:mm}";
+            this.olvColumn1.IsEditable = false;
+            this.olvColumn1.Text = "Data";
+            this.olvColumn1.Width = 150;
+            // 
+            // olvColumn2
+            // 
+            this.olvColumn2.AspectName = "Col1";
+            this.olvColumn2.IsEditable = false;
+            this.olvColumn2.Text = "Impressora";
+            this.olvColumn2.Width = 150;
+            // 
+            // olvColumn3
+            // 
+            this.olvColumn3.AspectName = "Col2";
+            this.olvColumn3.IsEditable = false;
+            this.olvColumn3.Text = "Estação";
+            this.olvColumn3.Width = 110;
+            // 
+            // olvColumn4
+            // 
+            this.olvColumn4.AspectName = "Col3";
+            this.olvColumn4.IsEditable = false;
+            this.olvColumn4.Text = "Páginas";
+            this.olvColumn4.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.olvColumn4.Width = 80;
+            // 
+            // olvColumn5
+            // 
+            this.olvColumn5.AspectName = "Col4";
+            this.olvColumn5.IsEditable = false;
+            this.olvColumn5.Text = "Transação";
+            this.olvColumn5.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.olvColumn5.Width = 90;
+            // 
+            // olvColumn6
+            // 
+            this.olvColumn6.AspectName = "Col5";
+            this.olvColumn6.IsEditable = false;
+            this.olvColumn6.Text = "Operador";
+            this.olvColumn6.Width = 110;
+            // 
+            // olvColumn7
+            // 
+            this.olvColumn7.AspectName = "Col6";
+            this.olvColumn7.AspectToStringFormat = "{0:N2}";
+            this.olvColumn7.IsEditable = false;
+            this.olvColumn7.Text = "Valor";
+            this.olvColumn7.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.olvColumn7.Width = 90;
+            // 
+            // frmReport_Printers
+            // 
+            this.Name = "frmReport_Printers";
+            this.Text = "Impressões";
+            ((System.ComponentModel.ISupportInitialize)(this.lstReport)).EndInit();
+            this.ResumeLayout(false);
+        }
+
+        private BrightIdeasSoftware.OLVColumn olvColumn1;
+        private BrightIdeasSoftware.OLVColumn olvColumn2;
+        private BrightIdeasSoftware.OLVColumn olvColumn3;
+        private BrightIdeasSoftware.OLVColumn olvColumn4;
+        private BrightIdeasSoftware.OLVColumn olvColumn5;
+        private BrightIdeasSoftware.OLVColumn olvColumn6;
+        private BrightIdeasSoftware.OLVColumn olvColumn7;
+    }
+}
