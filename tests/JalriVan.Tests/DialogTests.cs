@@ -1,0 +1,58 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using SQLite.Helper;
+using Xunit;
+
+namespace JalriVan.Tests
+{
+    public class DialogTests
+    {
+        static T C<T>(Form f, string name) where T : Control { return (T)f.Controls.Find(name, true)[0]; }
+
+        // Runs act and closes any message box it opens (a modal form under Mono).
+        static void Dismiss(Action act)
+        {
+            Timer t = new Timer { Interval = 50 };
+            t.Tick += (s, e) => { foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) if (f.GetType().Name == "MessageBoxForm") f.Close(); };
+            t.Start();
+            act();
+            t.Stop();
+        }
+
+        static frmAddProdutcs SaveProduct(string name, string barcode)
+        {
+            frmAddProdutcs f = new frmAddProdutcs(null);
+            f.Show();
+            C<TextBox>(f, "txtName").Text = name;
+            C<TextBox>(f, "txtBarcode").Text = barcode;
+            C<ComboBox>(f, "cboCategory").SelectedIndex = 0;
+            C<NumericUpDown>(f, "txtPricePurchase").Value = 1.5m;
+            C<NumericUpDown>(f, "txtPriceSale").Value = 3.25m;
+            C<NumericUpDown>(f, "txtStock").Value = 12;
+            Dismiss(() => C<Button>(f, "btnSave").PerformClick());
+            return f;
+        }
+
+        [Fact]
+        public void ProductSavedIsListedAndSameBarcodeRefused()
+        {
+            TestDb.Create();
+            new SQLiteHelper(Globals.database).ExecuteQuery("INSERT INTO categories (id, name) VALUES (2, 'bebidas')");
+            Assert.False(SaveProduct("Água", "789").Visible);
+            frmAddProdutcs second = SaveProduct("Suco", "789");
+            Assert.True(second.Visible);
+            second.Close();
+
+            List<Products.Product> list = new List<Products.Product>();
+            new Products().PopulateProducts(list);
+            Products.Product p = Assert.Single(list);
+            Assert.Equal("Água", p.Name);
+            Assert.Equal("bebidas", p.CategoryName);
+            Assert.Equal(1.5m, p.Price_Purchase);
+            Assert.Equal(3.25m, p.Price_Sale);
+            Assert.Equal(12, p.Stock);
+        }
+    }
+}
