@@ -1,5 +1,7 @@
 using System;
 using System.Collections.Generic;
+using System.Drawing;
+using System.Drawing.Printing;
 using System.Linq;
 using System.Windows.Forms;
 using SQLite.Helper;
@@ -53,6 +55,27 @@ namespace JalriVan.Tests
             Assert.Equal(1.5m, p.Price_Purchase);
             Assert.Equal(3.25m, p.Price_Sale);
             Assert.Equal(12, p.Stock);
+        }
+
+        [Fact]
+        public void TicketsListedAndPrintedOverPages()
+        {
+            List<Tickets> lot = new List<Tickets>();
+            for (int i = 0; i < 30; i++) lot.Add(new Tickets(i, "Lan", "ab" + i, "xy", 2.5m, DateTime.Now, true));
+            frmViewTickets f = new frmViewTickets(lot, true);
+            f.Show();
+            Assert.Equal("NAB7", C<ListView>(f, "lstTickets").Items[7].Text);
+            // 24 cards fit in this page's margins, so 30 tickets take two pages.
+            int pages = 0;
+            PrintPageEventArgs e;
+            do
+            {
+                e = new PrintPageEventArgs(Graphics.FromImage(new Bitmap(850, 1100)), new Rectangle(100, 100, 650, 900), new Rectangle(0, 0, 850, 1100), null);
+                typeof(frmViewTickets).GetMethod("printDocument1_PrintPage", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(f, new object[] { null, e });
+                pages++;
+            } while (e.HasMorePages && pages < 5);
+            Assert.Equal(2, pages);
+            f.Close();
         }
     }
 }
