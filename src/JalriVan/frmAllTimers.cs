@@ -1,72 +1,59 @@
 using System;
-using System.Collections.Generic;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace JalriVan
 {
     /// <summary>
-    /// Time used, credit used and time left of every logged-in session, refreshed every second
-    /// while the window is open.
+    /// Time used, credit used and time left of every logged-in session, refreshed each second
+    /// while open.
     /// </summary>
     public partial class frmAllTimers : Form
     {
         private Sessions objSessions = Sessions.Instance;
-        private List<TimerItem> ListOfTimers = new List<TimerItem>();
-
-        public class TimerItem
-        {
-            public string Station { get; set; }
-            public string Login { get; set; }
-            public string TimeUsed { get; set; }
-            public decimal CreditUsed { get; set; }
-            public string TimeLeft { get; set; }
-        }
 
         public frmAllTimers()
         {
             InitializeComponent();
-        }
-
-        private void frmAllTimers_Load(object sender, EventArgs e)
-        {
-            PopulateTimers();
-            timerRefresh.Start();
+            RefreshTimers();
         }
 
         private void timerRefresh_Tick(object sender, EventArgs e)
         {
-            PopulateTimers();
+            RefreshTimers();
         }
 
         /// <summary>
-        /// Time left is counted as in the users list's tooltip: only a prepaid (NORMAL) account has
-        /// one, its credit and bonus at the session's hour value less the time used.
+        /// Credit used counts the whole minutes since the last billing at the session's hour
+        /// value, as the billing timer does; time left is the prepaid credit and bonus at that
+        /// value less the time used, as the session's tooltip shows it.
         /// </summary>
-        private void PopulateTimers()
+        private void RefreshTimers()
         {
-            DateTime now = DateTime.Now;
-            ListOfTimers.Clear();
-            foreach (Sessions.Session session in objSessions.ListOfUserLogged)
+            lstTimers.BeginUpdate();
+            lstTimers.Items.Clear();
+            foreach (Sessions.Session session in objSessions.ListOfUserLogged.ToList())
             {
                 if (session.Status != Sessions.Session.STATUS.CONNECTED)
                     continue;
-                TimeSpan elapsed = now - session.StartTime;
-                string time_left = "";
-                if (session.Account_Type == Accounts.ACCOUNT_TYPE.NORMAL && session.Hour_value > 0)
+                TimeSpan elapsed = DateTime.Now - session.StartTime;
+                decimal minute_value = session.Hour_value / 60;
+                decimal credit_used = session.CreditUsed + Convert.ToDecimal(Math.Floor((DateTime.Now - session.UpdateTime).TotalMinutes)) * minute_value;
+                string time_left = StringsPT.EMPTY;
+                if (session.Account_Type == Accounts.ACCOUNT_TYPE.NORMAL && minute_value > 0)
                 {
-                    TimeSpan remaining = TimeSpan.FromMinutes(Convert.ToDouble((session.Credit + session.Bonus) / (session.Hour_value / 60)) - elapsed.TotalMinutes);
-                    time_left = (remaining > TimeSpan.Zero ? remaining : TimeSpan.Zero).ToString(@"hh\:mm\:ss");
+                    TimeSpan left = TimeSpan.FromMinutes(Convert.ToDouble((session.Credit + session.Bonus) / minute_value) - elapsed.TotalMinutes);
+                    time_left = (left > TimeSpan.Zero ? left : TimeSpan.Zero).ToString(StringsPT.SESSION_FORMAT_TIME);
                 }
-                ListOfTimers.Add(new TimerItem
-                {
-                    Station = session.Station_Name,
-                    Login = session.Account_Login,
-                    TimeUsed = elapsed.ToString(@"hh\:mm\:ss"),
-                    CreditUsed = session.CreditUsed,
-                    TimeLeft = time_left
-                });
+
+                ListViewItem item = new ListViewItem(session.Station_Name);
+                item.SubItems.Add(session.Account_Login);
+                item.SubItems.Add(elapsed.ToString(StringsPT.SESSION_FORMAT_TIME));
+                item.SubItems.Add(String.Format(StringsPT.SESSION_END_CREDIT, Math.Round(credit_used, 2, MidpointRounding.ToEven)));
+                item.SubItems.Add(time_left);
+                lstTimers.Items.Add(item);
             }
-            lstTimers.SetObjects(ListOfTimers);
+            lstTimers.EndUpdate();
         }
 
         private void btnClose_Click(object sender, EventArgs e)
