@@ -93,7 +93,7 @@ namespace JalriVan
             mail_financial_enabled = b("mail_financial_enabled");
             mail_ssl = b("mail_ssl");
             mail_auth = b("mail_auth");
-            mail_smtp = s("mail_smtp", "");
+            mail_smtp = s("mail_smtp", "127.0.0.1");
             mail_port = Convert.ToInt32(s("mail_port", "25"));
             mail_to = s("mail_to", "");
             mail_from = s("mail_from", "");

@@ -138,5 +138,22 @@ namespace JalriVan.Tests
             Assert.Equal(7m, ((Dictionary<string, object>)stats[((int)Transactions.TYPE.MONEY_OUT).ToString()])["paid"]);
         }
 
+        [Fact]
+        public void ReportWindowListsTheRowsOfItsPeriod()
+        {
+            Fill();
+            using (var frm = new frmReport_TotalSales())
+            {
+                frm.Show();
+                var list = Find<BrightIdeasSoftware.ObjectListView>(frm, "lstReport");
+                Assert.Equal(Today.ToString("dd/MM/yyyy"), list.Items[0].Text);
+                Assert.Equal("Total: R$ " + 24.5m.ToString("N2"), Find<Label>(frm, "lblTotal").Text);
+                Find<DateTimePicker>(frm, "dtpStart").Value = DateTime.Parse(Old).Date;
+                Find<DateTimePicker>(frm, "dtpFinish").Value = DateTime.Parse(Old).Date;
+                Find<Button>(frm, "btnSearch").PerformClick();
+                Assert.Equal(DateTime.Parse(Old).ToString("dd/MM/yyyy"), list.Items[0].Text);
+                Assert.Equal("Total: R$ " + 100m.ToString("N2"), Find<Label>(frm, "lblTotal").Text);
+            }
+        }
     }
 }
