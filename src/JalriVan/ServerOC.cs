@@ -59,7 +59,8 @@ namespace JalriVan
         public string space_symbol { get; } = " ";
         public string birth_date { get; } = "{0:00}";
 
-        //  Sales by day: cash movements (money in/out), free credit and reversed rows are no sales.
+        //  Sales by day: free credit (type 1), money in and out (types 8, 9) and reversed rows are no
+        //  sales (Transactions.TYPE numbers).
         //  A sale's total is what was paid, what was left as debit and what was given as discount.
         private const string sales_select = "SELECT COUNT(transactions.id) AS trans_id, date(transactions.created) AS trans_date, SUM(transactions.paid + transactions.discount + transactions.debit) AS trans_total, SUM(transactions.discount) AS less, SUM(transactions.paid) AS cash, 0 AS card, SUM(transactions.debit) AS account FROM transactions WHERE transactions.isreversal = 0 AND transactions.type NOT IN (1, 8, 9) AND transactions.created >= @start_date AND transactions.created <= @finish_date";
         private const string sales_group = " GROUP BY date(transactions.created) ORDER BY date(transactions.created)";
@@ -93,8 +94,8 @@ namespace JalriVan
         public string sql_sales_categories_join { get; } = " INNER JOIN categories";
         public string sql_sales_category_group { get; } = " AND categories.id = products.category_id GROUP BY categories.id ORDER BY total_quantity DESC, categories.name";
 
-        //  Top accounts of a month: what each account paid (ticket rows carry a ticket's id, cash
-        //  rows -1). The account's name is in the accounts table, which only vp names: no join.
+        //  Top accounts of a month: what each account paid (ticket rows, type 7, carry a ticket's id;
+        //  cash rows -1). The account's name is in the accounts table, which only vp names: no join.
         public string sql_get_top_account { get; } = "SELECT transactions.account_id AS acc_udid, NULL AS acc_name, SUM(transactions.paid) AS total_expense";
         public string sql_get_top_account_join { get; } = "";
         public string sql_get_top_account_where { get; } = " WHERE transactions.account_id <> -1 AND transactions.type <> 7 AND transactions.isreversal = 0 AND strftime('%m', transactions.created) = @month AND strftime('%Y', transactions.created) = @year";

@@ -47,7 +47,6 @@ namespace JalriVan
             // olvColumn1
             // 
             this.olvColumn1.AspectName = "Col0";
-            this.olvColumn1.IsEditable = false;
             this.olvColumn1.Text = "Conta";
             this.olvColumn1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.olvColumn1.Width = 120;
@@ -55,7 +54,6 @@ namespace JalriVan
             // olvColumn2
             // 
             this.olvColumn2.AspectName = "Col1";
-            this.olvColumn2.IsEditable = false;
             this.olvColumn2.Text = "Nome";
             this.olvColumn2.Width = 480;
             // 
@@ -63,7 +61,6 @@ namespace JalriVan
             // 
             this.olvColumn3.AspectName = "Col2";
             this.olvColumn3.AspectToStringFormat = "{0:N2}";
-            this.olvColumn3.IsEditable = false;
             this.olvColumn3.Text = "Débito";
             this.olvColumn3.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.olvColumn3.Width = 150;

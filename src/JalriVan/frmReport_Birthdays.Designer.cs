@@ -48,7 +48,6 @@ namespace JalriVan
             // olvColumn1
             // 
             this.olvColumn1.AspectName = "Col0";
-            this.olvColumn1.IsEditable = false;
             this.olvColumn1.Text = "Conta";
             this.olvColumn1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.olvColumn1.Width = 120;
@@ -56,7 +55,6 @@ namespace JalriVan
             // olvColumn2
             // 
             this.olvColumn2.AspectName = "Col1";
-            this.olvColumn2.IsEditable = false;
             this.olvColumn2.Text = "Nome";
             this.olvColumn2.Width = 480;
             // 
@@ -64,7 +62,6 @@ namespace JalriVan
             // 
             this.olvColumn3.AspectName = "Col2";
             this.olvColumn3.AspectToStringFormat = "{0:dd/MM}";
-            this.olvColumn3.IsEditable = false;
             this.olvColumn3.Text = "Aniversário";
             this.olvColumn3.Width = 150;
             // 

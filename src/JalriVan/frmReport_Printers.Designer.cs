@@ -36,28 +36,24 @@ namespace JalriVan
             // 
             this.olvColumn1.AspectName = "Col0";
             this.olvColumn1.AspectToStringFormat = "{0:dd/MM/yyyy HH:mm}";
-            this.olvColumn1.IsEditable = false;
             this.olvColumn1.Text = "Data";
             this.olvColumn1.Width = 150;
             // 
             // olvColumn2
             // 
             this.olvColumn2.AspectName = "Col1";
-            this.olvColumn2.IsEditable = false;
             this.olvColumn2.Text = "Impressora";
             this.olvColumn2.Width = 150;
             // 
             // olvColumn3
             // 
             this.olvColumn3.AspectName = "Col2";
-            this.olvColumn3.IsEditable = false;
             this.olvColumn3.Text = "Estação";
             this.olvColumn3.Width = 110;
             // 
             // olvColumn4
             // 
             this.olvColumn4.AspectName = "Col3";
-            this.olvColumn4.IsEditable = false;
             this.olvColumn4.Text = "Páginas";
             this.olvColumn4.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.olvColumn4.Width = 80;
@@ -65,7 +61,6 @@ namespace JalriVan
             // olvColumn5
             // 
             this.olvColumn5.AspectName = "Col4";
-            this.olvColumn5.IsEditable = false;
             this.olvColumn5.Text = "Transação";
             this.olvColumn5.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.olvColumn5.Width = 90;
@@ -73,7 +68,6 @@ namespace JalriVan
             // olvColumn6
             // 
             this.olvColumn6.AspectName = "Col5";
-            this.olvColumn6.IsEditable = false;
             this.olvColumn6.Text = "Operador";
             this.olvColumn6.Width = 110;
             // 
@@ -81,7 +75,6 @@ namespace JalriVan
             // 
             this.olvColumn7.AspectName = "Col6";
             this.olvColumn7.AspectToStringFormat = "{0:N2}";
-            this.olvColumn7.IsEditable = false;
             this.olvColumn7.Text = "Valor";
             this.olvColumn7.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.olvColumn7.Width = 90;

@@ -23,7 +23,6 @@ namespace JalriVan
             // olvColumn1
             // 
             this.olvColumn1.AspectName = "Col0";
-            this.olvColumn1.IsEditable = false;
             this.olvColumn1.Text = "Código";
             this.olvColumn1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.olvColumn1.Width = 100;
@@ -31,7 +30,6 @@ namespace JalriVan
             // olvColumn2
             // 
             this.olvColumn2.AspectName = "Col1";
-            this.olvColumn2.IsEditable = false;
             this.olvColumn2.Text = "Produto";
             this.olvColumn2.Width = 500;
             // 
@@ -39,7 +37,6 @@ namespace JalriVan
             // 
             this.olvColumn3.AspectName = "Col2";
             this.olvColumn3.AspectToStringFormat = "{0:N0}";
-            this.olvColumn3.IsEditable = false;
             this.olvColumn3.Text = "Quantidade";
             this.olvColumn3.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.olvColumn3.Width = 150;

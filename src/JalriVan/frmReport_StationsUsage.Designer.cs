@@ -7,7 +7,6 @@ namespace JalriVan
             this.olvColumn1 = new BrightIdeasSoftware.OLVColumn();
             this.olvColumn2 = new BrightIdeasSoftware.OLVColumn();
             this.olvColumn3 = new BrightIdeasSoftware.OLVColumn();
-            this.olvColumn4 = new BrightIdeasSoftware.OLVColumn();
             this.cboStations = new System.Windows.Forms.ComboBox();
             this.panel1.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.lstReport)).BeginInit();
@@ -51,17 +50,14 @@ namespace JalriVan
             this.lstReport.AllColumns.Add(this.olvColumn1);
             this.lstReport.AllColumns.Add(this.olvColumn2);
             this.lstReport.AllColumns.Add(this.olvColumn3);
-            this.lstReport.AllColumns.Add(this.olvColumn4);
             this.lstReport.Columns.AddRange(new System.Windows.Forms.ColumnHeader[] {
             this.olvColumn1,
             this.olvColumn2,
-            this.olvColumn3,
-            this.olvColumn4});
+            this.olvColumn3});
             // 
             // olvColumn1
             // 
             this.olvColumn1.AspectName = "Col0";
-            this.olvColumn1.IsEditable = false;
             this.olvColumn1.Text = "Conta";
             this.olvColumn1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.olvColumn1.Width = 120;
@@ -69,25 +65,16 @@ namespace JalriVan
             // olvColumn2
             // 
             this.olvColumn2.AspectName = "Col1";
-            this.olvColumn2.IsEditable = false;
-            this.olvColumn2.Text = "Nome";
-            this.olvColumn2.Width = 390;
+            this.olvColumn2.AspectToStringFormat = "{0:HH:mm}";
+            this.olvColumn2.Text = "Primeiro login";
+            this.olvColumn2.Width = 120;
             // 
             // olvColumn3
             // 
             this.olvColumn3.AspectName = "Col2";
             this.olvColumn3.AspectToStringFormat = "{0:HH:mm}";
-            this.olvColumn3.IsEditable = false;
-            this.olvColumn3.Text = "Primeiro login";
+            this.olvColumn3.Text = "Último login";
             this.olvColumn3.Width = 120;
-            // 
-            // olvColumn4
-            // 
-            this.olvColumn4.AspectName = "Col3";
-            this.olvColumn4.AspectToStringFormat = "{0:HH:mm}";
-            this.olvColumn4.IsEditable = false;
-            this.olvColumn4.Text = "Último login";
-            this.olvColumn4.Width = 120;
             // 
             // frmReport_StationsUsage
             // 
@@ -102,7 +89,6 @@ namespace JalriVan
         private BrightIdeasSoftware.OLVColumn olvColumn1;
         private BrightIdeasSoftware.OLVColumn olvColumn2;
         private BrightIdeasSoftware.OLVColumn olvColumn3;
-        private BrightIdeasSoftware.OLVColumn olvColumn4;
         private System.Windows.Forms.ComboBox cboStations;
     }
 }

@@ -10,7 +10,7 @@ namespace JalriVan
         public frmReport_StationsUsage()
         {
             InitializeComponent();
-            keys = new string[] { ServerOC.Default.acc_udid, ServerOC.Default.acc_name, ServerOC.Default.register_date, ServerOC.Default.last_login };
+            keys = new string[] { ServerOC.Default.acc_udid, ServerOC.Default.register_date, ServerOC.Default.last_login };
             foreach (Stations.Station station in Stations.Instance.ListOfStations)
             {
                 cboStations.Items.Add(station.Name);

@@ -6,7 +6,6 @@ namespace JalriVan
         {
             this.olvColumn1 = new BrightIdeasSoftware.OLVColumn();
             this.olvColumn2 = new BrightIdeasSoftware.OLVColumn();
-            this.olvColumn3 = new BrightIdeasSoftware.OLVColumn();
             ((System.ComponentModel.ISupportInitialize)(this.lstReport)).BeginInit();
             this.SuspendLayout();
             // 
@@ -39,16 +38,13 @@ namespace JalriVan
             // 
             this.lstReport.AllColumns.Add(this.olvColumn1);
             this.lstReport.AllColumns.Add(this.olvColumn2);
-            this.lstReport.AllColumns.Add(this.olvColumn3);
             this.lstReport.Columns.AddRange(new System.Windows.Forms.ColumnHeader[] {
             this.olvColumn1,
-            this.olvColumn2,
-            this.olvColumn3});
+            this.olvColumn2});
             // 
             // olvColumn1
             // 
             this.olvColumn1.AspectName = "Col0";
-            this.olvColumn1.IsEditable = false;
             this.olvColumn1.Text = "Conta";
             this.olvColumn1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.olvColumn1.Width = 120;
@@ -56,18 +52,10 @@ namespace JalriVan
             // olvColumn2
             // 
             this.olvColumn2.AspectName = "Col1";
-            this.olvColumn2.IsEditable = false;
-            this.olvColumn2.Text = "Nome";
-            this.olvColumn2.Width = 450;
-            // 
-            // olvColumn3
-            // 
-            this.olvColumn3.AspectName = "Col2";
-            this.olvColumn3.AspectToStringFormat = "{0:N2}";
-            this.olvColumn3.IsEditable = false;
-            this.olvColumn3.Text = "Total";
-            this.olvColumn3.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.olvColumn3.Width = 180;
+            this.olvColumn2.AspectToStringFormat = "{0:N2}";
+            this.olvColumn2.Text = "Total";
+            this.olvColumn2.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.olvColumn2.Width = 180;
             // 
             // frmReport_TopAccounts
             // 
@@ -79,6 +67,5 @@ namespace JalriVan
 
         private BrightIdeasSoftware.OLVColumn olvColumn1;
         private BrightIdeasSoftware.OLVColumn olvColumn2;
-        private BrightIdeasSoftware.OLVColumn olvColumn3;
     }
 }

@@ -10,7 +10,7 @@ namespace JalriVan
         public frmReport_TopAccounts()
         {
             InitializeComponent();
-            keys = new string[] { ServerOC.Default.acc_udid, ServerOC.Default.acc_name, ServerOC.Default.total_expense };
+            keys = new string[] { ServerOC.Default.acc_udid, ServerOC.Default.total_expense };
             total_key = ServerOC.Default.total_expense;
         }
 

@@ -36,14 +36,12 @@ namespace JalriVan
             // 
             this.olvColumn1.AspectName = "Col0";
             this.olvColumn1.AspectToStringFormat = "{0:dd/MM/yyyy}";
-            this.olvColumn1.IsEditable = false;
             this.olvColumn1.Text = "Data";
             this.olvColumn1.Width = 110;
             // 
             // olvColumn2
             // 
             this.olvColumn2.AspectName = "Col1";
-            this.olvColumn2.IsEditable = false;
             this.olvColumn2.Text = "Transações";
             this.olvColumn2.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.olvColumn2.Width = 110;
@@ -52,7 +50,6 @@ namespace JalriVan
             // 
             this.olvColumn3.AspectName = "Col2";
             this.olvColumn3.AspectToStringFormat = "{0:N2}";
-            this.olvColumn3.IsEditable = false;
             this.olvColumn3.Text = "Total";
             this.olvColumn3.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.olvColumn3.Width = 110;
@@ -61,7 +58,6 @@ namespace JalriVan
             // 
             this.olvColumn4.AspectName = "Col3";
             this.olvColumn4.AspectToStringFormat = "{0:N2}";
-            this.olvColumn4.IsEditable = false;
             this.olvColumn4.Text = "Desconto";
             this.olvColumn4.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.olvColumn4.Width = 100;
@@ -70,7 +66,6 @@ namespace JalriVan
             // 
             this.olvColumn5.AspectName = "Col4";
             this.olvColumn5.AspectToStringFormat = "{0:N2}";
-            this.olvColumn5.IsEditable = false;
             this.olvColumn5.Text = "Dinheiro";
             this.olvColumn5.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.olvColumn5.Width = 110;
@@ -79,7 +74,6 @@ namespace JalriVan
             // 
             this.olvColumn6.AspectName = "Col5";
             this.olvColumn6.AspectToStringFormat = "{0:N2}";
-            this.olvColumn6.IsEditable = false;
             this.olvColumn6.Text = "Cartão";
             this.olvColumn6.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.olvColumn6.Width = 100;
@@ -88,7 +82,6 @@ namespace JalriVan
             // 
             this.olvColumn7.AspectName = "Col6";
             this.olvColumn7.AspectToStringFormat = "{0:N2}";
-            this.olvColumn7.IsEditable = false;
             this.olvColumn7.Text = "Débito";
             this.olvColumn7.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.olvColumn7.Width = 110;

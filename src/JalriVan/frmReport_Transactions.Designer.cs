@@ -74,14 +74,12 @@ namespace JalriVan
             // 
             this.olvColumn1.AspectName = "Col0";
             this.olvColumn1.AspectToStringFormat = "{0:HH:mm}";
-            this.olvColumn1.IsEditable = false;
             this.olvColumn1.Text = "Hora";
             this.olvColumn1.Width = 90;
             // 
             // olvColumn2
             // 
             this.olvColumn2.AspectName = "Col1";
-            this.olvColumn2.IsEditable = false;
             this.olvColumn2.Text = "Transação";
             this.olvColumn2.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.olvColumn2.Width = 100;
@@ -89,7 +87,6 @@ namespace JalriVan
             // olvColumn3
             // 
             this.olvColumn3.AspectName = "Col2";
-            this.olvColumn3.IsEditable = false;
             this.olvColumn3.Text = "Conta";
             this.olvColumn3.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.olvColumn3.Width = 90;
@@ -97,7 +94,6 @@ namespace JalriVan
             // olvColumn4
             // 
             this.olvColumn4.AspectName = "Col3";
-            this.olvColumn4.IsEditable = false;
             this.olvColumn4.Text = "Operador";
             this.olvColumn4.Width = 170;
             // 
@@ -105,7 +101,6 @@ namespace JalriVan
             // 
             this.olvColumn5.AspectName = "Col4";
             this.olvColumn5.AspectToStringFormat = "{0:N2}";
-            this.olvColumn5.IsEditable = false;
             this.olvColumn5.Text = "Total";
             this.olvColumn5.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.olvColumn5.Width = 110;
@@ -114,7 +109,6 @@ namespace JalriVan
             // 
             this.olvColumn6.AspectName = "Col5";
             this.olvColumn6.AspectToStringFormat = "{0:N2}";
-            this.olvColumn6.IsEditable = false;
             this.olvColumn6.Text = "Dinheiro";
             this.olvColumn6.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.olvColumn6.Width = 110;
@@ -123,7 +117,6 @@ namespace JalriVan
             // 
             this.olvColumn7.AspectName = "Col6";
             this.olvColumn7.AspectToStringFormat = "{0:N2}";
-            this.olvColumn7.IsEditable = false;
             this.olvColumn7.Text = "Débito";
             this.olvColumn7.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.olvColumn7.Width = 110;
