@@ -1,7 +1,6 @@
 using BrightIdeasSoftware;
 using EpLibrary.cs;
 using SQLite.Helper;
-using Microsoft.Reporting.WinForms;
 using System;
 using System.Collections.Generic;
 using System.Drawing;
@@ -39,20 +38,20 @@ namespace JalriVan
 
                         Dictionary<string, object> d = new Dictionary<string, object>
                         {
-                            { "price_group_id", price_group_id }
+                            { "group_price_id", price_group_id }
                         };
 
 
                         // The in-memory station only takes the new group when the database update
                         // succeeds, so the list stays in step with the table.
-                        if (sqlite_db.UpdateSecure("wcf_hardwares", d, "hardware_id", opt.Id))
+                        if (sqlite_db.UpdateSecure("station", d, "id", opt.Id))
                         {
                             opt.GroupPrice_Id = price_group_id;
                         }
                     }
 
                     //Elimino grupo
-                    sqlite_db.ExecuteQuery("delete from wcf_price_group where price_group_id = " + priceGroup.Id);
+                    sqlite_db.ExecuteQuery("delete from price_group where id = " + priceGroup.Id);
 
                     MessageBox.Show(Translate.price_grupo_delete_alert, Translate.form_warning, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 
@@ -333,12 +332,12 @@ namespace JalriVan
                     Dictionary<string, object> d = new Dictionary<string, object>
                     {
                         { "price_group_id", price_group_id },
-                        { "day", day },
+                        { "week_day", day },
                         { "hour", hour },
-                        { "minute_value", unitPrice }
+                        { "price", unitPrice }
                     };
 
-                    if (sqlite_db.InsertSecure("wcf_price_table", d))
+                    if (sqlite_db.InsertSecure("price_hour", d))
                     {
                         // The bar grows once per day: base * (day - 1) / 6. For example, with a
                         // base of 300, day 4 gives 150 and day 7 gives 300.
@@ -364,7 +363,7 @@ namespace JalriVan
             SQLiteHelper sqlite_db = new SQLiteHelper(Globals.database);
 
             //Eliminar primero precios anteriores
-            sqlite_db.ExecuteQuery("delete FROM wcf_price_table where price_group_id = " + price_group_id);
+            sqlite_db.ExecuteQuery("delete FROM price_hour where price_group_id = " + price_group_id);
 
             //Guardar precios nuevos
             SavePriceTable(price_group_id);

@@ -2,10 +2,7 @@ using EpLibrary;
 using System.Windows.Forms;
 using System.Drawing.Printing;
 using System.Data.SQLite;
-using static EpLibrary.EpMisc;
 using Newtonsoft.Json;
-using static EpLibrary.EpDataBase;
-using System.Data.SqlClient;
 
 namespace JalriVan {
     public partial class frmSettings : Form {

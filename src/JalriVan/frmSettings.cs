@@ -6,7 +6,6 @@ using System.Net;
 using System.Globalization;
 using BrightIdeasSoftware;
 using System.Drawing;
-using JalriVan.Include;
 using System.Data;
 using System.Linq;
 
@@ -568,7 +567,7 @@ namespace JalriVan
                 Banners.Banner obj = (Banners.Banner)e2.Model;
                 // Up and down swap Order values with the neighbouring display row. The first row
                 // cannot move up and the last cannot move down.
-                if (e2.Column.AspectName == "OrderUp")
+                if (e2.Column.AspectName == "ButtonUP")
                 {
                     if (e2.RowIndex > 0)
                     {
