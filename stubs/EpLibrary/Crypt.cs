@@ -13,17 +13,13 @@ namespace EpLibrary.cs
         TRIPLEDES,
         TripleDES,
         MD5,
-        AES256,
-        AES,
-        SHA512,
-        Crypt01
+        AES
     }
 
     public enum CryptType
     {
         DECRYPT,
         Decrypt,
-        decr,
         ENCRYPT,
         Crypt
     }
@@ -32,7 +28,7 @@ namespace EpLibrary.cs
     {
         /// <summary>
         /// Encrypts or decrypts data with the key. TripleDES and AES are reversible and give Base64
-        /// text; MD5, SHA1 and SHA512 are one-way hashes (hex) and can't decrypt.
+        /// text; MD5 and SHA1 are one-way hashes (hex) and can't decrypt.
         /// </summary>
         public static string GetCrypt(CryptAlgo algo, string data, string key, CryptType type)
         {
@@ -41,10 +37,9 @@ namespace EpLibrary.cs
             {
                 case CryptAlgo.MD5:
                 case CryptAlgo.SHA1:
-                case CryptAlgo.SHA512:
                     if (!encrypt)
                         throw new CryptographicException(algo + " is a hash and can't decrypt");
-                    using (HashAlgorithm hash = algo == CryptAlgo.MD5 ? (HashAlgorithm)MD5.Create() : algo == CryptAlgo.SHA1 ? (HashAlgorithm)System.Security.Cryptography.SHA1.Create() : System.Security.Cryptography.SHA512.Create())
+                    using (HashAlgorithm hash = algo == CryptAlgo.MD5 ? (HashAlgorithm)MD5.Create() : System.Security.Cryptography.SHA1.Create())
                     {
                         return BitConverter.ToString(hash.ComputeHash(Encoding.UTF8.GetBytes(key + data))).Replace("-", "").ToLowerInvariant();
                     }

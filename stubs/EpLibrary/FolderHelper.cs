@@ -53,14 +53,3 @@ namespace EpLibrary.cs
         }
     }
 }
-
-namespace EpLibrary
-{
-    public static class EpDataBase
-    {
-    }
-
-    public static class EpMisc
-    {
-    }
-}
