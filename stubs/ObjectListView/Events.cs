@@ -11,14 +11,11 @@ namespace BrightIdeasSoftware
     /// <summary>A cell of a row: its model object, column and displayed row index.</summary>
     public class CellEventArgs : EventArgs
     {
-        public ObjectListView ListView { get; internal set; }
         public object Model { get; internal set; }
         public OLVColumn Column { get; internal set; }
         public int ColumnIndex { get; internal set; } = -1;
         public int RowIndex { get; internal set; } = -1;
         public OLVListItem Item { get; internal set; }
-        public OLVListSubItem SubItem { get; internal set; }
-        public Point Location { get; internal set; }
     }
 
     public class CellClickEventArgs : CellEventArgs { }
@@ -35,7 +32,6 @@ namespace BrightIdeasSoftware
 
     public class FormatRowEventArgs : EventArgs
     {
-        public ObjectListView ListView { get; internal set; }
         public OLVListItem Item { get; internal set; }
         public object Model { get { return Item.RowObject; } }
         public int RowIndex { get; internal set; }
@@ -47,19 +43,15 @@ namespace BrightIdeasSoftware
         public int ColumnIndex { get; internal set; }
         public OLVColumn Column { get; internal set; }
         public OLVListSubItem SubItem { get; internal set; }
-        public object CellValue { get { return SubItem.ModelValue; } }
     }
 
     /// <summary>An edit of one cell. Finishing handlers may set Cancel or change NewValue.</summary>
     public class CellEditEventArgs : EventArgs
     {
-        public CellEditEventArgs(OLVColumn column, Control control, Rectangle bounds, OLVListItem item, int subItemIndex)
+        internal CellEditEventArgs(OLVColumn column, Control control, OLVListItem item)
         {
             Column = column;
             Control = control;
-            CellBounds = bounds;
-            ListViewItem = item;
-            SubItemIndex = subItemIndex;
             RowObject = item.RowObject;
             Value = column.GetValue(RowObject);
             NewValue = Value;
@@ -67,9 +59,6 @@ namespace BrightIdeasSoftware
 
         public OLVColumn Column { get; private set; }
         public Control Control { get; set; }
-        public Rectangle CellBounds { get; private set; }
-        public OLVListItem ListViewItem { get; private set; }
-        public int SubItemIndex { get; private set; }
         public object RowObject { get; private set; }
         public object Value { get; private set; }
         public object NewValue { get; set; }

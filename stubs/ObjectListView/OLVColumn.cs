@@ -47,7 +47,7 @@ namespace BrightIdeasSoftware
         }
 
         /// <summary>The value of the model's property (or field) named AspectName; null when there is none.</summary>
-        public object GetValue(object model)
+        internal object GetValue(object model)
         {
             if (model == null || string.IsNullOrEmpty(AspectName)) return null;
             MemberInfo m = FindMember(model.GetType(), AspectName);
@@ -57,7 +57,7 @@ namespace BrightIdeasSoftware
         }
 
         /// <summary>The type of the value this column shows for the model, or null when it has none.</summary>
-        public Type GetValueType(object model)
+        internal Type GetValueType(object model)
         {
             if (model == null || string.IsNullOrEmpty(AspectName)) return null;
             MemberInfo m = FindMember(model.GetType(), AspectName);
@@ -65,7 +65,7 @@ namespace BrightIdeasSoftware
         }
 
         /// <summary>Writes the value back into the model's property named AspectName, converted to its type.</summary>
-        public void PutValue(object model, object value)
+        internal void PutValue(object model, object value)
         {
             if (model == null || string.IsNullOrEmpty(AspectName)) return;
             MemberInfo m = FindMember(model.GetType(), AspectName);
@@ -78,7 +78,7 @@ namespace BrightIdeasSoftware
             else ((FieldInfo)m).SetValue(model, value);
         }
 
-        public string ValueToString(object value)
+        internal string ValueToString(object value)
         {
             if (AspectToStringConverter != null) return AspectToStringConverter(value) ?? "";
             if (value == null) return "";
@@ -86,12 +86,7 @@ namespace BrightIdeasSoftware
             return value.ToString();
         }
 
-        public string GetStringValue(object model)
-        {
-            return ValueToString(GetValue(model));
-        }
-
-        public object GetImage(object model)
+        internal object GetImage(object model)
         {
             return ImageGetter == null || model == null ? null : ImageGetter(model);
         }
@@ -146,7 +141,7 @@ namespace BrightIdeasSoftware
             return result;
         }
 
-        public static int CompareValues(object a, object b)
+        internal static int CompareValues(object a, object b)
         {
             if (a == null || a is DBNull) return b == null || b is DBNull ? 0 : -1;
             if (b == null || b is DBNull) return 1;
@@ -168,7 +163,7 @@ namespace BrightIdeasSoftware
         }
 
         /// <summary>A new editor for a value of that type; a TextBox when none is registered.</summary>
-        public Control GetEditor(Type valueType)
+        internal Control GetEditor(Type valueType)
         {
             Type t;
             if (valueType != null && editors.TryGetValue(valueType, out t))

@@ -282,14 +282,14 @@ namespace BrightIdeasSoftware
             item.BackColor = UseAlternatingBackColors && item.Index % 2 == 1 ? AlternateRowBackColor : BackColor;
             item.ForeColor = item.Enabled ? ForeColor : SystemColors.GrayText;
             if (!item.Enabled) item.Selected = false;
-            FormatRow?.Invoke(this, new FormatRowEventArgs { ListView = this, Item = item, RowIndex = item.Index, DisplayIndex = item.Index });
+            FormatRow?.Invoke(this, new FormatRowEventArgs { Item = item, RowIndex = item.Index, DisplayIndex = item.Index });
             if (!UseCellFormatEvents) return;
             for (int c = 0; c < item.SubItems.Count && c < Columns.Count; c++)
             {
                 OLVListSubItem sub = (OLVListSubItem)item.SubItems[c];
                 sub.ForeColor = item.ForeColor;
                 sub.BackColor = item.BackColor;
-                FormatCell?.Invoke(this, new FormatCellEventArgs { ListView = this, Item = item, RowIndex = item.Index, DisplayIndex = item.Index,
+                FormatCell?.Invoke(this, new FormatCellEventArgs { Item = item, RowIndex = item.Index, DisplayIndex = item.Index,
                     ColumnIndex = c, Column = Columns[c] as OLVColumn, SubItem = sub });
             }
         }
@@ -343,9 +343,8 @@ namespace BrightIdeasSoftware
             int col = item == null ? -1 : hit.SubItem == null ? 0 : item.SubItems.IndexOf(hit.SubItem);
             return new T
             {
-                ListView = this, Item = item, Model = item?.RowObject, Location = p, RowIndex = item?.Index ?? -1, ColumnIndex = col,
-                Column = col >= 0 && col < Columns.Count ? Columns[col] as OLVColumn : null,
-                SubItem = col >= 0 && col < item.SubItems.Count ? item.SubItems[col] as OLVListSubItem : null
+                Item = item, Model = item?.RowObject, RowIndex = item?.Index ?? -1, ColumnIndex = col,
+                Column = col >= 0 && col < Columns.Count ? Columns[col] as OLVColumn : null
             };
         }
 
@@ -437,14 +436,14 @@ namespace BrightIdeasSoftware
             return null;
         }
 
-        public void StartCellEdit(OLVListItem item, int subItemIndex)
+        void StartCellEdit(OLVListItem item, int subItemIndex)
         {
             OLVColumn column = Columns[subItemIndex] as OLVColumn;
             if (item == null || column == null || !column.IsEditable || !item.Enabled) return;
             FinishCellEdit();
             Rectangle r = item.SubItems[subItemIndex].Bounds;
             if (subItemIndex == 0) r.Width = Columns[0].Width;
-            CellEditEventArgs e = new CellEditEventArgs(column, EditorRegistry.GetEditor(column.GetValueType(item.RowObject)), r, item, subItemIndex);
+            CellEditEventArgs e = new CellEditEventArgs(column, EditorRegistry.GetEditor(column.GetValueType(item.RowObject)), item);
             PropertyInfo p = ValueProperty(e.Control.GetType());
             if (p == null) e.Control.Text = e.Value?.ToString() ?? "";
             else if (e.Value != null)
@@ -466,8 +465,6 @@ namespace BrightIdeasSoftware
             e.Control.Focus();
         }
 
-        public bool IsCellEditing { get { return editArgs != null; } }
-
         void EditorKeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Enter) FinishCellEdit();
@@ -477,7 +474,7 @@ namespace BrightIdeasSoftware
         }
 
         /// <summary>Ends the edit: Finishing handlers may cancel or change NewValue, which is then written to the model.</summary>
-        public void FinishCellEdit()
+        void FinishCellEdit()
         {
             CellEditEventArgs e = editArgs;
             if (e == null) return;
@@ -495,7 +492,7 @@ namespace BrightIdeasSoftware
             CellEditFinished?.Invoke(this, e);
         }
 
-        public void CancelCellEdit()
+        void CancelCellEdit()
         {
             CellEditEventArgs e = editArgs;
             if (e == null) return;
