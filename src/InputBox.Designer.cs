@@ -16,7 +16,6 @@ partial class InputBox
         this.panelItems = new System.Windows.Forms.Panel();
         this.panelButtons = new System.Windows.Forms.Panel();
         this.btnCancel = new System.Windows.Forms.Button();
-        this.btnNo = new System.Windows.Forms.Button();
         this.btnOK = new System.Windows.Forms.Button();
         this.panelButtons.SuspendLayout();
         this.SuspendLayout();
@@ -33,7 +32,6 @@ partial class InputBox
         // 
         this.panelButtons.BackColor = System.Drawing.Color.FromArgb(243, 242, 247);
         this.panelButtons.Controls.Add(this.btnOK);
-        this.panelButtons.Controls.Add(this.btnNo);
         this.panelButtons.Controls.Add(this.btnCancel);
         this.panelButtons.Dock = System.Windows.Forms.DockStyle.Bottom;
         this.panelButtons.Location = new System.Drawing.Point(0, 76);
@@ -53,25 +51,10 @@ partial class InputBox
         this.btnCancel.Location = new System.Drawing.Point(206, 8);
         this.btnCancel.Name = "btnCancel";
         this.btnCancel.Size = new System.Drawing.Size(96, 36);
-        this.btnCancel.TabIndex = 3;
+        this.btnCancel.TabIndex = 2;
         this.btnCancel.Text = "Cancelar";
         this.btnCancel.UseVisualStyleBackColor = false;
         this.btnCancel.Click += new System.EventHandler(this.btnCancel_Click);
-        // 
-        // btnNo
-        // 
-        this.btnNo.BackColor = System.Drawing.Color.White;
-        this.btnNo.Dock = System.Windows.Forms.DockStyle.Right;
-        this.btnNo.FlatAppearance.BorderColor = System.Drawing.Color.Silver;
-        this.btnNo.FlatAppearance.MouseOverBackColor = System.Drawing.Color.FromArgb(204, 225, 141);
-        this.btnNo.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-        this.btnNo.Location = new System.Drawing.Point(110, 8);
-        this.btnNo.Name = "btnNo";
-        this.btnNo.Size = new System.Drawing.Size(96, 36);
-        this.btnNo.TabIndex = 2;
-        this.btnNo.Text = "Não";
-        this.btnNo.UseVisualStyleBackColor = false;
-        this.btnNo.Click += new System.EventHandler(this.btnNo_Click);
         // 
         // btnOK
         // 
@@ -80,7 +63,7 @@ partial class InputBox
         this.btnOK.FlatAppearance.BorderColor = System.Drawing.Color.Silver;
         this.btnOK.FlatAppearance.MouseOverBackColor = System.Drawing.Color.FromArgb(204, 225, 141);
         this.btnOK.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-        this.btnOK.Location = new System.Drawing.Point(14, 8);
+        this.btnOK.Location = new System.Drawing.Point(110, 8);
         this.btnOK.Name = "btnOK";
         this.btnOK.Size = new System.Drawing.Size(96, 36);
         this.btnOK.TabIndex = 1;
@@ -114,6 +97,5 @@ partial class InputBox
     private System.Windows.Forms.Panel panelItems;
     private System.Windows.Forms.Panel panelButtons;
     private System.Windows.Forms.Button btnOK;
-    private System.Windows.Forms.Button btnNo;
     private System.Windows.Forms.Button btnCancel;
 }

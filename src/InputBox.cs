@@ -34,23 +34,17 @@ public partial class InputBox : Form
     public InputBoxResult Result { get; private set; } = InputBoxResult.Cancel;
     public Dictionary<string, string> Items { get; } = new Dictionary<string, string>();
 
-    private InputBoxResult okResult = InputBoxResult.OK;
-
     public InputBox()
     {
         InitializeComponent();
     }
 
+    /// <summary>The program asks only for OKCancel, the two buttons the box has.</summary>
     public static InputBox Show(string title, InputBoxItem[] items, InputBoxButtons buttons, int width)
     {
         InputBox box = new InputBox();
         box.Text = title;
         box.Width = width;
-        // The first button answers OK, Yes or Save; No and Cancel show only in the sets that have them.
-        box.okResult = buttons <= InputBoxButtons.OKCancel ? InputBoxResult.OK : buttons <= InputBoxButtons.YesNoCancel ? InputBoxResult.Yes : InputBoxResult.Save;
-        box.btnOK.Text = box.okResult == InputBoxResult.OK ? "OK" : box.okResult == InputBoxResult.Yes ? "Sim" : "Salvar";
-        box.btnNo.Visible = buttons == InputBoxButtons.YesNo || buttons == InputBoxButtons.YesNoCancel;
-        box.btnCancel.Visible = buttons == InputBoxButtons.OKCancel || buttons == InputBoxButtons.YesNoCancel || buttons == InputBoxButtons.SaveCancel;
         int y = 12;
         foreach (InputBoxItem item in items)
         {
@@ -76,12 +70,7 @@ public partial class InputBox : Form
 
     private void btnOK_Click(object sender, EventArgs e)
     {
-        Answer(okResult);
-    }
-
-    private void btnNo_Click(object sender, EventArgs e)
-    {
-        Answer(InputBoxResult.No);
+        Answer(InputBoxResult.OK);
     }
 
     private void btnCancel_Click(object sender, EventArgs e)
