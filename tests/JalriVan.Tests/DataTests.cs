@@ -130,8 +130,8 @@ namespace JalriVan.Tests
             Assert.True(products.SaveSales(transaction, new Products.Sales(p.Id, p.Name, p.Barcode, p.Price_Sale, 2)));
             Assert.Equal(3, products.SelectProductWithBarcode("111").Stock);
             SQLiteHelper db = new SQLiteHelper(Globals.database);
-            Assert.Equal(2L, db.Get("SELECT amount FROM sales WHERE transaction_id = " + transaction + " AND product_id = " + p.Id));
-            Assert.Equal(4m, db.Get("SELECT paid FROM transactions WHERE id = " + transaction));
+            Assert.Equal(2L, db.GetTableSecure("sales", "transaction_id", transaction, "product_id", p.Id).Tables[0].Rows[0]["amount"]);
+            Assert.Equal(4m, db.GetTableSecure("transactions", "id", transaction.ToString()).Tables[0].Rows[0]["paid"]);
         }
 
         [Fact]

@@ -72,7 +72,7 @@ namespace JalriVan.Tests
                 Assert.Equal("trabalho.pdf", log["document"]);
                 Assert.Equal(3L, log["pages"]);
                 Assert.Equal(0.5m, Convert.ToDecimal(log["price"]));
-                DataRow sale = db.GetTable("SELECT * FROM transactions WHERE id = " + log["type"]).Tables[0].Rows[0];
+                DataRow sale = db.GetTableSecure("transactions", "id", log["type"].ToString()).Tables[0].Rows[0];
                 Assert.Equal(0.5m, Convert.ToDecimal(sale["paid"]));
                 Assert.Equal((long)Transactions.TYPE.PRINT, sale["type"]);
             }

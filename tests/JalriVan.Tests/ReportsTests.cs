@@ -41,7 +41,7 @@ namespace JalriVan.Tests
             p.SaveSales(t.AddProductTransaction(5, 8), new Products.Sales(list[0].Id, "refri", "789", 4, 2));
             int old = t.AddProductTransaction(5, 100);
             p.SaveSales(old, new Products.Sales(list[0].Id, "refri", "789", 4, 5));
-            db.ExecuteQuery("UPDATE transactions SET created = '" + Old + "' WHERE id = " + old);
+            db.UpdateSecure("transactions", new Dictionary<string, object> { { "created", Old } }, "id", old);
             t.AddMoneyIN(50);
             var job = new PrinterMonitor.PrintJobDetails(1, "", "laser", "doc.pdf", 3, 0, "", "", PrinterMonitor.PrintJobDetails.COLOR_TYPE.BLACK_WHITE, DateTime.Now, "A4", 2);
             job.StationName = "PC-01";
