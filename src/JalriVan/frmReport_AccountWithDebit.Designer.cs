@@ -75,6 +75,6 @@ namespace JalriVan
 
         private BrightIdeasSoftware.OLVColumn olvColumn1;
         private BrightIdeasSoftware.OLVColumn olvColumn2;
-        private BrightIdeasSoftware.OLVColumn olvColumn3;
+        protected BrightIdeasSoftware.OLVColumn olvColumn3;
     }
 }

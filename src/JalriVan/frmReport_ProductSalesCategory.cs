@@ -3,9 +3,9 @@ using System.Collections.Generic;
 namespace JalriVan
 {
     /// <summary>
-    /// The quantity sold of each product category in the period.
+    /// The quantity sold of each product category in the period: the products window by category.
     /// </summary>
-    public partial class frmReport_ProductSalesCategory : frmReport
+    public partial class frmReport_ProductSalesCategory : frmReport_ProductsSales
     {
         public frmReport_ProductSalesCategory()
         {
