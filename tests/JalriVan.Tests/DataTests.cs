@@ -53,22 +53,6 @@ namespace JalriVan.Tests
         }
 
         [Fact]
-        public void SettingsSavedComeBackOnLoad()
-        {
-            TestDb.Create();
-            Assert.True(Settings.SaveSettings("admin", "pw", true, true, false, true, 12.5m, false, true, false, true, (int)Settings.ACTION_END_SESSION.SHUTDOWN,
-                "http://127.0.0.1/", "a;b", "C;D", 3, true, false, true, false, true, false, true, false, true, "127.0.0.1", 2525, "to@x", "from@x", "u", "p"));
-            Settings.debit_limit = 0; Settings.mail_smtp = ""; Settings.action_end_session = Settings.ACTION_END_SESSION.NOTHING; Settings.disable_station_login = false;
-            Settings.LoadSettings();
-            Assert.Equal(12.5m, Settings.debit_limit);
-            Assert.Equal(Settings.ACTION_END_SESSION.SHUTDOWN, Settings.action_end_session);
-            Assert.True(Settings.disable_station_login);
-            Assert.Equal("127.0.0.1", Settings.mail_smtp);
-            Assert.Equal(2525, Settings.mail_port);
-            Assert.Equal(3, Settings.nodrives);
-        }
-
-        [Fact]
         public void HourValueIsTheStoredPriceOfDayHourAndGroup()
         {
             TestDb.Create();

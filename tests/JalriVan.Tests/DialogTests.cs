@@ -23,6 +23,37 @@ namespace JalriVan.Tests
             t.Stop();
         }
 
+        // Once a modal window that the predicate picks is shown, hands it to the action.
+        static void WhenShown(Func<Form, bool> which, Action<Form> action)
+        {
+            Timer timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                Form form = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && f.Modal && which(f));
+                if (form == null) return;
+                timer.Dispose();
+                action(form);
+            };
+            timer.Start();
+        }
+
+        [Fact]
+        public void InputBoxReturnsTheTextTypedWithOKAndCancelWhenCancelled()
+        {
+            InputBoxItem[] items = { new InputBoxItem("PriceGroup", "Nome do grupo") };
+            WhenShown(f => f is InputBox, box =>
+            {
+                C<TextBox>(box, "PriceGroup").Text = "Noite";
+                C<Button>(box, "btnOK").PerformClick();
+            });
+            InputBox result = InputBox.Show("Adicionar", items, InputBoxButtons.OKCancel, 312);
+            Assert.Equal(InputBoxResult.OK, result.Result);
+            Assert.Equal("Noite", result.Items["PriceGroup"]);
+
+            WhenShown(f => f is InputBox, box => C<Button>(box, "btnCancel").PerformClick());
+            Assert.Equal(InputBoxResult.Cancel, InputBox.Show("Adicionar", items, InputBoxButtons.OKCancel, 312).Result);
+        }
+
         static frmAddProdutcs SaveProduct(string name, string barcode)
         {
             frmAddProdutcs f = new frmAddProdutcs(null);

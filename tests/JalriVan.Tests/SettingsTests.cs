@@ -143,7 +143,7 @@ namespace JalriVan.Tests
         }
 
         [Fact]
-        public void PrinterPriceAddedThroughItsDialogIsListed()
+        public void PrinterPriceAddedThroughItsDialogIsListedAndNoneWhenCancelled()
         {
             TestDb.Create();
             frmSettings f = Open();
@@ -155,11 +155,12 @@ namespace JalriVan.Tests
                 ((Button)Find(d, "btnSave")).PerformClick();
             });
             Call(f, "btnAddPrinterPrice_Click", EventArgs.Empty);
+            OnDialog<frmAddPrinterPrice>(d => { Find(d, "cboPrinters").Text = "Jato"; ((Button)Find(d, "btnClose")).PerformClick(); });
+            Call(f, "btnAddPrinterPrice_Click", EventArgs.Empty);
             f.Close();
 
             PrinterMonitor.PrintPrices price = Settings.ListOfPrintPrices.Single();
-            Assert.Equal("Laser", price.PrinterName);
-            Assert.Equal(0.25m, price.BlackPrice);
+            Assert.Equal(("Laser", 1.5m, 0.25m), (price.PrinterName, price.ColorPrice, price.BlackPrice));
         }
 
         [Fact]

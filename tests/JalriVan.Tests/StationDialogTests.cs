@@ -58,6 +58,7 @@ namespace JalriVan.Tests
                 Assert.Equal(Enumerable.Repeat((byte)0xFF, 6).Concat(Enumerable.Repeat(mac, 16).SelectMany(m => m)), packet);
             }
         }
+
         [Fact]
         public void ChatViewSendsReplyToStationAndListsIt()
         {
