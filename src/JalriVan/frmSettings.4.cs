@@ -3,6 +3,7 @@ using System.Windows.Forms;
 using System.Drawing.Printing;
 using System.Data.SQLite;
 using Newtonsoft.Json;
+using System.Data.SqlClient;
 
 namespace JalriVan {
     public partial class frmSettings : Form {
