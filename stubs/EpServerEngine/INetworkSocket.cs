@@ -7,7 +7,7 @@ namespace EpServerEngine.cs
     /// </summary>
     public class IPInfo
     {
-        public IPInfo(string ipAddress, int port = 0)
+        public IPInfo(string ipAddress, int port)
         {
             IPAddress = ipAddress;
             Port = port;

@@ -9,20 +9,19 @@ namespace EpServerEngine.cs
 {
     public class TcpNetworkSocket : INetworkSocket
     {
+        private readonly Socket socket;
         private readonly StreamReader reader;
         private readonly StreamWriter writer;
 
         public TcpNetworkSocket(Socket socket)
         {
-            Socket = socket;
+            this.socket = socket;
             IPEndPoint remote = (IPEndPoint)socket.RemoteEndPoint;
             IPInfo = new IPInfo(remote.Address.ToString(), remote.Port);
             NetworkStream stream = new NetworkStream(socket, true);
             reader = new StreamReader(stream, new UTF8Encoding(false));
             writer = new StreamWriter(stream, new UTF8Encoding(false)) { AutoFlush = true, NewLine = "\n" };
         }
-
-        public Socket Socket { get; private set; }
 
         public IPInfo IPInfo { get; private set; }
 
@@ -56,11 +55,11 @@ namespace EpServerEngine.cs
         {
             try
             {
-                Socket.Shutdown(SocketShutdown.Both);
+                socket.Shutdown(SocketShutdown.Both);
             }
             catch (SocketException) { }
             catch (System.ObjectDisposedException) { }
-            Socket.Close();
+            socket.Close();
         }
     }
 }

@@ -16,8 +16,7 @@ namespace Station
     public class StationClient
     {
         private TransferClient transfer;
-
-        public TcpNetworkSocket Socket { get; private set; }
+        private TcpNetworkSocket socket;
 
         /// <summary>
         /// Every message received (PING is answered with PONG first).
@@ -38,7 +37,7 @@ namespace Station
         {
             TcpClient client = new TcpClient();
             client.Connect(host, port);
-            Socket = new TcpNetworkSocket(client.Client);
+            socket = new TcpNetworkSocket(client.Client);
             IPEndPoint local = (IPEndPoint)client.Client.LocalEndPoint;
             Send(new Message
             {
@@ -74,21 +73,21 @@ namespace Station
             Send(new Message { Command = command, Args = args.ToList() });
         }
 
-        public void Send(Message message)
+        private void Send(Message message)
         {
-            Socket.Send(JsonConvert.SerializeObject(message));
+            socket.Send(JsonConvert.SerializeObject(message));
         }
 
         public void Close()
         {
-            Socket.Disconnect();
+            socket.Disconnect();
             transfer.Close();
         }
 
         private void Receive()
         {
             string line;
-            while ((line = Socket.ReadLine()) != null)
+            while ((line = socket.ReadLine()) != null)
             {
                 Message message = JsonConvert.DeserializeObject<Message>(line);
                 if (message.Command == COMMAND.PING)
