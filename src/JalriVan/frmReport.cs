@@ -19,7 +19,7 @@ namespace JalriVan
         protected string                        total_key;
 
         private List<int>                       ListOfEmployers = new List<int>();
-        public List<ReportRow>                  ListOfRows = new List<ReportRow>();
+        private List<ReportRow>                 ListOfRows = new List<ReportRow>();
 
         public frmReport()
         {
@@ -96,7 +96,7 @@ namespace JalriVan
             Populate();
         }
 
-        public void Populate()
+        private void Populate()
         {
             ListOfRows.Clear();
             decimal total = 0;

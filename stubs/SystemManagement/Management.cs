@@ -208,7 +208,7 @@ namespace System.Management
             return DateTime.SpecifyKind(utc, DateTimeKind.Utc).ToLocalTime();
         }
 
-        public static string ToDmtfDateTime(DateTime date)
+        internal static string ToDmtfDateTime(DateTime date)
         {
             int offset = (int)TimeZoneInfo.Local.GetUtcOffset(date).TotalMinutes;
             return date.ToString("yyyyMMddHHmmss.ffffff", CultureInfo.InvariantCulture) + (offset < 0 ? "-" : "+") + Math.Abs(offset).ToString("000");
