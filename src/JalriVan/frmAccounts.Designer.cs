@@ -50,12 +50,31 @@ namespace JalriVan
             this.chkFree = new System.Windows.Forms.CheckBox();
             this.chkBlocked = new System.Windows.Forms.CheckBox();
             this.chkAllowDebit = new System.Windows.Forms.CheckBox();
+            this.label16 = new System.Windows.Forms.Label();
+            this.lblDebit = new System.Windows.Forms.Label();
+            this.txtPayDebit = new System.Windows.Forms.NumericUpDown();
+            this.btnPayDebit = new System.Windows.Forms.Button();
+            this.panel3 = new System.Windows.Forms.Panel();
+            this.label17 = new System.Windows.Forms.Label();
+            this.dtStart = new System.Windows.Forms.DateTimePicker();
+            this.label18 = new System.Windows.Forms.Label();
+            this.dtFinish = new System.Windows.Forms.DateTimePicker();
+            this.lstCredits = new BrightIdeasSoftware.ObjectListView();
+            this.olvColumn1 = new BrightIdeasSoftware.OLVColumn();
+            this.olvColumn2 = new BrightIdeasSoftware.OLVColumn();
+            this.olvColumn3 = new BrightIdeasSoftware.OLVColumn();
+            this.olvColumn4 = new BrightIdeasSoftware.OLVColumn();
+            this.olvColumn5 = new BrightIdeasSoftware.OLVColumn();
+            this.olvColumn6 = new BrightIdeasSoftware.OLVColumn();
             this.panel2 = new System.Windows.Forms.Panel();
             this.buttonConfirm = new System.Windows.Forms.Button();
             this.btnDelete = new System.Windows.Forms.Button();
             this.btnClose = new System.Windows.Forms.Button();
             this.panel1.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.txtDiscount)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtPayDebit)).BeginInit();
+            this.panel3.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.lstCredits)).BeginInit();
             this.panel2.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -96,10 +115,14 @@ namespace JalriVan
             this.panel1.Controls.Add(this.chkFree);
             this.panel1.Controls.Add(this.chkBlocked);
             this.panel1.Controls.Add(this.chkAllowDebit);
-            this.panel1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.panel1.Controls.Add(this.label16);
+            this.panel1.Controls.Add(this.lblDebit);
+            this.panel1.Controls.Add(this.txtPayDebit);
+            this.panel1.Controls.Add(this.btnPayDebit);
+            this.panel1.Dock = System.Windows.Forms.DockStyle.Top;
             this.panel1.Location = new System.Drawing.Point(0, 0);
             this.panel1.Name = "panel1";
-            this.panel1.Size = new System.Drawing.Size(820, 420);
+            this.panel1.Size = new System.Drawing.Size(820, 470);
             this.panel1.TabIndex = 0;
             // 
             // label1
@@ -206,6 +229,7 @@ namespace JalriVan
             // 
             // dtBirthday
             // 
+            this.dtBirthday.Checked = false;
             this.dtBirthday.Format = System.Windows.Forms.DateTimePickerFormat.Short;
             this.dtBirthday.Location = new System.Drawing.Point(150, 230);
             this.dtBirthday.Name = "dtBirthday";
@@ -419,6 +443,196 @@ namespace JalriVan
             this.chkAllowDebit.Text = "Permitir débito";
             this.chkAllowDebit.UseVisualStyleBackColor = true;
             // 
+            // label16
+            // 
+            this.label16.AutoSize = true;
+            this.label16.ForeColor = System.Drawing.Color.White;
+            this.label16.Location = new System.Drawing.Point(20, 423);
+            this.label16.Name = "label16";
+            this.label16.Size = new System.Drawing.Size(110, 20);
+            this.label16.TabIndex = 119;
+            this.label16.Text = "Débito";
+            // 
+            // lblDebit
+            // 
+            this.lblDebit.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblDebit.ForeColor = System.Drawing.Color.Yellow;
+            this.lblDebit.Location = new System.Drawing.Point(150, 423);
+            this.lblDebit.Name = "lblDebit";
+            this.lblDebit.Size = new System.Drawing.Size(240, 20);
+            this.lblDebit.TabIndex = 120;
+            this.lblDebit.Text = "0,00 DH";
+            // 
+            // txtPayDebit
+            // 
+            this.txtPayDebit.DecimalPlaces = 2;
+            this.txtPayDebit.Location = new System.Drawing.Point(420, 420);
+            this.txtPayDebit.Maximum = new decimal(new int[] { 0, 0, 0, 0 });
+            this.txtPayDebit.Name = "txtPayDebit";
+            this.txtPayDebit.Size = new System.Drawing.Size(130, 26);
+            this.txtPayDebit.TabIndex = 19;
+            this.txtPayDebit.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            // 
+            // btnPayDebit
+            // 
+            this.btnPayDebit.BackColor = System.Drawing.Color.White;
+            this.btnPayDebit.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.btnPayDebit.FlatAppearance.BorderColor = System.Drawing.Color.Silver;
+            this.btnPayDebit.FlatAppearance.MouseDownBackColor = System.Drawing.Color.FromArgb(204, 225, 141);
+            this.btnPayDebit.FlatAppearance.MouseOverBackColor = System.Drawing.Color.FromArgb(204, 225, 141);
+            this.btnPayDebit.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.btnPayDebit.ForeColor = System.Drawing.Color.FromArgb(64, 64, 64);
+            this.btnPayDebit.Location = new System.Drawing.Point(560, 415);
+            this.btnPayDebit.Margin = new System.Windows.Forms.Padding(2);
+            this.btnPayDebit.Name = "btnPayDebit";
+            this.btnPayDebit.Size = new System.Drawing.Size(240, 35);
+            this.btnPayDebit.TabIndex = 20;
+            this.btnPayDebit.Text = "Pagar débito";
+            this.btnPayDebit.UseVisualStyleBackColor = false;
+            this.btnPayDebit.Click += new System.EventHandler(this.btnPayDebit_Click);
+            // 
+            // panel3
+            // 
+            this.panel3.BackColor = System.Drawing.Color.FromArgb(152, 198, 0);
+            this.panel3.Controls.Add(this.label17);
+            this.panel3.Controls.Add(this.dtStart);
+            this.panel3.Controls.Add(this.label18);
+            this.panel3.Controls.Add(this.dtFinish);
+            this.panel3.Dock = System.Windows.Forms.DockStyle.Top;
+            this.panel3.Location = new System.Drawing.Point(0, 470);
+            this.panel3.Name = "panel3";
+            this.panel3.Size = new System.Drawing.Size(820, 50);
+            this.panel3.TabIndex = 21;
+            // 
+            // label17
+            // 
+            this.label17.AutoSize = true;
+            this.label17.ForeColor = System.Drawing.Color.White;
+            this.label17.Location = new System.Drawing.Point(20, 15);
+            this.label17.Name = "label17";
+            this.label17.Size = new System.Drawing.Size(110, 20);
+            this.label17.TabIndex = 122;
+            this.label17.Text = "Créditos de";
+            // 
+            // dtStart
+            // 
+            this.dtStart.Format = System.Windows.Forms.DateTimePickerFormat.Short;
+            this.dtStart.Location = new System.Drawing.Point(150, 12);
+            this.dtStart.Name = "dtStart";
+            this.dtStart.Size = new System.Drawing.Size(240, 26);
+            this.dtStart.TabIndex = 22;
+            this.dtStart.ValueChanged += new System.EventHandler(this.dtPeriod_ValueChanged);
+            // 
+            // label18
+            // 
+            this.label18.AutoSize = true;
+            this.label18.ForeColor = System.Drawing.Color.White;
+            this.label18.Location = new System.Drawing.Point(400, 15);
+            this.label18.Name = "label18";
+            this.label18.Size = new System.Drawing.Size(34, 20);
+            this.label18.TabIndex = 123;
+            this.label18.Text = "até";
+            // 
+            // dtFinish
+            // 
+            this.dtFinish.Format = System.Windows.Forms.DateTimePickerFormat.Short;
+            this.dtFinish.Location = new System.Drawing.Point(440, 12);
+            this.dtFinish.Name = "dtFinish";
+            this.dtFinish.Size = new System.Drawing.Size(240, 26);
+            this.dtFinish.TabIndex = 23;
+            this.dtFinish.ValueChanged += new System.EventHandler(this.dtPeriod_ValueChanged);
+            // 
+            // lstCredits
+            // 
+            this.lstCredits.AllColumns.Add(this.olvColumn1);
+            this.lstCredits.AllColumns.Add(this.olvColumn2);
+            this.lstCredits.AllColumns.Add(this.olvColumn3);
+            this.lstCredits.AllColumns.Add(this.olvColumn4);
+            this.lstCredits.AllColumns.Add(this.olvColumn5);
+            this.lstCredits.AllColumns.Add(this.olvColumn6);
+            this.lstCredits.BackColor = System.Drawing.Color.White;
+            this.lstCredits.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.lstCredits.Columns.AddRange(new System.Windows.Forms.ColumnHeader[] {
+            this.olvColumn1,
+            this.olvColumn2,
+            this.olvColumn3,
+            this.olvColumn4,
+            this.olvColumn5,
+            this.olvColumn6});
+            this.lstCredits.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.lstCredits.ForeColor = System.Drawing.Color.FromArgb(64, 64, 64);
+            this.lstCredits.FullRowSelect = true;
+            this.lstCredits.GridLines = true;
+            this.lstCredits.HeaderStyle = System.Windows.Forms.ColumnHeaderStyle.Nonclickable;
+            this.lstCredits.HideSelection = false;
+            this.lstCredits.Location = new System.Drawing.Point(0, 520);
+            this.lstCredits.MultiSelect = false;
+            this.lstCredits.Name = "lstCredits";
+            this.lstCredits.ShowGroups = false;
+            this.lstCredits.Size = new System.Drawing.Size(820, 220);
+            this.lstCredits.TabIndex = 24;
+            this.lstCredits.UseCompatibleStateImageBehavior = false;
+            this.lstCredits.View = System.Windows.Forms.View.Details;
+            this.lstCredits.ButtonClick += new System.EventHandler<BrightIdeasSoftware.CellClickEventArgs>(this.lstCredits_ButtonClick);
+            // 
+            // olvColumn1
+            // 
+            this.olvColumn1.AspectName = "Created";
+            this.olvColumn1.AspectToStringFormat = "{0:dd/MM/yyyy HH:mm}";
+            this.olvColumn1.HeaderForeColor = System.Drawing.Color.FromArgb(64, 64, 64);
+            this.olvColumn1.IsEditable = false;
+            this.olvColumn1.Text = "Data";
+            this.olvColumn1.Width = 170;
+            // 
+            // olvColumn2
+            // 
+            this.olvColumn2.AspectName = "Credit";
+            this.olvColumn2.AspectToStringFormat = "{0:N2}";
+            this.olvColumn2.HeaderForeColor = System.Drawing.Color.FromArgb(64, 64, 64);
+            this.olvColumn2.IsEditable = false;
+            this.olvColumn2.Text = "Crédito";
+            this.olvColumn2.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.olvColumn2.Width = 100;
+            // 
+            // olvColumn3
+            // 
+            this.olvColumn3.AspectName = "Bonus";
+            this.olvColumn3.AspectToStringFormat = "{0:N2}";
+            this.olvColumn3.HeaderForeColor = System.Drawing.Color.FromArgb(64, 64, 64);
+            this.olvColumn3.IsEditable = false;
+            this.olvColumn3.Text = "Bônus";
+            this.olvColumn3.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.olvColumn3.Width = 100;
+            // 
+            // olvColumn4
+            // 
+            this.olvColumn4.AspectName = "Paid";
+            this.olvColumn4.AspectToStringFormat = "{0:N2}";
+            this.olvColumn4.HeaderForeColor = System.Drawing.Color.FromArgb(64, 64, 64);
+            this.olvColumn4.IsEditable = false;
+            this.olvColumn4.Text = "Pago";
+            this.olvColumn4.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.olvColumn4.Width = 100;
+            // 
+            // olvColumn5
+            // 
+            this.olvColumn5.AspectName = "CreateEmployeeName";
+            this.olvColumn5.HeaderForeColor = System.Drawing.Color.FromArgb(64, 64, 64);
+            this.olvColumn5.IsEditable = false;
+            this.olvColumn5.Text = "Operador";
+            this.olvColumn5.Width = 180;
+            // 
+            // olvColumn6
+            // 
+            this.olvColumn6.AspectName = "Action";
+            this.olvColumn6.ButtonSizing = BrightIdeasSoftware.OLVColumn.ButtonSizingMode.TextBounds;
+            this.olvColumn6.FillsFreeSpace = true;
+            this.olvColumn6.HeaderForeColor = System.Drawing.Color.FromArgb(64, 64, 64);
+            this.olvColumn6.IsButton = true;
+            this.olvColumn6.IsEditable = false;
+            this.olvColumn6.Text = "Estorno";
+            this.olvColumn6.Width = 130;
+            // 
             // panel2
             // 
             this.panel2.BackColor = System.Drawing.Color.FromArgb(243, 242, 247);
@@ -426,7 +640,7 @@ namespace JalriVan
             this.panel2.Controls.Add(this.btnDelete);
             this.panel2.Controls.Add(this.btnClose);
             this.panel2.Dock = System.Windows.Forms.DockStyle.Bottom;
-            this.panel2.Location = new System.Drawing.Point(0, 420);
+            this.panel2.Location = new System.Drawing.Point(0, 740);
             this.panel2.Name = "panel2";
             this.panel2.Size = new System.Drawing.Size(820, 64);
             this.panel2.TabIndex = 50;
@@ -444,7 +658,7 @@ namespace JalriVan
             this.buttonConfirm.Margin = new System.Windows.Forms.Padding(2);
             this.buttonConfirm.Name = "buttonConfirm";
             this.buttonConfirm.Size = new System.Drawing.Size(146, 35);
-            this.buttonConfirm.TabIndex = 19;
+            this.buttonConfirm.TabIndex = 25;
             this.buttonConfirm.Text = "Salvar";
             this.buttonConfirm.UseVisualStyleBackColor = false;
             this.buttonConfirm.Click += new System.EventHandler(this.buttonConfirm_Click);
@@ -462,7 +676,7 @@ namespace JalriVan
             this.btnDelete.Margin = new System.Windows.Forms.Padding(2);
             this.btnDelete.Name = "btnDelete";
             this.btnDelete.Size = new System.Drawing.Size(146, 35);
-            this.btnDelete.TabIndex = 20;
+            this.btnDelete.TabIndex = 26;
             this.btnDelete.Text = "Remover";
             this.btnDelete.UseVisualStyleBackColor = false;
             this.btnDelete.Click += new System.EventHandler(this.btnDelete_Click);
@@ -480,7 +694,7 @@ namespace JalriVan
             this.btnClose.Margin = new System.Windows.Forms.Padding(2);
             this.btnClose.Name = "btnClose";
             this.btnClose.Size = new System.Drawing.Size(146, 35);
-            this.btnClose.TabIndex = 21;
+            this.btnClose.TabIndex = 27;
             this.btnClose.Text = "Fechar (Esc)";
             this.btnClose.UseVisualStyleBackColor = false;
             this.btnClose.Click += new System.EventHandler(this.btnClose_Click);
@@ -491,7 +705,9 @@ namespace JalriVan
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.BackColor = System.Drawing.Color.FromArgb(247, 246, 249);
             this.CancelButton = this.btnClose;
-            this.ClientSize = new System.Drawing.Size(820, 484);
+            this.ClientSize = new System.Drawing.Size(820, 804);
+            this.Controls.Add(this.lstCredits);
+            this.Controls.Add(this.panel3);
             this.Controls.Add(this.panel1);
             this.Controls.Add(this.panel2);
             this.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -508,6 +724,10 @@ namespace JalriVan
             this.panel1.ResumeLayout(false);
             this.panel1.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.txtDiscount)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtPayDebit)).EndInit();
+            this.panel3.ResumeLayout(false);
+            this.panel3.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.lstCredits)).EndInit();
             this.panel2.ResumeLayout(false);
             this.ResumeLayout(false);
         }
@@ -547,6 +767,22 @@ namespace JalriVan
         private System.Windows.Forms.CheckBox chkFree;
         private System.Windows.Forms.CheckBox chkBlocked;
         private System.Windows.Forms.CheckBox chkAllowDebit;
+        private System.Windows.Forms.Label label16;
+        private System.Windows.Forms.Label lblDebit;
+        private System.Windows.Forms.NumericUpDown txtPayDebit;
+        private System.Windows.Forms.Button btnPayDebit;
+        private System.Windows.Forms.Panel panel3;
+        private System.Windows.Forms.Label label17;
+        private System.Windows.Forms.DateTimePicker dtStart;
+        private System.Windows.Forms.Label label18;
+        private System.Windows.Forms.DateTimePicker dtFinish;
+        private BrightIdeasSoftware.ObjectListView lstCredits;
+        private BrightIdeasSoftware.OLVColumn olvColumn1;
+        private BrightIdeasSoftware.OLVColumn olvColumn2;
+        private BrightIdeasSoftware.OLVColumn olvColumn3;
+        private BrightIdeasSoftware.OLVColumn olvColumn4;
+        private BrightIdeasSoftware.OLVColumn olvColumn5;
+        private BrightIdeasSoftware.OLVColumn olvColumn6;
         private System.Windows.Forms.Panel panel2;
         private System.Windows.Forms.Button buttonConfirm;
         private System.Windows.Forms.Button btnDelete;
