@@ -70,8 +70,14 @@ namespace JalriVan.Tests
             products.New("café", "111", 1, 1m, 2.5m, 10, 0);
             products.New("bolo", "222", 1, 2m, 4m, 2, 0);
 
+            string change = null;
             using (WhenOpen("MessageBoxForm", box => box.Close()))
-            using (WhenOpen("frmPay", pay => Ctl<Button>(pay, "buttonConfirm").PerformClick()))
+            using (WhenOpen("frmPay", pay =>
+            {
+                Ctl<NumericUpDown>(pay, "txtReceived").Value = 20m;
+                change = Ctl<Label>(pay, "lblChange").Text;
+                Ctl<Button>(pay, "buttonConfirm").PerformClick();
+            }))
             {
                 // The second product's stock is checked against its own amount only.
                 Scan(frm, "111", 3);
@@ -79,6 +85,7 @@ namespace JalriVan.Tests
                 Ctl<Button>(frm, "buttonConfirm").PerformClick();
             }
 
+            Assert.Equal(string.Format(Strings.CURR_FORMAT, 8.5m), change);
             var db = new SQLiteHelper(Globals.database);
             Assert.Equal(11.5m, Convert.ToDecimal(db.Get("SELECT paid FROM transactions WHERE type = " + (int)Transactions.TYPE.PRODUCT_BUY)));
             Assert.Equal(4, Convert.ToInt32(db.Get("SELECT SUM(amount) FROM sales WHERE transaction_id = (SELECT id FROM transactions)")));
