@@ -74,12 +74,9 @@ namespace JalriVan.Tests
             server.tcp_port = 0;
             server.transfer_port = 0;
             server.StartServer();
-            BlockingCollection<Message> received = new BlockingCollection<Message>();
-            Station.StationClient station = new Station.StationClient();
-            station.MessageReceived += m => received.Add(m);
             try
             {
-                station.Connect("127.0.0.1", server.tcp_port, server.transfer_port, "pc-01", "AA", "1", System.IO.Path.GetTempPath());
+                BlockingCollection<Message> received = NetworkTestBase.Inbox(NetworkTestBase.Connect("pc-01"));
                 System.Threading.Thread.Sleep(500);
 
                 frmSettings f = Open();
@@ -96,8 +93,7 @@ namespace JalriVan.Tests
                 Record.Exception(() => Call(f, "btnSave_Click", EventArgs.Empty));
                 f.Close();
 
-                Message msg;
-                do Assert.True(received.TryTake(out msg, 5000)); while (msg.Command != COMMAND.NEW_SETTINGS);
+                Message msg = NetworkTestBase.Take(received, COMMAND.NEW_SETTINGS);
                 Assert.Equal("caixa", msg.Data["admin_user"]);
                 Assert.Equal(true, msg.Data["disable_chat"]);
                 Assert.Equal(2L, Convert.ToInt64(msg.Data["end_session_action"]));
