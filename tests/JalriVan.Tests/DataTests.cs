@@ -20,21 +20,6 @@ namespace JalriVan.Tests
         }
 
         [Fact]
-        public void MoneyInAndOutComeBackPerTypeUntilFinancialClose()
-        {
-            TestDb.Create();
-            Globals.current_employer = new Employers.Employer(1, "Administrador", "admin", "", "", true);
-            Transactions t = new Transactions();
-            Assert.True(t.AddMoneyIN(10.5m));
-            Assert.True(t.AddMoneyOUT(4m));
-            var stats = t.GetStatsWithLastFinancialClose();
-            Assert.Equal(10.5m, ((Dictionary<string, object>)stats[((int)Transactions.TYPE.MONEY_IN).ToString()])["paid"]);
-            Assert.Equal(4m, ((Dictionary<string, object>)stats[((int)Transactions.TYPE.MONEY_OUT).ToString()])["paid"]);
-            Settings.SaveLastFinancialClose(DateTime.Now.AddSeconds(1));
-            Assert.Empty(t.GetStatsWithLastFinancialClose());
-        }
-
-        [Fact]
         public void StationAddedRenamedRemovedAndRevived()
         {
             TestDb.Create();

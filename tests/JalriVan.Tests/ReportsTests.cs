@@ -121,7 +121,7 @@ namespace JalriVan.Tests
         }
 
         [Fact]
-        public void MoneyTransactionRecordsTheAmountEntered()
+        public void MoneyTransactionRecordsTheAmountEnteredPerTypeUntilFinancialClose()
         {
             TestDb.Create();
             Globals.current_employer = new Employers.Employer(1, "Administrador", "admin", "", "", true);
@@ -136,6 +136,8 @@ namespace JalriVan.Tests
             var stats = new Transactions().GetStatsWithLastFinancialClose();
             Assert.Equal(25.5m, ((Dictionary<string, object>)stats[((int)Transactions.TYPE.MONEY_IN).ToString()])["paid"]);
             Assert.Equal(7m, ((Dictionary<string, object>)stats[((int)Transactions.TYPE.MONEY_OUT).ToString()])["paid"]);
+            Settings.SaveLastFinancialClose(DateTime.Now.AddSeconds(1));
+            Assert.Empty(new Transactions().GetStatsWithLastFinancialClose());
         }
 
         [Fact]
