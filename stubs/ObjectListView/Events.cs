@@ -68,7 +68,7 @@ namespace BrightIdeasSoftware
     /// <summary>The tool tip that an ObjectListView shows over its cells.</summary>
     public class ToolTipControl : ToolTip
     {
-        public enum StandardIcons { None, Info, Warning, Error }
+        public enum StandardIcons { None, Info }
 
         internal void ShowFor(Control owner, ToolTipShowingEventArgs e, Point at)
         {

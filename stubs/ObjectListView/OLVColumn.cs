@@ -18,7 +18,7 @@ namespace BrightIdeasSoftware
 
     public class OLVColumn : ColumnHeader
     {
-        public enum ButtonSizingMode { FixedBounds, CellBounds, TextBounds }
+        public enum ButtonSizingMode { CellBounds, TextBounds }
 
         public string AspectName { get; set; }
         public string AspectToStringFormat { get; set; }

@@ -16,7 +16,7 @@ namespace BrightIdeasSoftware
 {
     public class ObjectListView : ListView, ISupportInitialize
     {
-        public enum CellEditActivateMode { None, SingleClick, DoubleClick, F2Only }
+        public enum CellEditActivateMode { None, DoubleClick }
 
         static readonly EditorRegistry editorRegistry = new EditorRegistry();
 
@@ -365,12 +365,8 @@ namespace BrightIdeasSoftware
             base.OnMouseClick(e);
             if (e.Button != MouseButtons.Left) return;
             CellClickEventArgs args = CellArgs<CellClickEventArgs>(e.Location);
-            if (args.Column == null) return;
-            if (args.Column.IsButton)
-            {
-                if (args.Item.Enabled || args.Column.EnableButtonWhenItemIsDisabled) ButtonClick?.Invoke(this, args);
-            }
-            else if (CellEditActivation == CellEditActivateMode.SingleClick) StartCellEdit(args.Item, args.ColumnIndex);
+            if (args.Column != null && args.Column.IsButton && (args.Item.Enabled || args.Column.EnableButtonWhenItemIsDisabled))
+                ButtonClick?.Invoke(this, args);
         }
 
         protected override void OnMouseDoubleClick(MouseEventArgs e)
