@@ -95,15 +95,15 @@ namespace BrightIdeasSoftware
     /// <summary>A row of an ObjectListView, holding its model object.</summary>
     public class OLVListItem : ListViewItem
     {
-        public OLVListItem(object model) { RowObject = model; }
-        public object RowObject { get; private set; }
+        internal OLVListItem(object model) { RowObject = model; }
+        internal object RowObject { get; private set; }
         public bool Enabled { get; set; } = true;
     }
 
     public class OLVListSubItem : ListViewItem.ListViewSubItem
     {
-        public object ModelValue { get; set; }
-        public object ImageSelector { get; set; }
+        internal object ModelValue { get; set; }
+        internal object ImageSelector { get; set; }
     }
 
     /// <summary>Orders rows by one column's values, then by a second column's for equal values.</summary>
@@ -113,7 +113,7 @@ namespace BrightIdeasSoftware
         readonly SortOrder order;
         readonly ColumnComparer next;
 
-        public ColumnComparer(OLVColumn col, SortOrder order)
+        internal ColumnComparer(OLVColumn col, SortOrder order)
         {
             this.column = col;
             this.order = order;
