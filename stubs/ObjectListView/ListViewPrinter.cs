@@ -20,7 +20,7 @@ namespace BrightIdeasSoftware
         public Brush TextBrush { get; set; } = Brushes.Black;
         public Brush BackgroundBrush { get; set; }
         public bool CanWrap { get; set; }
-        public StringAlignment Alignment { get; set; } = StringAlignment.Near;
+        internal StringAlignment Alignment { get; set; } = StringAlignment.Near;
 
         public void SetBorderPen(Sides side, Pen p)
         {
@@ -65,14 +65,14 @@ namespace BrightIdeasSoftware
         }
 
         /// <summary>The height the text takes in this format at that width.</summary>
-        public float Height(Graphics g, string text, float width, Font font = null)
+        internal float Height(Graphics g, string text, float width, Font font = null)
         {
             font = font ?? Font;
             float h = CanWrap ? g.MeasureString(text ?? "", font, (int)Math.Max(1, width - 4), Format()).Height : font.GetHeight(g);
             return h + 4 + (borders[1]?.Width ?? 0) + (borders[3]?.Width ?? 0);
         }
 
-        public void Draw(Graphics g, RectangleF r, string text, Font font = null)
+        internal void Draw(Graphics g, RectangleF r, string text, Font font = null)
         {
             if (BackgroundBrush != null) g.FillRectangle(BackgroundBrush, r);
             using (StringFormat sf = Format())
