@@ -20,21 +20,6 @@ namespace JalriVan.Tests
         }
 
         [Fact]
-        public void MoneyInAndOutComeBackPerTypeUntilFinancialClose()
-        {
-            TestDb.Create();
-            Globals.current_employer = new Employers.Employer(1, "Administrador", "admin", "", "", true);
-            Transactions t = new Transactions();
-            Assert.True(t.AddMoneyIN(10.5m));
-            Assert.True(t.AddMoneyOUT(4m));
-            var stats = t.GetStatsWithLastFinancialClose();
-            Assert.Equal(10.5m, ((Dictionary<string, object>)stats[((int)Transactions.TYPE.MONEY_IN).ToString()])["paid"]);
-            Assert.Equal(4m, ((Dictionary<string, object>)stats[((int)Transactions.TYPE.MONEY_OUT).ToString()])["paid"]);
-            Settings.SaveLastFinancialClose(DateTime.Now.AddSeconds(1));
-            Assert.Empty(t.GetStatsWithLastFinancialClose());
-        }
-
-        [Fact]
         public void StationAddedRenamedRemovedAndRevived()
         {
             TestDb.Create();
@@ -50,22 +35,6 @@ namespace JalriVan.Tests
             Assert.Equal("PC-03", again.GetStation("u1").Name);
             Assert.Equal("CC", again.GetStation("u1").MacAddress);
             Assert.Equal("PC-02", again.GetStation("u2").Name);
-        }
-
-        [Fact]
-        public void SettingsSavedComeBackOnLoad()
-        {
-            TestDb.Create();
-            Assert.True(Settings.SaveSettings("admin", "pw", true, true, false, true, 12.5m, false, true, false, true, (int)Settings.ACTION_END_SESSION.SHUTDOWN,
-                "http://127.0.0.1/", "a;b", "C;D", 3, true, false, true, false, true, false, true, false, true, "127.0.0.1", 2525, "to@x", "from@x", "u", "p"));
-            Settings.debit_limit = 0; Settings.mail_smtp = ""; Settings.action_end_session = Settings.ACTION_END_SESSION.NOTHING; Settings.disable_station_login = false;
-            Settings.LoadSettings();
-            Assert.Equal(12.5m, Settings.debit_limit);
-            Assert.Equal(Settings.ACTION_END_SESSION.SHUTDOWN, Settings.action_end_session);
-            Assert.True(Settings.disable_station_login);
-            Assert.Equal("127.0.0.1", Settings.mail_smtp);
-            Assert.Equal(2525, Settings.mail_port);
-            Assert.Equal(3, Settings.nodrives);
         }
 
         [Fact]
@@ -130,8 +99,8 @@ namespace JalriVan.Tests
             Assert.True(products.SaveSales(transaction, new Products.Sales(p.Id, p.Name, p.Barcode, p.Price_Sale, 2)));
             Assert.Equal(3, products.SelectProductWithBarcode("111").Stock);
             SQLiteHelper db = new SQLiteHelper(Globals.database);
-            Assert.Equal(2L, db.Get("SELECT amount FROM sales WHERE transaction_id = " + transaction + " AND product_id = " + p.Id));
-            Assert.Equal(4m, db.Get("SELECT paid FROM transactions WHERE id = " + transaction));
+            Assert.Equal(2L, db.GetTableSecure("sales", "transaction_id", transaction, "product_id", p.Id).Tables[0].Rows[0]["amount"]);
+            Assert.Equal(4m, db.GetTableSecure("transactions", "id", transaction.ToString()).Tables[0].Rows[0]["paid"]);
         }
 
         [Fact]

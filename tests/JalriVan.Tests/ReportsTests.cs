@@ -41,7 +41,7 @@ namespace JalriVan.Tests
             p.SaveSales(t.AddProductTransaction(5, 8), new Products.Sales(list[0].Id, "refri", "789", 4, 2));
             int old = t.AddProductTransaction(5, 100);
             p.SaveSales(old, new Products.Sales(list[0].Id, "refri", "789", 4, 5));
-            db.ExecuteQuery("UPDATE transactions SET created = '" + Old + "' WHERE id = " + old);
+            db.UpdateSecure("transactions", new Dictionary<string, object> { { "created", Old } }, "id", old);
             t.AddMoneyIN(50);
             var job = new PrinterMonitor.PrintJobDetails(1, "", "laser", "doc.pdf", 3, 0, "", "", PrinterMonitor.PrintJobDetails.COLOR_TYPE.BLACK_WHITE, DateTime.Now, "A4", 2);
             job.StationName = "PC-01";
@@ -121,7 +121,7 @@ namespace JalriVan.Tests
         }
 
         [Fact]
-        public void MoneyTransactionRecordsTheAmountEntered()
+        public void MoneyTransactionRecordsTheAmountEnteredPerTypeUntilFinancialClose()
         {
             TestDb.Create();
             Globals.current_employer = new Employers.Employer(1, "Administrador", "admin", "", "", true);
@@ -136,6 +136,8 @@ namespace JalriVan.Tests
             var stats = new Transactions().GetStatsWithLastFinancialClose();
             Assert.Equal(25.5m, ((Dictionary<string, object>)stats[((int)Transactions.TYPE.MONEY_IN).ToString()])["paid"]);
             Assert.Equal(7m, ((Dictionary<string, object>)stats[((int)Transactions.TYPE.MONEY_OUT).ToString()])["paid"]);
+            Settings.SaveLastFinancialClose(DateTime.Now.AddSeconds(1));
+            Assert.Empty(new Transactions().GetStatsWithLastFinancialClose());
         }
 
         [Fact]
