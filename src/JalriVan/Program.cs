@@ -25,6 +25,8 @@ namespace JalriVan
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
             OpenDatabase(FolderHelper.GetModuleFileDirectory());
+            Globals.license = frmFirstConfig.ToLicense(LicenseService.Service.Check(Environment.MachineName));
+            Application.Run(new frmMain());
         }
 
         /// <summary>
