@@ -10,22 +10,16 @@ namespace AutoUpdaterEasy
     {
         public static AutoUpdater Instance { get; } = new AutoUpdater();
 
-        public string Url { get; private set; }
-        public string CurrentVersion { get; private set; }
-        public bool Stopped { get; private set; }
-
         public event EventHandler DownloadCompleted;
         public event EventHandler<DownloadProgressChangedEventArgs> DownloadProgressChanged;
         public event EventHandler<Entities.MessageArgs> Error;
 
         /// <summary>
-        /// Sets where updates are looked for and the version running now.
+        /// Takes where updates are looked for and the version running now; without an update server
+        /// neither is used.
         /// </summary>
         public static void Initialize(string url, string currentVersion)
         {
-            Instance.Url = url;
-            Instance.CurrentVersion = currentVersion;
-            Instance.Stopped = false;
         }
 
         /// <summary>
@@ -44,7 +38,6 @@ namespace AutoUpdaterEasy
 
         public void Stop()
         {
-            Stopped = true;
         }
     }
 }
