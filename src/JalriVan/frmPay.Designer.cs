@@ -87,7 +87,6 @@ namespace JalriVan
             this.txtReceived.TabIndex = 0;
             this.txtReceived.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.txtReceived.ValueChanged += new System.EventHandler(this.txtReceived_ValueChanged);
-            this.txtReceived.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtReceived_KeyDown);
             // 
             // label3
             // 
@@ -159,9 +158,11 @@ namespace JalriVan
             // 
             // frmPay
             // 
+            this.AcceptButton = this.buttonConfirm;
             this.AutoScaleDimensions = new System.Drawing.SizeF(10F, 20F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.BackColor = System.Drawing.Color.FromArgb(247, 246, 249);
+            this.CancelButton = this.btnClose;
             this.ClientSize = new System.Drawing.Size(400, 254);
             this.Controls.Add(this.panel1);
             this.Controls.Add(this.panel2);

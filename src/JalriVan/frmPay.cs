@@ -33,19 +33,6 @@ namespace JalriVan
             lblChange.Text = string.Format(Strings.CURR_FORMAT, change < 0 ? 0 : change);
         }
 
-        private void txtReceived_KeyDown(object sender, KeyEventArgs e)
-        {
-            if (e.KeyCode == Keys.Escape)
-            {
-                e.SuppressKeyPress = true;
-                Close();
-            }
-            else if (e.KeyCode == Keys.Return)
-            {
-                e.SuppressKeyPress = true;
-                buttonConfirm.PerformClick();
-            }
-        }
 
         private void buttonConfirm_Click(object sender, EventArgs e)
         {

@@ -115,7 +115,6 @@ namespace JalriVan
             this.txtDiscount.TabIndex = 1;
             this.txtDiscount.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.txtDiscount.ValueChanged += new System.EventHandler(this.txtDiscount_ValueChanged);
-            this.txtDiscount.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtPay_KeyDown);
             // 
             // label4
             // 
@@ -137,7 +136,6 @@ namespace JalriVan
             this.txtPay.TabIndex = 0;
             this.txtPay.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.txtPay.ValueChanged += new System.EventHandler(this.txtPay_ValueChanged);
-            this.txtPay.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtPay_KeyDown);
             // 
             // label5
             // 
@@ -209,9 +207,11 @@ namespace JalriVan
             // 
             // frmPay2
             // 
+            this.AcceptButton = this.buttonConfirm;
             this.AutoScaleDimensions = new System.Drawing.SizeF(10F, 20F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.BackColor = System.Drawing.Color.FromArgb(247, 246, 249);
+            this.CancelButton = this.btnClose;
             this.ClientSize = new System.Drawing.Size(400, 364);
             this.Controls.Add(this.panel1);
             this.Controls.Add(this.panel2);

@@ -53,19 +53,6 @@ namespace JalriVan
             lblDebit.Text = string.Format(Strings.CURR_FORMAT, _total_debit);
         }
 
-        private void txtPay_KeyDown(object sender, KeyEventArgs e)
-        {
-            if (e.KeyCode == Keys.Escape)
-            {
-                e.SuppressKeyPress = true;
-                Close();
-            }
-            else if (e.KeyCode == Keys.Return)
-            {
-                e.SuppressKeyPress = true;
-                buttonConfirm.PerformClick();
-            }
-        }
 
         private void buttonConfirm_Click(object sender, EventArgs e)
         {
