@@ -29,6 +29,9 @@ namespace JalriVan.Tests
             Globals.udp_port = "0";
             NetworkServer.Instance.tcp_port = 0;
             NetworkServer.Instance.transfer_port = 0;
+            // an empty spool, and no jobs left in the monitor by other tests while the window lists them
+            System.Management.Spooler.Folder = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "spool-" + Guid.NewGuid().ToString("N"));
+            PrinterMonitor.Instance.ListOfJobs.Clear();
             Form = new frmMain();
             // The operator login reads vp, and closing the window ends the process: both stay unhooked.
             Unhook("Shown", "frmMain_Shown");
