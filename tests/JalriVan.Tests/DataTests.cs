@@ -13,7 +13,7 @@ namespace JalriVan.Tests
         [Fact]
         public void FirstStartCreatesDatabase()
         {
-            string folder = Path.Combine(Path.GetTempPath(), "jalrivan-" + Guid.NewGuid().ToString("N"));
+            string folder = TestDb.NewFolder("jalrivan-");
             Program.OpenDatabase(folder);
             Assert.True(File.Exists(folder + "/data/jalrivan.db"));
             Assert.Equal("Padrão", new SQLiteHelper(Globals.database).Get("SELECT name FROM price_group WHERE id = 1"));

@@ -30,7 +30,7 @@ namespace JalriVan.Tests
             NetworkServer.Instance.tcp_port = 0;
             NetworkServer.Instance.transfer_port = 0;
             // an empty spool, and no jobs left in the monitor by other tests while the window lists them
-            System.Management.Spooler.Folder = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "spool-" + Guid.NewGuid().ToString("N"));
+            System.Management.Spooler.Folder = TestDb.NewFolder("spool-");
             PrinterMonitor.Instance.ListOfJobs.Clear();
             Form = new frmMain();
             // The operator login reads vp, and closing the window ends the process: both stay unhooked.

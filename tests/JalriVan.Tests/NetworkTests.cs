@@ -113,7 +113,7 @@ namespace JalriVan.Tests
         [Fact]
         public void QueuedFileArrivesWholeAtStation()
         {
-            string folder = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString());
+            string folder = TestDb.NewFolder("station-");
             string file = Path.GetTempFileName();
             byte[] bytes = new byte[100000];
             new Random(1).NextBytes(bytes);

@@ -24,7 +24,7 @@ namespace JalriVan.Tests
             Settings.enable_printer_monitor = true;
             Settings.printer_pause_server = pause_server;
             Settings.AddNewPrinterPrice("Laser", 2.5m, 0.5m);
-            Spooler.Folder = Path.Combine(Path.GetTempPath(), "spool-" + Guid.NewGuid().ToString("N"));
+            Spooler.Folder = TestDb.NewFolder("spool-");
             monitor.PrintMonitor_RefreshCallback += Refresh;
             monitor.StartMonitor();
             return Spooler.Folder;

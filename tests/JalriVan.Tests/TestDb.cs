@@ -13,9 +13,16 @@ namespace JalriVan.Tests
     {
         public static string Create()
         {
-            string folder = Path.Combine(Path.GetTempPath(), "jalrivan-" + Guid.NewGuid().ToString("N"));
-            Program.OpenDatabase(folder);
+            Program.OpenDatabase(NewFolder("jalrivan-"));
             return Globals.database;
+        }
+
+        /// <summary>
+        /// A path for a new folder under the temp folder, not made yet.
+        /// </summary>
+        public static string NewFolder(string prefix)
+        {
+            return Path.Combine(Path.GetTempPath(), prefix + Guid.NewGuid().ToString("N"));
         }
     }
 }
