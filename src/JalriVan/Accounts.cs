@@ -429,7 +429,8 @@ namespace JalriVan
 
             Dictionary<string, object> data = new Dictionary<string, object>();
             data.Add(tables.aT(), d_crypt);
-            data.Add(tables.aD(), block);
+            if (block)
+                data.Add(tables.aD(), block);
             sqlHr.UpdateSecure(tables.aG(), data, tables.aH(), id);
         }
         public void GetCreditAndBonus(int id, out decimal credit, out decimal bonus)
@@ -524,6 +525,7 @@ namespace JalriVan
                     }
                     catch (SQLiteException)
                     {
+                        throw;
                     }
                 }
 

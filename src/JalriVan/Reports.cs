@@ -9,8 +9,8 @@ namespace JalriVan {
     /// Each report opens its own connection to Globals.database, fills a DataSet from a query
     /// assembled out of ServerOC.Default fragments, and flattens every row into an inner
     /// dictionary. The inner dictionaries are keyed by a counter, and that outer dictionary is what
-    /// each method returns. An SQLiteException during Fill is swallowed, so a failed query yields
-    /// an empty or partial result rather than an exception.
+    /// each method returns. An SQLiteException during Fill reaches the caller, so a failed query is
+    /// not shown as an empty report.
     /// </summary>
     class Reports {
         /// <summary>
@@ -46,6 +46,7 @@ namespace JalriVan {
                             dataAdapter.Fill(ds);
                         }
                     } catch (System.Data.SQLite.SQLiteException sqlexc) {
+                        throw;
                     }
                 }
                 conn.Close();
@@ -137,6 +138,7 @@ namespace JalriVan {
                             dataAdapter.Fill(ds);
                         }
                     } catch (System.Data.SQLite.SQLiteException sqlexc) {
+                        throw;
                     }
                 }
                 conn.Close();
@@ -222,6 +224,7 @@ namespace JalriVan {
                             dataAdapter.Fill(ds);
                         }
                     } catch (System.Data.SQLite.SQLiteException sqlexc) {
+                        throw;
                     }
                 }
                 conn.Close();
@@ -312,6 +315,7 @@ namespace JalriVan {
                             dataAdapter.Fill(ds);
                         }
                     } catch (System.Data.SQLite.SQLiteException sqlexc) {
+                        throw;
                     }
                 }
                 conn.Close();
@@ -366,6 +370,7 @@ namespace JalriVan {
                             dataAdapter.Fill(ds);
                         }
                     } catch (System.Data.SQLite.SQLiteException sqlexc) {
+                        throw;
                     }
                 }
                 conn.Close();
@@ -415,6 +420,7 @@ namespace JalriVan {
                             dataAdapter.Fill(ds);
                         }
                     } catch (System.Data.SQLite.SQLiteException sqlexc) {
+                        throw;
                     }
                 }
                 conn.Close();
@@ -465,6 +471,7 @@ namespace JalriVan {
                             dataAdapter.Fill(ds);
                         }
                     } catch (System.Data.SQLite.SQLiteException sqlexc) {
+                        throw;
                     }
                 }
                 conn.Close();
@@ -508,6 +515,7 @@ namespace JalriVan {
                             dataAdapter.Fill(ds);
                         }
                     } catch (System.Data.SQLite.SQLiteException sqlexc) {
+                        throw;
                     }
                 }
                 conn.Close();
@@ -562,6 +570,7 @@ namespace JalriVan {
                             dataAdapter.Fill(ds);
                         }
                     } catch (System.Data.SQLite.SQLiteException sqlexc) {
+                        throw;
                     }
                 }
                 conn.Close();
@@ -626,6 +635,7 @@ namespace JalriVan {
                             dataAdapter.Fill(ds);
                         }
                     } catch (System.Data.SQLite.SQLiteException sqlexc) {
+                        throw;
                     }
                 }
                 conn.Close();
@@ -699,6 +709,7 @@ namespace JalriVan {
                             dataAdapter.Fill(ds);
                         }
                     } catch (System.Data.SQLite.SQLiteException sqlexc) {
+                        throw;
                     }
                 }
                 conn.Close();

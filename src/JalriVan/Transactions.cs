@@ -171,7 +171,7 @@ namespace JalriVan
           // isreversal = 0 keeps only rows not yet reversed, so the same row cannot be listed for
           // reversal twice.
           cmd.Parameters.AddWithValue("@value1", 0);
-          cmd.Parameters.AddWithValue("@value2", 1);
+          cmd.Parameters.AddWithValue("@value2", (int)Transactions.TYPE.CREDIT);
           cmd.Parameters.AddWithValue("@value3", account_id);
           cmd.Parameters.Add("@value4", DbType.DateTime).Value = start_date;
           cmd.Parameters.Add("@value5", DbType.DateTime).Value = finish_date;
@@ -182,7 +182,7 @@ namespace JalriVan
               da.Fill(ds);
             }
           }
-          catch (SQLiteException) { }
+          catch (SQLiteException) { throw; }
         }
         cn.Close();
       }
@@ -217,8 +217,7 @@ namespace JalriVan
     }
 
     /// <summary>
-    /// Adding or reordering members shifts their numeric values, and GetCreditTrasactions compares
-    /// type with the literal 1.
+    /// Adding or reordering members shifts their numeric values, which the type column stores.
     /// </summary>
     public enum TYPE
     {
@@ -416,7 +415,7 @@ namespace JalriVan
               da.Fill(ds);
             }
           }
-          catch (SQLiteException) { }
+          catch (SQLiteException) { throw; }
         }
         cn.Close();
       }

@@ -1,6 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
+using System.Runtime.InteropServices;
+using System.Text;
 using SQLite.Helper;
 using Xunit;
 
@@ -45,6 +48,34 @@ namespace JalriVan.Tests
             Assert.Equal(3.5m, Settings.GetHourValue(2, 14, 1));
             Assert.Equal(7m, Settings.GetHourValue(2, 14, 2));
             Assert.Equal(0m, Settings.GetHourValue(2, 15, 1));
+        }
+
+        [DllImport("libc")]
+        static extern int readlink(string path, byte[] buffer, int size);
+
+        /// <summary>
+        /// How many of this process's open files are the given file (Linux: /proc/self/fd).
+        /// </summary>
+        static int OpenHandles(string file)
+        {
+            byte[] buffer = new byte[4096];
+            return Directory.GetFiles("/proc/self/fd").Count(fd => { int n = readlink(fd, buffer, buffer.Length); return n > 0 && Encoding.UTF8.GetString(buffer, 0, n) == file; });
+        }
+
+        [Fact]
+        public void FailedWritesLeaveTheDatabaseClosed()
+        {
+            SQLiteHelper db = new SQLiteHelper(TestDb.Create());
+            Dictionary<string, object> row = new Dictionary<string, object> { { "deleted", null } };
+            Assert.False(db.InsertSecure("station", row));
+            Assert.Equal(-1, db.InsertSecureGetID("station", row));
+            db.InsertSecure("station", new Dictionary<string, object> { { "name", "pc-01" } });
+            Assert.False(db.UpdateSecure("station", row));
+            Assert.False(db.UpdateSecure("station", row, "id", "1"));
+            Assert.False(db.UpdateSecure("station", row, "id", 1));
+            Assert.False(db.UpdateSecure("station", row, "id", 1, "name", "pc-01"));
+            Assert.False(db.DeleteSecure("station", "id", 1, "room", 1));
+            Assert.Equal(0, OpenHandles(Globals.database));
         }
     }
 }

@@ -148,11 +148,11 @@ namespace SQLite.Helper
             // Age" and values becomes " @Name, @Age".
             columns = columns.Substring(0, columns.Length - 1);
             values = values.Substring(0, values.Length - 1);
+            SQLiteConnection SqlCon = new SQLiteConnection(ConnectionString);
+            SQLiteCommand SqlCmd = SqlCon.CreateCommand();
             try
             {
-                SQLiteConnection SqlCon = new SQLiteConnection(ConnectionString);
                 SqlCon.Open();
-                SQLiteCommand SqlCmd = SqlCon.CreateCommand();
                 SqlCmd.CommandType = CommandType.Text;
                 SqlCmd.CommandText = string.Format("insert into {0} ({1}) values ({2});", tableName, columns, values);
                 foreach (KeyValuePair<string, object> val in data)
@@ -172,6 +172,11 @@ namespace SQLite.Helper
                 Console.WriteLine(fail.Message);
                 returnCode = false;
             }
+            finally
+            {
+                SqlCmd.Dispose();
+                SqlCon.Dispose();
+            }
             return returnCode;
         }
 
@@ -190,11 +195,11 @@ namespace SQLite.Helper
             }
             columns = columns.Substring(0, columns.Length - 1);
             values = values.Substring(0, values.Length - 1);
+            SQLiteConnection SqlCon = new SQLiteConnection(ConnectionString);
+            SQLiteCommand SqlCmd = SqlCon.CreateCommand();
             try
             {
-                SQLiteConnection SqlCon = new SQLiteConnection(ConnectionString);
                 SqlCon.Open();
-                SQLiteCommand SqlCmd = SqlCon.CreateCommand();
                 SqlCmd.CommandType = CommandType.Text;
                 // The helper opens a fresh connection for this call, so last_insert_rowid() can
                 // only see the row inserted by the statement before it. ExecuteScalar reads that
@@ -215,6 +220,11 @@ namespace SQLite.Helper
                 Console.WriteLine(fail.Message);
                 InsertID = -1;
             }
+            finally
+            {
+                SqlCmd.Dispose();
+                SqlCon.Dispose();
+            }
             return InsertID;
         }
 
@@ -231,11 +241,11 @@ namespace SQLite.Helper
                 columns += String.Format(" {0} = @{0},", val.Key.ToString());
             }
             columns = columns.Substring(0, columns.Length - 1);
+            SQLiteConnection SqlCon = new SQLiteConnection(ConnectionString);
+            SQLiteCommand SqlCmd = SqlCon.CreateCommand();
             try
             {
-                SQLiteConnection SqlCon = new SQLiteConnection(ConnectionString);
                 SqlCon.Open();
-                SQLiteCommand SqlCmd = SqlCon.CreateCommand();
                 SqlCmd.CommandType = CommandType.Text;
                 // This statement has no WHERE clause, so every row in the table receives the given
                 // values.
@@ -252,6 +262,11 @@ namespace SQLite.Helper
             {
                 Console.WriteLine(fail.Message);
                 returnCode = false;
+            }
+            finally
+            {
+                SqlCmd.Dispose();
+                SqlCon.Dispose();
             }
             return returnCode;
         }
@@ -275,11 +290,11 @@ namespace SQLite.Helper
                 columns += String.Format(" {0} = @{0},", val.Key.ToString());
             }
             columns = columns.Substring(0, columns.Length - 1);
+            SQLiteConnection SqlCon = new SQLiteConnection(ConnectionString);
+            SQLiteCommand SqlCmd = SqlCon.CreateCommand();
             try
             {
-                SQLiteConnection SqlCon = new SQLiteConnection(ConnectionString);
                 SqlCon.Open();
-                SQLiteCommand SqlCmd = SqlCon.CreateCommand();
                 SqlCmd.CommandType = CommandType.Text;
                 // This updates every row where the column equals the value, not only the first
                 // one.
@@ -302,6 +317,11 @@ namespace SQLite.Helper
             {
                 Console.WriteLine(fail.Message);
                 returnCode = false;
+            }
+            finally
+            {
+                SqlCmd.Dispose();
+                SqlCon.Dispose();
             }
             return returnCode;
         }
@@ -326,11 +346,11 @@ namespace SQLite.Helper
                 columns += String.Format(" {0} = @{0},", val.Key.ToString());
             }
             columns = columns.Substring(0, columns.Length - 1);
+            SQLiteConnection SqlCon = new SQLiteConnection(ConnectionString);
+            SQLiteCommand SqlCmd = SqlCon.CreateCommand();
             try
             {
-                SQLiteConnection SqlCon = new SQLiteConnection(ConnectionString);
                 SqlCon.Open();
-                SQLiteCommand SqlCmd = SqlCon.CreateCommand();
                 SqlCmd.CommandType = CommandType.Text;
                 SqlCmd.CommandText = string.Format("update {0} set {1} where {2}=@keyValue", tableName, columns, WhereColumnName);
 
@@ -349,6 +369,11 @@ namespace SQLite.Helper
                 Console.WriteLine(fail.Message);
                 returnCode = false;
             }
+            finally
+            {
+                SqlCmd.Dispose();
+                SqlCon.Dispose();
+            }
             return returnCode;
         }
 
@@ -364,11 +389,11 @@ namespace SQLite.Helper
                 columns += String.Format(" {0} = @{0},", val.Key.ToString());
             }
             columns = columns.Substring(0, columns.Length - 1);
+            SQLiteConnection SqlCon = new SQLiteConnection(ConnectionString);
+            SQLiteCommand SqlCmd = SqlCon.CreateCommand();
             try
             {
-                SQLiteConnection SqlCon = new SQLiteConnection(ConnectionString);
                 SqlCon.Open();
-                SQLiteCommand SqlCmd = SqlCon.CreateCommand();
                 SqlCmd.CommandType = CommandType.Text;
                 // Both conditions must match, and every row that matches is updated.
                 SqlCmd.CommandText = string.Format("update {0} set {1} where {2}=@keyValue AND {3}=@keyValue2;", new object[] { tableName, columns, WhereColumnName1, WhereColumnName2 });
@@ -389,6 +414,11 @@ namespace SQLite.Helper
                 Console.WriteLine(fail.Message);
                 returnCode = false;
             }
+            finally
+            {
+                SqlCmd.Dispose();
+                SqlCon.Dispose();
+            }
             return returnCode;
         }
 
@@ -398,11 +428,11 @@ namespace SQLite.Helper
                 return false;
 
             bool returnCode = true;
+            SQLiteConnection SqlCon = new SQLiteConnection(ConnectionString);
+            SQLiteCommand SqlCmd = SqlCon.CreateCommand();
             try
             {
-                SQLiteConnection SqlCon = new SQLiteConnection(ConnectionString);
                 SqlCon.Open();
-                SQLiteCommand SqlCmd = SqlCon.CreateCommand();
                 SqlCmd.CommandType = CommandType.Text;
                 // Every row matching both conditions is deleted, not just one.
                 SqlCmd.CommandText = string.Format("DELETE FROM {0} WHERE {1}=@keyValue AND {2}=@keyValue2;", tableName, WhereColumnName1, WhereColumnName2);
@@ -417,6 +447,11 @@ namespace SQLite.Helper
             {
                 Console.WriteLine(fail.Message);
                 returnCode = false;
+            }
+            finally
+            {
+                SqlCmd.Dispose();
+                SqlCon.Dispose();
             }
             return returnCode;
         }
@@ -436,8 +471,8 @@ namespace SQLite.Helper
                 {
                     using (var SqlRead = SqlCmd.ExecuteReader())
                     {
-                        // Only the first row is read; one row is enough for true. Unlike
-                        // ExecuteReaderSecure, exceptions here reach the caller.
+                        // Only the first row is read; one row is enough for true. Exceptions
+                        // here reach the caller.
                         if (SqlRead.Read())
                         {
                             RecordExists = true;
@@ -487,9 +522,7 @@ namespace SQLite.Helper
                         SqlCmd.Parameters.AddWithValue("@wherediff", whereDiff_value);
                     }
 
-                    // Only SQLiteException is caught, and it gives false, the same result as no
-                    // match. Errors from Open or from parameter binding are not caught and reach
-                    // the caller.
+                    // A SQLiteException reaches the caller, so an error is not taken for no match.
                     try
                     {
                         using (var SqlRead = SqlCmd.ExecuteReader())
@@ -502,6 +535,7 @@ namespace SQLite.Helper
                     }
                     catch (SQLiteException)
                     {
+                        throw;
                     }
                 }
                 SqlCon.Close();
@@ -522,9 +556,8 @@ namespace SQLite.Helper
                     SqlCmd.Prepare();
                     SqlCmd.Parameters.AddWithValue("@where", where_value);
 
-                    // A SQLiteException is swallowed, and the DataSet is returned with whatever
-                    // Fill added before the error. An error and a query with no matches can
-                    // therefore look alike to the caller.
+                    // A SQLiteException reaches the caller, so an error is not taken for no
+                    // matches.
                     try
                     {
                         using (var sqlda = new SQLiteDataAdapter(SqlCmd))
@@ -534,6 +567,7 @@ namespace SQLite.Helper
                     }
                     catch (SQLiteException)
                     {
+                        throw;
                     }
                 }
                 SqlCon.Close();
@@ -566,6 +600,7 @@ namespace SQLite.Helper
                     }
                     catch (SQLiteException)
                     {
+                        throw;
                     }
                 }
                 SqlCon.Close();
@@ -596,6 +631,7 @@ namespace SQLite.Helper
                     }
                     catch (SQLiteException)
                     {
+                        throw;
                     }
                 }
                 SqlCon.Close();
