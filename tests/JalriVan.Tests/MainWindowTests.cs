@@ -3,6 +3,8 @@ using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
@@ -142,6 +144,32 @@ namespace JalriVan.Tests
                 Next(station.Item2, item.Item2);
             }
             station.Item1.Close();
+        }
+
+        [Fact]
+        public void WakeOnLanWakesTheStationsThatAreOff()
+        {
+            var station = Connect("JANELA-04");
+            station.Item1.Close();
+            Pump(() => station.Item3.Status == Stations.Station.STATION_STATUS.OFFLINE);
+            Field<ObjectListView>("lstStations").SelectedObject = station.Item3;
+            using (UdpClient listener = new UdpClient(new IPEndPoint(IPAddress.Loopback, 0)))
+            {
+                WakeUpOnLan.port = ((IPEndPoint)listener.Client.LocalEndPoint).Port;
+                foreach (string item in new[] { "wakeUpOnLanSelected", "wakeUpOnLanAll" })
+                {
+                    AnswerYes();
+                    Field<ToolStripMenuItem>(item).PerformClick();
+                    IPEndPoint from = null;
+                    byte[] packet;
+                    do
+                    {
+                        Assert.True(listener.Available > 0 || listener.Client.Poll(5000000, SelectMode.SelectRead), item);
+                        packet = listener.Receive(ref from);
+                    } while (packet[11] != 0x04);
+                    Assert.Equal(new byte[] { 0x0A, 0x0B, 0x0C, 0x0D, 0x0E, 0x04 }, packet.Skip(6).Take(6));
+                }
+            }
         }
 
         [Fact]
