@@ -37,9 +37,8 @@ namespace JalriVan
 
     public void QueueTransfer(string file)
     {
-      // Throws NullReferenceException after CloseTransferClient or a disconnect, because the
-      // client is then null.
-      this.transferClient.QueueTransfer(file);
+      // After CloseTransferClient or a disconnect the client is null: there is no one to send to.
+      this.transferClient?.QueueTransfer(file);
     }
 
     #region event handlers

@@ -129,5 +129,13 @@ namespace JalriVan.Tests
             Assert.Equal(Path.Combine(folder, Path.GetFileName(file)), got);
             Assert.Equal(bytes, File.ReadAllBytes(got));
         }
+
+        [Fact]
+        public void QueueingAFileWithoutTransferConnectionSendsNothing()
+        {
+            TransferManager transfer = new TransferManager();
+            transfer.CloseTransferClient();
+            Assert.Null(Record.Exception(() => transfer.QueueTransfer(Path.GetTempFileName())));
+        }
     }
 }
