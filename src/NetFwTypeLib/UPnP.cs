@@ -19,11 +19,18 @@ namespace NetFwTypeLib
     [ComImport, Guid("174A0DDA-E9F9-449D-993B-21AB667CA456")]
     public interface INetFwProfile
     {
+        [DispId(1)] int Type { [DispId(1)] get; }
         /// <summary>
         /// Setting this switches the firewall for the current profile on or off.
         /// </summary>
         [DispId(2)] bool FirewallEnabled { [DispId(2)] get; [param: In][DispId(2)] set; }
         [DispId(3)] bool ExceptionsNotAllowed { [DispId(3)] get; [param: In][DispId(3)] set; }
+        [DispId(4)] bool NotificationsDisabled { [DispId(4)] get; [param: In][DispId(4)] set; }
+        [DispId(5)] bool UnicastResponsesToMulticastBroadcastDisabled { [DispId(5)] get; [param: In][DispId(5)] set; }
+        [DispId(6)] object RemoteAdminSettings { [return: MarshalAs(UnmanagedType.Interface)] [DispId(6)] get; }
+        [DispId(7)] object IcmpSettings { [return: MarshalAs(UnmanagedType.Interface)] [DispId(7)] get; }
+        [DispId(8)] object GloballyOpenPorts { [return: MarshalAs(UnmanagedType.Interface)] [DispId(8)] get; }
+        [DispId(9)] object Services { [return: MarshalAs(UnmanagedType.Interface)] [DispId(9)] get; }
         [DispId(10)] INetFwAuthorizedApplications AuthorizedApplications { [return: MarshalAs(UnmanagedType.Interface)] [DispId(10)] get; }
     }
     [ComImport, Guid("D46D2478-9AC9-4008-9DC7-5563CE5536CC")]
@@ -38,10 +45,15 @@ namespace NetFwTypeLib
     [ComImport, Guid("644EFD52-CCF9-486C-97A2-39F352570B30")]
     public interface INetFwAuthorizedApplications : System.Collections.IEnumerable
     {
+        [DispId(1)]
+        int Count { [DispId(1)][MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] get; }
         [DispId(2)][MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         void Add([In][MarshalAs(UnmanagedType.Interface)] INetFwAuthorizedApplication app);
         [DispId(3)][MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         void Remove([In][MarshalAs(UnmanagedType.BStr)] string imageFileName);
+        [DispId(4)][MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        INetFwAuthorizedApplication Item([In][MarshalAs(UnmanagedType.BStr)] string imageFileName);
         /// <summary>
         /// DispId -4 is the standard COM enumerator ID. The custom marshaler turns the COM
         /// enumerator into a .NET IEnumerator so foreach works.
