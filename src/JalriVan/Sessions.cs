@@ -413,7 +413,7 @@ namespace JalriVan
 
 
         //Auxiliar to Database
-        private void InsertSessionDataBase(Session session)
+        public void InsertSessionDataBase(Session session)
         {
             SQLite.Helper.SQLiteHelper db = new SQLite.Helper.SQLiteHelper(Globals.database);
             Dictionary<string, object> dic = new Dictionary<string, object>()
@@ -436,7 +436,7 @@ namespace JalriVan
             return db.GetTableSecure(schema, StringsPT.ACCOUNTS_FIELD_ACCOUNT_ID, account_id, StringsPT.ACCOUNTS_COLUMS_STATION_UDID, station_udid);
         }
 
-        private void DeleteSessionDataBase(Session session)
+        public void DeleteSessionDataBase(Session session)
         {
             SQLite.Helper.SQLiteHelper db = new SQLite.Helper.SQLiteHelper(Globals.database);
             String schema = StringsPT.Accounts_InsertActiveSession();

@@ -234,12 +234,23 @@ namespace JalriVan
                                         value_hour = 0;
                                 }
 
+                                // the stored session row is keyed by station: move it to this one
+                                objSessions.DeleteSessionDataBase(CurrentSession);
+                                CurrentSession.Station_Udid = station.Udid;
+                                CurrentSession.Station_Name = station.Name;
+                                CurrentSession.Price_group_id = station.Price_group_id;
+                                CurrentSession.Hour_value = value_hour;
                                 CurrentSession.Status = Sessions.Session.STATUS.CONNECTED;
                                 CurrentSession.StartTime = DateTime.Now;
                                 CurrentSession.EndTime = CurrentSession.StartTime;
                                 CurrentSession.UpdateTime = CurrentSession.StartTime;
+                                objSessions.InsertSessionDataBase(CurrentSession);
+                                objSessions.UpdateUserLogged(CurrentSession);
 
                                 RefreshList(lstUsers, CurrentSession, false);
+                                objStations.changeStatus(station, Stations.Station.STATION_STATUS.USER_POSTPAID_LOGGED);
+                                RefreshList(lstStations, station, false, SortOrder.Ascending, 1);
+                                RefreshList(lstStationsStatus, station, false, SortOrder.Descending, 6);
                                 objNetworkServer.SendMessage(socket, COMMAND.LOGIN_POSTPAY_SUCCESS, Convert.ToString(AccountRow[vp.aH()]), Convert.ToString(AccountRow[vp.aC()]), Convert.ToString(value_hour), Convert.ToString(CurrentSession.CreditUsed), vp.H());
                                 break;
                             }
