@@ -193,8 +193,8 @@ namespace JalriVan
                 StationUdid = station_udid;
                 Login = login;
                 Messages = new List<Message>();
-                AddMessage(date, login, message, isme);
                 Status = STATUS.UNREAD;
+                AddMessage(date, login, message, isme);
             }
 
             public void AddMessage(DateTime date, string login, string message, bool isme = false)

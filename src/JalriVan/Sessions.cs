@@ -407,8 +407,8 @@ namespace JalriVan
         public void ClearSessionLog()
         {
             ListOfSessionLog.Clear();
-            // RebuildColumns is called to refresh the view after the backing list is emptied.
-            if (_lstLogs != null) _lstLogs.RebuildColumns();
+            // The view is given the emptied list, so it drops the rows it shows.
+            if (_lstLogs != null) _lstLogs.SetObjects(ListOfSessionLog);
         }
 
 

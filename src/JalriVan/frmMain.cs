@@ -245,7 +245,7 @@ namespace JalriVan
 
         public void serverThread()
         {
-            Socket newsock = new Socket(AddressFamily.InterNetwork, SocketType.Dgram, ProtocolType.Udp);
+            using Socket newsock = new Socket(AddressFamily.InterNetwork, SocketType.Dgram, ProtocolType.Udp);
 
             Console.Write("UDP - Listening on all network interfaces." + Environment.NewLine);
             newsock.Bind(new IPEndPoint(IPAddress.Any, Convert.ToInt32(Globals.udp_port)));
