@@ -187,8 +187,7 @@ namespace JalriVan
                     // printer name that later drives pricing.
                     string[] arr_prn_n = prntJob.Properties["Description"].Value.ToString().Split(',');
                     // When the printer cannot be opened or the job is already gone,
-                    // GetNumberOfCopies returns 0 rather than throwing, so copies can end up 0
-                    // here and Total becomes 0.
+                    // GetNumberOfCopies returns 1 rather than throwing.
                     copies = GetNumberOfCopies(arr_prn_n[0], Convert.ToInt32(prntJob.Properties["JobId"].Value));
                     printer_name = arr_prn_n[0];  
                 }
@@ -607,8 +606,10 @@ namespace JalriVan
         //Method for getting the number of copies in print queue
         public static int GetNumberOfCopies(String printerName, int jobId)
         {
-            // Starts at 0, so any failure below returns 0 copies rather than the default of 1.
-            int copies = 0;
+            // Starts at 1, so any failure below returns the default of one copy.
+            int copies = 1;
+            // Holds the job info, which the device mode points into; freed once the copies are read.
+            IntPtr buffer = IntPtr.Zero;
             try
             {
                 //Get a handle to the printer
@@ -623,12 +624,13 @@ namespace JalriVan
                 OpenPrinter(printerName, out hPrinter, ref defaults);
 
                 // OpenPrinter's return value is ignored; failure is detected by the handle staying
-                // zero. The handle is never passed to ClosePrinter.
+                // zero. The handle is closed once the job info is read.
                 if (hPrinter == IntPtr.Zero)
                     throw new Exception("Failed to get printer handle, error = " + Marshal.GetLastWin32Error());
 
                 //Get the JOB_INFO_2 for the specified job
-                JOB_INFO_2 jobInfoEx = GetJobInfo2(hPrinter, jobId);
+                JOB_INFO_2 jobInfoEx = GetJobInfo2(hPrinter, jobId, ref buffer);
+                ClosePrinter(hPrinter);
 
                 if (jobInfoEx == null)
                 {
@@ -644,18 +646,21 @@ namespace JalriVan
             catch (Exception ex)
             {
             }
+            finally
+            {
+                Marshal.FreeHGlobal(buffer);
+            }
 
             return copies;
         }
 
-        private static JOB_INFO_2 GetJobInfo2(IntPtr _printerHandle, Int32 jobId)
+        private static JOB_INFO_2 GetJobInfo2(IntPtr _printerHandle, Int32 jobId, ref IntPtr buffer)
         {
             JOB_INFO_2 jobInfoEx = null;
 
             try
             {
                 int bytesNeeded = 0;
-                IntPtr buffer = new IntPtr();
                 buffer = IntPtr.Zero;
 
                 //Get the required byte count
@@ -673,11 +678,10 @@ namespace JalriVan
 
                 jobInfoEx = new JOB_INFO_2();
                 
-                // Strings and pointers inside JOB_INFO_2 point into the buffer, so the marshalled
-                // strings are copied out before the buffer is freed.
+                // Strings and pointers inside JOB_INFO_2 point into the buffer: the marshalled
+                // strings are copied out, while pDevMode stays valid until the caller frees the
+                // buffer.
                 Marshal.PtrToStructure(buffer, jobInfoEx);
-
-                Marshal.FreeHGlobal(buffer);
             }
             catch
             {
@@ -983,7 +987,7 @@ namespace JalriVan
             public const UInt32 PRINTER_ACCESS_USE = 0x00000008;
             /// <summary>
             /// Full printer rights are requested, so OpenPrinter can fail for users who only have
-            /// print rights, and the copy count then falls back to 0.
+            /// print rights, and the copy count then falls back to 1.
             /// </summary>
             public const UInt32 PRINTER_ALL_ACCESS = STANDARD_RIGHTS_REQUIRED | PRINTER_ACCESS_ADMINISTER | PRINTER_ACCESS_USE;
         }
