@@ -60,8 +60,8 @@ namespace JalriVan
             watcherDel = new ManagementEventWatcher(scope, del_query);
             WqlEventQuery mod_query = new WqlEventQuery(qr_mod);
             watcherMod = new ManagementEventWatcher(scope, mod_query);
-            // Handlers run on WMI threads; ListOfJobs is a plain List with no locking, so
-            // concurrent events touch it from different threads.
+            // Handlers run on WMI threads, so concurrent events touch ListOfJobs from different
+            // threads; they add to it and search it under a lock on the list.
             watcherAdd.EventArrived += new EventArrivedEventHandler(onEventAdd);
             watcherAdd.Start();
             watcherDel.EventArrived += new EventArrivedEventHandler(onEventDel);
@@ -255,7 +255,7 @@ namespace JalriVan
                 oJb.StationName = station;
                 // Any exception above returns null before this Add, so a job with a missing
                 // property is neither listed nor later priced when it finishes.
-                ListOfJobs.Add(oJb);
+                lock (ListOfJobs) ListOfJobs.Add(oJb);
                 return oJb;
             }catch (System.Exception ex)
             {
@@ -321,7 +321,7 @@ namespace JalriVan
 
         public PrintJobDetails GetJob(int id)
         {
-            return ListOfJobs.Find(x => x.JobId == id);
+            lock (ListOfJobs) return ListOfJobs.Find(x => x.JobId == id);
         }
 
 
