@@ -270,10 +270,10 @@ namespace JalriVan
                 PrintJobDetails jb = GetJob(Convert.ToInt32(prntJob.Properties["JobId"].Value));
                 if (jb != null)
                 {
-                    // This test is the inverse of the one used when inserting: here only the exact
-                    // string "Color" means colour and anything else is black and white, so an
-                    // unexpected value can flip a job's colour between insertion and update.
-                    PrintJobDetails.COLOR_TYPE clr_type = (PrintJobDetails.COLOR_TYPE)(prntJob.Properties["Color"].Value.ToString() == "Color" ? 0 : 1);
+                    // Only "Color" or "Black_and_White" change the colour; an empty or unexpected
+                    // value keeps the one the job has, so its price doesn't flip on an update.
+                    string color = Convert.ToString(prntJob.Properties["Color"].Value);
+                    PrintJobDetails.COLOR_TYPE clr_type = (PrintJobDetails.COLOR_TYPE)(color == "Color" ? 0 : color == "Black_and_White" ? 1 : (int)jb.ColorType);
                     jb.PagesPrinted = Convert.ToInt32(prntJob.Properties["PagesPrinted"].Value);
                     jb.ColorType = clr_type;
                     int job_status = Convert.ToInt32(prntJob.Properties["JobStatus"].Value);

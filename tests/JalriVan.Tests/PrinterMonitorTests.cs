@@ -7,6 +7,7 @@ using System.Threading;
 using SQLite.Helper;
 using Xunit;
 using JOB_TYPE = JalriVan.PrinterMonitor.PrintJobDetails.JOB_TYPE;
+using COLOR_TYPE = JalriVan.PrinterMonitor.PrintJobDetails.COLOR_TYPE;
 
 namespace JalriVan.Tests
 {
@@ -97,6 +98,24 @@ namespace JalriVan.Tests
                 monitor.ResumePrintJob("8");
                 Assert.Contains("JobStatus=0", File.ReadAllText(file));
                 WaitFor(() => job.JobStatus == JOB_TYPE.PRINTING);
+            }
+            finally { Stop(); }
+        }
+
+        [Fact]
+        public void ColourJobChangedWithAnEmptyColourStaysColour()
+        {
+            string folder = Start(false);
+            try
+            {
+                string file = Spool(folder, 9, "Printer=Laser\nDocument=foto.png\nTotalPages=1\nColor=Color\n");
+                WaitFor(() => monitor.GetJob(9) != null);
+                PrinterMonitor.PrintJobDetails job = monitor.GetJob(9);
+                Assert.Equal(COLOR_TYPE.COLOR, job.ColorType);
+
+                File.AppendAllText(file, "Color=\n");
+                WaitFor(() => changed.Contains(job));
+                Assert.Equal(COLOR_TYPE.COLOR, job.ColorType);
             }
             finally { Stop(); }
         }
