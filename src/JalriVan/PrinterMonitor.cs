@@ -697,10 +697,9 @@ namespace JalriVan
             foreach (ManagementObject prntJob in searcher1.Get())
             {
                 string printer = prntJob.Properties["Description"].Value.ToString();
-                // Convert.ToChar on a two-character string throws, so this method fails as soon as
-                // a job is present in the queue.
-                string prname = printer.Split(Convert.ToChar(", "))[0];
-                int prjobid = Convert.ToInt32((printer.Split(Convert.ToChar(", "))[1]));
+                // Description is "printer, JobId"; the space before the id is allowed by ToInt32.
+                string prname = printer.Split(',')[0];
+                int prjobid = Convert.ToInt32((printer.Split(',')[1]));
 
                 string value_ = prntJob.Properties["Document"].Value.ToString();
 
@@ -710,9 +709,6 @@ namespace JalriVan
                     {
                         Console.WriteLine(prntJob);
                         total_pages = Convert.ToInt32(prntJob.Properties["TotalPages"].Value.ToString());
-                        // The TotalPages value is overwritten, so the method returns pages printed
-                        // so far, not the total.
-                        total_pages = Convert.ToInt32(prntJob.Properties["PagesPrinted"].Value.ToString());
                         Console.WriteLine("TOTAL NUMBERS OF PAGES TO PRINT IS-------------------------->{0}", total_pages);
                         break;
                     }

@@ -119,5 +119,14 @@ namespace JalriVan.Tests
             }
             finally { Stop(); }
         }
+
+        [Fact]
+        public void JobPagesAreTheQueuedJobsTotalPages()
+        {
+            Spooler.Folder = TestDb.NewFolder("spool-");
+            Directory.CreateDirectory(Spooler.Folder);
+            Spool(Spooler.Folder, 10, "Printer=Laser\nDocument=relatorio.pdf\nTotalPages=4\nPagesPrinted=1\n");
+            Assert.Equal(4, PrinterMonitor.GetPrintJobPages("Laser", 10));
+        }
     }
 }
