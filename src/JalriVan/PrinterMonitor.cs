@@ -177,7 +177,7 @@ namespace JalriVan
                 // The spooler reports colour as the string "Black_and_White" for monochrome; any
                 // other value, including an empty one, counts as colour. The cast relies on
                 // COLOR_TYPE ordering COLOR = 0 and BLACK_WHITE = 1.
-                PrintJobDetails.COLOR_TYPE clr_type = (PrintJobDetails.COLOR_TYPE)(prntJob.Properties["Color"].Value.ToString() == "Black_and_White" ? 1 : 0);
+                PrintJobDetails.COLOR_TYPE clr_type = (PrintJobDetails.COLOR_TYPE)(Convert.ToString(prntJob.Properties["Color"].Value) == "Black_and_White" ? 1 : 0);
                 string printer_name = string.Empty;
                 int copies = 1;
                 try
@@ -219,7 +219,7 @@ namespace JalriVan
                 // value so the job still gets a name and is not dropped.
                 if(printer_name == string.Empty)
                 {
-                    printer_name = prntJob.Properties["DataType"].Value.ToString();
+                    printer_name = Convert.ToString(prntJob.Properties["DataType"].Value);
                 }
 
                 // Jobs sent to the PDF virtual printer are never tracked, so they raise no
@@ -251,7 +251,7 @@ namespace JalriVan
 
                 // The jobStatus string fills the constructor's paperSize slot, and DataType fills
                 // driverName; callers reading PaperSize get the raw job status text.
-                PrintJobDetails oJb = new PrintJobDetails(Convert.ToInt32(prntJob.Properties["JobId"].Value), hostPrintQr, printer_name, prntJob.Properties["Document"].Value.ToString(), total_pages, Convert.ToDouble(prntJob.Properties["Size"].Value), prntJob.Properties["DataType"].Value.ToString(), current_status, clr_type, date, jobStatus, copies, job_type);
+                PrintJobDetails oJb = new PrintJobDetails(Convert.ToInt32(prntJob.Properties["JobId"].Value), hostPrintQr, printer_name, Convert.ToString(prntJob.Properties["Document"].Value), total_pages, Convert.ToDouble(prntJob.Properties["Size"].Value), Convert.ToString(prntJob.Properties["DataType"].Value), current_status, clr_type, date, jobStatus, copies, job_type);
                 oJb.StationName = station;
                 // Any exception above returns null before this Add, so a job with a missing
                 // property is neither listed nor later priced when it finishes.
@@ -282,7 +282,7 @@ namespace JalriVan
                     // the spooler and its final state must be decided.
                     if (finish)
                     {
-                        output_status = prntJob.Properties["Status"].Value.ToString();
+                        output_status = Convert.ToString(prntJob.Properties["Status"].Value);
                         // A deleted job with an empty Status that the user did not cancel counts
                         // as printed; anything else is treated as a failed job.
                         if(output_status.ToLower() == "" && !jb.CanceledByUser)
