@@ -431,25 +431,25 @@ namespace JalriVan
 
 		private void button2_Click(object sender, EventArgs e)
 		{
-			this.txtCredit.Value += Convert.ToDecimal(0.5);
+			this.txtCredit.Value = Math.Min(this.txtCredit.Value + Convert.ToDecimal(0.5), this.txtCredit.Maximum);
 			this.txtCredit.Focus();
 		}
 
 		private void button3_Click(object sender, EventArgs e)
 		{
-			this.txtCredit.Value += Convert.ToDecimal(1);
+			this.txtCredit.Value = Math.Min(this.txtCredit.Value + Convert.ToDecimal(1), this.txtCredit.Maximum);
 			this.txtCredit.Focus();
 		}
 
 		private void button4_Click(object sender, EventArgs e)
 		{
-			this.txtCredit.Value += Convert.ToDecimal(2);
+			this.txtCredit.Value = Math.Min(this.txtCredit.Value + Convert.ToDecimal(2), this.txtCredit.Maximum);
 			this.txtCredit.Focus();
 		}
 
 		private void button5_Click(object sender, EventArgs e)
 		{
-			this.txtCredit.Value += Convert.ToDecimal(5);
+			this.txtCredit.Value = Math.Min(this.txtCredit.Value + Convert.ToDecimal(5), this.txtCredit.Maximum);
 			this.txtCredit.Focus();
 		}
 

@@ -112,6 +112,27 @@ namespace JalriVan.Tests
         }
 
         [Fact]
+        public void AddCreditAmountButtonsStopAtTheCreditMaximum()
+        {
+            TestDb.Create();
+            Globals.current_employer = new Employers.Employer(1, "Administrador", "admin", "", "", true);
+            var account = new System.Data.DataTable();
+            foreach (string column in new[] { "id", "login", "credit", "bonus", "discount", "debit", "blocked", "deleted" })
+            {
+                account.Columns.Add(column);
+            }
+            account.Rows.Add(1, "ana", null, null, 0, null, false, false);
+            using (var frm = new frmAddCredit(account.Rows[0]))
+            {
+                frm.Show();
+                NumericUpDown credit = Ctl<NumericUpDown>(frm, "txtCredit");
+                credit.Value = 498m;
+                Call(frm, "button5_Click", frm, EventArgs.Empty);
+                Assert.Equal(credit.Maximum, credit.Value);
+            }
+        }
+
+        [Fact]
         public void Pay2SplitsPostPaidAmountIntoDiscountPaidAndDebit()
         {
             using (var frm = new frmPay2(30m, 1, "ana", false))
