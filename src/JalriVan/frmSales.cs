@@ -310,9 +310,9 @@ namespace JalriVan
 
       if( Settings.pay_credit )
       {
-        // The credit is formatted into the combined language text, so a {0} in those strings shows
-        // it.
-        this.optUser.Text = string.Format( Language.lbl180020 + dr[ "account_nickname" ].ToString() + Language.lbl80019, _account_credit );
+        // The credit is formatted into the second language text, whose {0} shows it. The nickname
+        // stays out of the format, so a brace in it is shown as typed.
+        this.optUser.Text = Language.lbl180020 + dr[ "account_nickname" ].ToString() + string.Format( Language.lbl80019, _account_credit );
       }
       else
       {

@@ -112,6 +112,23 @@ namespace JalriVan.Tests
         }
 
         [Fact]
+        public void AccountWithBraceInNicknameIsSelectedForPayingFromCredit()
+        {
+            frmSales frm = NewSale();
+            Settings.pay_credit = true;
+            var account = new System.Data.DataTable();
+            account.Columns.Add("account_id");
+            account.Columns.Add("account_credit");
+            account.Columns.Add("account_nickname");
+            account.Rows.Add(1, EpLibrary.cs.Crypt.GetCrypt(EpLibrary.cs.CryptAlgo.TripleDES, "10", Globals.crypt_key, EpLibrary.cs.CryptType.ENCRYPT), "ana {vip}");
+
+            Call(frm, "ObjFindAccount_AccountSelectedCallBack", account.Rows[0]);
+            Assert.Equal(Language.lbl180020 + "ana {vip}" + string.Format(Language.lbl80019, 10m), Ctl<RadioButton>(frm, "optUser").Text);
+            Settings.pay_credit = false;
+            frm.Close();
+        }
+
+        [Fact]
         public void AddCreditAmountButtonsStopAtTheCreditMaximum()
         {
             TestDb.Create();
