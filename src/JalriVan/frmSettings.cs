@@ -372,9 +372,10 @@ namespace JalriVan
         private void PopulatPriceTable(int id)
         {
             bool Reset = false;
-            // Redraw is suspended while up to 24 rows times the number of day cells are rewritten.
-            // The blank reset below runs after EndUpdate and is not batched.
+            // Redraw is suspended while the grid is rebuilt blank and up to 24 rows times the
+            // number of day cells are rewritten, so no cell keeps the previous group's price.
             lstPriceTable.BeginUpdate();
+            PopulatPriceTable();
 
             SQLiteHelper sqlDB = new SQLiteHelper(Globals.database);
             string query = "SELECT * FROM price_hour";
@@ -399,8 +400,8 @@ namespace JalriVan
 
             lstPriceTable.EndUpdate();
 
-            // The blank grid is rebuilt only when the group has no price rows at all. When the
-            // group has some rows, the cells without a row keep whatever text they already had.
+            // A group with no price rows at all gets the blank grid built once more, after
+            // EndUpdate and not batched.
             if (!Reset)
             {
                 PopulatPriceTable();

@@ -139,6 +139,28 @@ namespace JalriVan.Tests
         }
 
         [Fact]
+        public void PriceTableOfAGroupShowsNoPriceOfThePreviousGroup()
+        {
+            TestDb.Create();
+            frmSettings f = Open();
+            PriceGroup vip = NewGroupInPriceTable(f, "vip");
+            var db = new SQLite.Helper.SQLiteHelper(Globals.database);
+            db.InsertSecure("price_hour", new Dictionary<string, object> { { "price_group_id", vip.Id }, { "week_day", 3 }, { "hour", 10 }, { "price", 6m } });
+            db.InsertSecure("price_hour", new Dictionary<string, object> { { "price_group_id", 1 }, { "week_day", 3 }, { "hour", 11 }, { "price", 4m } });
+            ComboBox groups = Get<ComboBox>(f, "cboPriceGroup");
+            ListView table = Get<ListView>(f, "lstPriceTable");
+            string blank = table.Items[0].SubItems[1].Text;
+
+            groups.SelectedIndex = 0;
+            groups.SelectedIndex = 1;
+            Assert.Equal(blank, table.Items[11].SubItems[3].Text);
+            groups.SelectedIndex = 0;
+            Assert.Equal(blank, table.Items[10].SubItems[3].Text);
+            Assert.NotEqual(blank, table.Items[11].SubItems[3].Text);
+            f.Close();
+        }
+
+        [Fact]
         public void PrinterPriceAddedThroughItsDialogIsListedAndNoneWhenCancelled()
         {
             TestDb.Create();
