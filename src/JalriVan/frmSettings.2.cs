@@ -155,6 +155,7 @@ namespace JalriVan
             txtEdit.Size = new Size(lstPriceTable.Columns[subItemSelected].Width, li.Bounds.Bottom - li.Bounds.Top);
             // The textbox is laid over the clicked cell at the same width and row height.
             txtEdit.Location = new Point(colIndexClicked, li.Bounds.Y);
+            editCancelled = false;
             txtEdit.Show();
 
             // Assign Subitem text to the textbox.
@@ -237,9 +238,11 @@ namespace JalriVan
                 return;
             }
 
-            // Escape closes the editor without writing the value into the table.
+            // Escape closes the editor without writing the value into the table. The box still
+            // raises Leave as it loses the focus; the flag keeps that from committing the value.
             if (e.KeyChar == 27) //Esq
             {
+                editCancelled = true;
                 txtEdit.Hide();
                 e.Handled = true;
                 return;
@@ -297,7 +300,12 @@ namespace JalriVan
         }
         private void txtEdit_Leave(object sender, EventArgs e)
         {
-            // Leaving the editor commits the value in the same way as Enter.
+            // Leaving the editor commits the value in the same way as Enter, unless Escape
+            // cancelled the edit.
+            if (editCancelled)
+            {
+                return;
+            }
             if (txtEdit.Text.Trim() == "")
             {
                 txtEdit.Text = String.Format("{0:0}", 0);

@@ -32,6 +32,7 @@ namespace JalriVan
         private string subItemText;
         private int subItemSelected;
         private ListViewItem li;
+        private bool editCancelled;
         private Color colorSelected = Color.FromArgb(142, 188, 0);
         private Color colorNormal = Color.FromArgb(152, 198, 0);
         public bool PriceGroupStationsChanged = false;

@@ -225,6 +225,8 @@ namespace JalriVan.Tests
             Assert.Equal(blank, table.Items[6].SubItems[2].Text);
             Assert.Equal(blank, table.Items[5].SubItems[3].Text);
             type(5, 2, "9", (char)27);
+            // The box that Escape hid still loses the focus afterwards.
+            Call(f, "txtEdit_Leave", EventArgs.Empty);
             Assert.Equal("7", table.Items[5].SubItems[2].Text);
 
             Get<RadioButton>(f, "opt2").Checked = true;
