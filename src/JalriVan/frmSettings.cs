@@ -688,9 +688,10 @@ namespace JalriVan
         private void btnGroupPricesNes_Click(object sender, EventArgs e)
         {
             // Creating a group clears every station box, so no station appears to belong to the
-            // new group before it is saved.
+            // new group before it is saved. Save waits for a group to be selected again, or it
+            // would move every station of the selected group back to group 1.
             btnPriceGroupsDelete.Enabled = false;
-            btnPriceGroupsDelete.Enabled = false;
+            btnPriceGroupSave.Enabled = false;
 
             foreach (PriceGroup_Stations obj in ListOfPriceGroup_Stations)
             {
