@@ -586,14 +586,14 @@ namespace JalriVan
         }
 
         /// <summary>
-        /// Only Value is reset. Count is overwritten only for types the query returns, so a type
-        /// missing from the new result keeps its old count.
+        /// Value and Count are reset, so a type missing from the new result shows zero for both.
         /// </summary>
         private void Repopulate()
         {
             foreach (StatsItem item in ListOfItems)
             {
                 item.Value = 0;
+                item.Count = 0;
             }
 
             int selected_idx = cboEmployers.SelectedIndex;
