@@ -49,25 +49,29 @@ namespace JalriVan
                     string userName = txtMailUser.Text;
                     string password = txtMailPass.Text;
                     string subject = ua.vp.Ki();
-                    System.Net.Mail.SmtpClient smtpClient = new System.Net.Mail.SmtpClient();
-                    smtpClient.Host = host;
-                    smtpClient.Port = port;
-                    smtpClient.EnableSsl = enableSsl;
-                    // Timeout is in milliseconds: 10000 gives 10 seconds.
-                    smtpClient.Timeout = 10000;
-                    smtpClient.DeliveryMethod = System.Net.Mail.SmtpDeliveryMethod.Network;
-                    // This stops the Windows logon from being sent when login is disabled.
-                    smtpClient.UseDefaultCredentials = false;
-                    if (useAuth)
+                    using (System.Net.Mail.SmtpClient smtpClient = new System.Net.Mail.SmtpClient())
                     {
-                        smtpClient.Credentials = new System.Net.NetworkCredential(userName, password);
+                        smtpClient.Host = host;
+                        smtpClient.Port = port;
+                        smtpClient.EnableSsl = enableSsl;
+                        // Timeout is in milliseconds: 10000 gives 10 seconds.
+                        smtpClient.Timeout = 10000;
+                        smtpClient.DeliveryMethod = System.Net.Mail.SmtpDeliveryMethod.Network;
+                        // This stops the Windows logon from being sent when login is disabled.
+                        smtpClient.UseDefaultCredentials = false;
+                        if (useAuth)
+                        {
+                            smtpClient.Credentials = new System.Net.NetworkCredential(userName, password);
+                        }
+                        using (System.Net.Mail.MailMessage mailMessage = new System.Net.Mail.MailMessage(mailFrom, mailTo.Replace(ua.vp.KJ(), ua.vp.V())))
+                        {
+                            mailMessage.Subject = subject;
+                            mailMessage.Body = body;
+                            mailMessage.IsBodyHtml = true;
+                            mailMessage.BodyEncoding = Encoding.UTF8;
+                            smtpClient.Send(mailMessage);
+                        }
                     }
-                    System.Net.Mail.MailMessage mailMessage = new System.Net.Mail.MailMessage(mailFrom, mailTo.Replace(ua.vp.KJ(), ua.vp.V()));
-                    mailMessage.Subject = subject;
-                    mailMessage.Body = body;
-                    mailMessage.IsBodyHtml = true;
-                    mailMessage.BodyEncoding = Encoding.UTF8;
-                    smtpClient.Send(mailMessage);
                     btnMailTest.Text = ua.vp.Kj();
                     btnMailTest.Refresh();
                     MessageBox.Show(ua.vp.KK(), ua.vp.Kk(), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
