@@ -28,20 +28,26 @@ namespace JalriVan
         #region **************** MENU - WINDOWS
         private void toolStripMenuItem1_Click(object sender, EventArgs e)
         {
-            frmReport_Transactions frm = new frmReport_Transactions();
-            frm.ShowDialog();
+            using (frmReport_Transactions frm = new frmReport_Transactions())
+            {
+                frm.ShowDialog();
+            }
         }
 
         private void estornoDeCréditoscortesiasToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            frmReport_MovReverse frm = new frmReport_MovReverse();
-            frm.ShowDialog();
+            using (frmReport_MovReverse frm = new frmReport_MovReverse())
+            {
+                frm.ShowDialog();
+            }
         }
 
         private void produtosVendidosMenuItem_Click(object sender, EventArgs e)
         {
-            frmReport_ProductsSales frm = new frmReport_ProductsSales();
-            frm.ShowDialog();
+            using (frmReport_ProductsSales frm = new frmReport_ProductsSales())
+            {
+                frm.ShowDialog();
+            }
         }
 
         #endregion
@@ -159,38 +165,50 @@ namespace JalriVan
 
         private void topContasMenuItem_Click(object sender, EventArgs e)
         {
-            frmReport_TopAccounts frm = new frmReport_TopAccounts();
-            frm.ShowDialog();
+            using (frmReport_TopAccounts frm = new frmReport_TopAccounts())
+            {
+                frm.ShowDialog();
+            }
         }
 
         private void StationsUsage_Click(object sender, EventArgs e)
         {
-            frmReport_StationsUsage frm = new frmReport_StationsUsage();
-            frm.ShowDialog();
+            using (frmReport_StationsUsage frm = new frmReport_StationsUsage())
+            {
+                frm.ShowDialog();
+            }
         }
 
         private void birthdaysMenuItem_Click(object sender, EventArgs e)
         {
-            frmReport_Birthdays frm = new frmReport_Birthdays();
-            frm.ShowDialog();
+            using (frmReport_Birthdays frm = new frmReport_Birthdays())
+            {
+                frm.ShowDialog();
+            }
         }
 
         private void allAccountsWithDebitMenuItem_Click(object sender, EventArgs e)
         {
-            frmReport_AccountWithDebit frm = new frmReport_AccountWithDebit();
-            frm.ShowDialog();
+            using (frmReport_AccountWithDebit frm = new frmReport_AccountWithDebit())
+            {
+                frm.ShowDialog();
+            }
         }
 
         private void allAccountsWithDiscountMenuItem_Click(object sender, EventArgs e)
         {
-            frmReport_AccountWithDiscount frm = new frmReport_AccountWithDiscount();
-            frm.ShowDialog();
+            using (frmReport_AccountWithDiscount frm = new frmReport_AccountWithDiscount())
+            {
+                frm.ShowDialog();
+            }
         }
 
         private void printersMenuItem_Click(object sender, EventArgs e)
         {
-            frmReport_Printers frm = new frmReport_Printers();
-            frm.ShowDialog();
+            using (frmReport_Printers frm = new frmReport_Printers())
+            {
+                frm.ShowDialog();
+            }
         }
         #endregion
 
@@ -203,8 +221,10 @@ namespace JalriVan
 
         private void vendasPorCategoriaToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            frmReport_ProductSalesCategory frm = new frmReport_ProductSalesCategory();
-            frm.ShowDialog();
+            using (frmReport_ProductSalesCategory frm = new frmReport_ProductSalesCategory())
+            {
+                frm.ShowDialog();
+            }
         }
 
         protected override void Dispose(bool disposing)
