@@ -360,11 +360,13 @@ namespace JalriVan
 			else
 			{
 				// total_pay is the credit rounded to cents. The bonus is never charged.
-				frmPay frmPay = new frmPay(this.total_pay, true);
-				frmPay.ShowDialog();
-				if (frmPay.pay_confirm)
+				using (frmPay frmPay = new frmPay(this.total_pay, true))
 				{
-					this.AddCredit();
+					frmPay.ShowDialog();
+					if (frmPay.pay_confirm)
+					{
+						this.AddCredit();
+					}
 				}
 			}
 		}
