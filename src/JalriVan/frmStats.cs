@@ -619,15 +619,19 @@ namespace JalriVan
         {
             // The list is reloaded after the dialog closes so a recorded movement shows up
             // immediately, whether or not one was saved.
-            frmMoneyTransaction frm = new frmMoneyTransaction(Transactions.TYPE.MONEY_IN, current_sales);
-            frm.ShowDialog();
+            using (frmMoneyTransaction frm = new frmMoneyTransaction(Transactions.TYPE.MONEY_IN, current_sales))
+            {
+                frm.ShowDialog();
+            }
             Repopulate();
         }
 
         private void btnRemoveMoney_Click(object sender, EventArgs e)
         {
-            frmMoneyTransaction frm = new frmMoneyTransaction(Transactions.TYPE.MONEY_OUT, current_sales);
-            frm.ShowDialog();
+            using (frmMoneyTransaction frm = new frmMoneyTransaction(Transactions.TYPE.MONEY_OUT, current_sales))
+            {
+                frm.ShowDialog();
+            }
             Repopulate();
         }
     }
