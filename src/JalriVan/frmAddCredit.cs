@@ -562,8 +562,13 @@ namespace JalriVan
 				decimal d = this.hour_value / 60m;
 				decimal num = this.txtTimer1.Value * 60m + this.txtTimer2.Value;
 				// Minutes are truncated to whole minutes before pricing, so seconds never add
-				// credit.
-				this.txtCredit.Value = Convert.ToDecimal((decimal)((int)num) * d);
+				// credit. A time priced past the credit's maximum sells the maximum, and the
+				// timers are set back to the time that it buys.
+				this.txtCredit.Value = Math.Min(Convert.ToDecimal((decimal)((int)num) * d), this.txtCredit.Maximum);
+				if (this.txtCredit.Value == this.txtCredit.Maximum)
+				{
+					this.CalcHours();
+				}
 			}
 			catch
 			{
