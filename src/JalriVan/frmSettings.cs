@@ -759,8 +759,9 @@ namespace JalriVan
 
                     // The lookup lower-cases both sides, so duplicates are matched regardless of
                     // case. Quotes are doubled so a name like O'Neil stays inside the SQL string
-                    // literal.
-                    if (sqlDB.ExecuteReader("SELECT id from price_group WHERE lower(name) = '" + e.NewValue.ToString().ToLower().Replace("'", "''") + "'"))
+                    // literal. A rename that changes only the case would find the group's own
+                    // row, so it skips the lookup.
+                    if (!string.Equals(e.Value.ToString(), e.NewValue.ToString(), StringComparison.OrdinalIgnoreCase) && sqlDB.ExecuteReader("SELECT id from price_group WHERE lower(name) = '" + e.NewValue.ToString().ToLower().Replace("'", "''") + "'"))
                     {
                         MessageBox.Show("Esse nome já existe.", "Erro", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         return;
