@@ -324,7 +324,7 @@ namespace JalriVan
         }
         /// <summary>
         /// Rows are hours 0 to 23 and sub-items 1 to 7 are days. This needs 24 rows and 8
-        /// sub-items, and each cell must convert to decimal.
+        /// sub-items, and each cell with a price set must convert to decimal.
         /// </summary>
         private void SavePriceTable(int price_group_id)
         {
@@ -335,7 +335,11 @@ namespace JalriVan
                 // Hora
                 for (int hour = 0; hour <= 23; hour++)
                 {
-                    decimal unitPrice = Convert.ToDecimal(lstPriceTable.Items[hour].SubItems[day].Text);
+                    // A cell with no price set gets no row; a stored price is shown as "R$ 6".
+                    string text = lstPriceTable.Items[hour].SubItems[day].Text;
+                    if (text == "&Definir Preço")
+                        continue;
+                    decimal unitPrice = Convert.ToDecimal(text.Replace("R$ ", ""));
 
                     Dictionary<string, object> d = new Dictionary<string, object>
                     {

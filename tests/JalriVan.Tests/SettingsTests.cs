@@ -157,7 +157,20 @@ namespace JalriVan.Tests
             groups.SelectedIndex = 0;
             Assert.Equal(blank, table.Items[10].SubItems[3].Text);
             Assert.NotEqual(blank, table.Items[11].SubItems[3].Text);
+
+            // one more price for the group shown, saved with the price it had: the others stay without one
+            groups.SelectedIndex = 1;
+            Get<RadioButton>(f, "opt1").Checked = true;
+            System.Drawing.Rectangle cell = table.Items[5].SubItems[2].Bounds;
+            Call(f, "lstPriceTable_MouseDown", new MouseEventArgs(MouseButtons.Left, 1, cell.X + 5, cell.Y + 2, 0));
+            Call(f, "lstPriceTable_DoubleClick", EventArgs.Empty);
+            Get<TextBox>(f, "txtEdit").Text = "8";
+            Call(f, "txtEdit_KeyPress", new KeyPressEventArgs('\r'));
+            Call(f, "btnTablePriceSave_Click", EventArgs.Empty);
             f.Close();
+            Assert.Equal(6m, Settings.GetHourValue(3, 10, vip.Id));
+            Assert.Equal(8m, Settings.GetHourValue(2, 5, vip.Id));
+            Assert.Equal(2L, db.Get("SELECT COUNT(*) FROM price_hour WHERE price_group_id = " + vip.Id));
         }
 
         [Fact]
