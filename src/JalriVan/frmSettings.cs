@@ -372,7 +372,6 @@ namespace JalriVan
 
         private void PopulatPriceTable(int id)
         {
-            bool Reset = false;
             // Redraw is suspended while the grid is rebuilt blank and up to 24 rows times the
             // number of day cells are rewritten, so no cell keeps the previous group's price.
             lstPriceTable.BeginUpdate();
@@ -389,7 +388,6 @@ namespace JalriVan
             {
                 foreach (DataRow row in table.Rows)
                 {
-                    Reset = true;
                     // Subitem 0 holds the hour label, so the stored week_day value is used
                     // directly as the subitem index. Hour must be 0..23 and week_day must fall
                     // within the filler subitems that PopulatPriceTable() added, or the indexer
@@ -400,13 +398,6 @@ namespace JalriVan
             }
 
             lstPriceTable.EndUpdate();
-
-            // A group with no price rows at all gets the blank grid built once more, after
-            // EndUpdate and not batched.
-            if (!Reset)
-            {
-                PopulatPriceTable();
-            }
         }
 
         /// <summary>
