@@ -46,7 +46,7 @@ namespace JalriVan
             _MonitorStarted = true;
             // The list is rebuilt from the spooler so jobs queued before the monitor started are
             // known when their deletion event arrives and can be billed.
-            ListOfJobs.Clear();
+            lock (ListOfJobs) ListOfJobs.Clear();
             PopulateCurrentJobsInSpooler();
             ManagementScope scope = getScope();
             // WITHIN 1 makes WMI poll about once a second, so events can arrive up to a second
@@ -61,7 +61,8 @@ namespace JalriVan
             WqlEventQuery mod_query = new WqlEventQuery(qr_mod);
             watcherMod = new ManagementEventWatcher(scope, mod_query);
             // Handlers run on WMI threads, so concurrent events touch ListOfJobs from different
-            // threads; they add to it and search it under a lock on the list.
+            // threads; the list is cleared, added to and searched under a lock on it, and the main
+            // window lists it under the same lock while this start runs on its own task.
             watcherAdd.EventArrived += new EventArrivedEventHandler(onEventAdd);
             watcherAdd.Start();
             watcherDel.EventArrived += new EventArrivedEventHandler(onEventDel);
@@ -77,7 +78,7 @@ namespace JalriVan
                 // Clearing before stopping means deletion events still arriving can no longer find
                 // their job, so those jobs are not billed.
                 _MonitorStarted = false;
-                ListOfJobs.Clear();
+                lock (ListOfJobs) ListOfJobs.Clear();
                 // The catch covers StopMonitor being called before StartMonitor, when the watchers
                 // are still null.
                 watcherAdd.Stop();

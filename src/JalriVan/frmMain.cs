@@ -424,7 +424,7 @@ namespace JalriVan
             };
 
             lstPrint.SortGroupItemsByPrimaryColumn = false;
-            lstPrint.SetObjects(objPrinterMonitor.ListOfJobs);
+            lock (objPrinterMonitor.ListOfJobs) lstPrint.SetObjects(objPrinterMonitor.ListOfJobs);
             lstPrint.Sort(this.olvColumn15, SortOrder.Descending);
 
             lstPrint.ButtonClick += (sender2, e2) =>
