@@ -424,8 +424,11 @@ namespace JalriVan
             };
 
             lstPrint.SortGroupItemsByPrimaryColumn = false;
-            lock (objPrinterMonitor.ListOfJobs) lstPrint.SetObjects(objPrinterMonitor.ListOfJobs);
-            lstPrint.Sort(this.olvColumn15, SortOrder.Descending);
+            lock (objPrinterMonitor.ListOfJobs)
+            {
+                lstPrint.SetObjects(objPrinterMonitor.ListOfJobs);
+                lstPrint.Sort(this.olvColumn15, SortOrder.Descending);
+            }
 
             lstPrint.ButtonClick += (sender2, e2) =>
             {

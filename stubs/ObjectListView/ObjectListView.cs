@@ -137,10 +137,17 @@ namespace BrightIdeasSoftware
             return list;
         }
 
+        /// <summary>
+        /// Runs the call again on the window's thread when it comes from another one. A list on a
+        /// tab not shown yet has no handle, and Mono then answers InvokeRequired false on any
+        /// thread, so the nearest parent with a handle decides, as on .NET.
+        /// </summary>
         bool OnUiThread(Action again)
         {
-            if (!InvokeRequired) return true;
-            Invoke(again);
+            Control owner = this;
+            while (owner != null && !owner.IsHandleCreated) owner = owner.Parent;
+            if (owner == null || !owner.InvokeRequired) return true;
+            owner.Invoke(again);
             return false;
         }
 
