@@ -148,8 +148,8 @@ namespace SQLite.Helper
             // Age" and values becomes " @Name, @Age".
             columns = columns.Substring(0, columns.Length - 1);
             values = values.Substring(0, values.Length - 1);
-            SQLiteConnection SqlCon = new SQLiteConnection(ConnectionString);
-            SQLiteCommand SqlCmd = SqlCon.CreateCommand();
+            using SQLiteConnection SqlCon = new SQLiteConnection(ConnectionString);
+            using SQLiteCommand SqlCmd = SqlCon.CreateCommand();
             try
             {
                 SqlCon.Open();
@@ -172,11 +172,6 @@ namespace SQLite.Helper
                 Console.WriteLine(fail.Message);
                 returnCode = false;
             }
-            finally
-            {
-                SqlCmd.Dispose();
-                SqlCon.Dispose();
-            }
             return returnCode;
         }
 
@@ -195,8 +190,8 @@ namespace SQLite.Helper
             }
             columns = columns.Substring(0, columns.Length - 1);
             values = values.Substring(0, values.Length - 1);
-            SQLiteConnection SqlCon = new SQLiteConnection(ConnectionString);
-            SQLiteCommand SqlCmd = SqlCon.CreateCommand();
+            using SQLiteConnection SqlCon = new SQLiteConnection(ConnectionString);
+            using SQLiteCommand SqlCmd = SqlCon.CreateCommand();
             try
             {
                 SqlCon.Open();
@@ -220,11 +215,6 @@ namespace SQLite.Helper
                 Console.WriteLine(fail.Message);
                 InsertID = -1;
             }
-            finally
-            {
-                SqlCmd.Dispose();
-                SqlCon.Dispose();
-            }
             return InsertID;
         }
 
@@ -241,8 +231,8 @@ namespace SQLite.Helper
                 columns += String.Format(" {0} = @{0},", val.Key.ToString());
             }
             columns = columns.Substring(0, columns.Length - 1);
-            SQLiteConnection SqlCon = new SQLiteConnection(ConnectionString);
-            SQLiteCommand SqlCmd = SqlCon.CreateCommand();
+            using SQLiteConnection SqlCon = new SQLiteConnection(ConnectionString);
+            using SQLiteCommand SqlCmd = SqlCon.CreateCommand();
             try
             {
                 SqlCon.Open();
@@ -262,11 +252,6 @@ namespace SQLite.Helper
             {
                 Console.WriteLine(fail.Message);
                 returnCode = false;
-            }
-            finally
-            {
-                SqlCmd.Dispose();
-                SqlCon.Dispose();
             }
             return returnCode;
         }
@@ -290,8 +275,8 @@ namespace SQLite.Helper
                 columns += String.Format(" {0} = @{0},", val.Key.ToString());
             }
             columns = columns.Substring(0, columns.Length - 1);
-            SQLiteConnection SqlCon = new SQLiteConnection(ConnectionString);
-            SQLiteCommand SqlCmd = SqlCon.CreateCommand();
+            using SQLiteConnection SqlCon = new SQLiteConnection(ConnectionString);
+            using SQLiteCommand SqlCmd = SqlCon.CreateCommand();
             try
             {
                 SqlCon.Open();
@@ -318,11 +303,6 @@ namespace SQLite.Helper
                 Console.WriteLine(fail.Message);
                 returnCode = false;
             }
-            finally
-            {
-                SqlCmd.Dispose();
-                SqlCon.Dispose();
-            }
             return returnCode;
         }
 
@@ -346,8 +326,8 @@ namespace SQLite.Helper
                 columns += String.Format(" {0} = @{0},", val.Key.ToString());
             }
             columns = columns.Substring(0, columns.Length - 1);
-            SQLiteConnection SqlCon = new SQLiteConnection(ConnectionString);
-            SQLiteCommand SqlCmd = SqlCon.CreateCommand();
+            using SQLiteConnection SqlCon = new SQLiteConnection(ConnectionString);
+            using SQLiteCommand SqlCmd = SqlCon.CreateCommand();
             try
             {
                 SqlCon.Open();
@@ -369,11 +349,6 @@ namespace SQLite.Helper
                 Console.WriteLine(fail.Message);
                 returnCode = false;
             }
-            finally
-            {
-                SqlCmd.Dispose();
-                SqlCon.Dispose();
-            }
             return returnCode;
         }
 
@@ -389,8 +364,8 @@ namespace SQLite.Helper
                 columns += String.Format(" {0} = @{0},", val.Key.ToString());
             }
             columns = columns.Substring(0, columns.Length - 1);
-            SQLiteConnection SqlCon = new SQLiteConnection(ConnectionString);
-            SQLiteCommand SqlCmd = SqlCon.CreateCommand();
+            using SQLiteConnection SqlCon = new SQLiteConnection(ConnectionString);
+            using SQLiteCommand SqlCmd = SqlCon.CreateCommand();
             try
             {
                 SqlCon.Open();
@@ -414,11 +389,6 @@ namespace SQLite.Helper
                 Console.WriteLine(fail.Message);
                 returnCode = false;
             }
-            finally
-            {
-                SqlCmd.Dispose();
-                SqlCon.Dispose();
-            }
             return returnCode;
         }
 
@@ -428,8 +398,8 @@ namespace SQLite.Helper
                 return false;
 
             bool returnCode = true;
-            SQLiteConnection SqlCon = new SQLiteConnection(ConnectionString);
-            SQLiteCommand SqlCmd = SqlCon.CreateCommand();
+            using SQLiteConnection SqlCon = new SQLiteConnection(ConnectionString);
+            using SQLiteCommand SqlCmd = SqlCon.CreateCommand();
             try
             {
                 SqlCon.Open();
@@ -447,11 +417,6 @@ namespace SQLite.Helper
             {
                 Console.WriteLine(fail.Message);
                 returnCode = false;
-            }
-            finally
-            {
-                SqlCmd.Dispose();
-                SqlCon.Dispose();
             }
             return returnCode;
         }
