@@ -55,7 +55,7 @@ namespace JalriVan
 
                     MessageBox.Show(Translate.price_grupo_delete_alert, Translate.form_warning, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 
-                    PopulatPriceGroup();
+                    PopulatePriceGroup();
                     lstPriceGroup.RebuildColumns();
                     // Selecting row 0 needs at least one group left in the list after the reload.
                     lstPriceGroup.SelectedIndex = 0;
@@ -320,7 +320,7 @@ namespace JalriVan
             // list index.
             int price_group_id = ListOfPriceGroup[cboPriceGroup.SelectedIndex].Id;
 
-            PopulatPriceTable(price_group_id);
+            PopulatePriceTable(price_group_id);
         }
         /// <summary>
         /// Rows are hours 0 to 23 and sub-items 1 to 7 are days. This needs 24 rows and 8

@@ -311,7 +311,7 @@ namespace JalriVan
         #endregion
         #region Category Prices
 
-        private void PopulatPriceGroup()
+        private void PopulatePriceGroup()
         {
             // The same list instance is bound to lstPriceGroup, so it is cleared and refilled in
             // place instead of being replaced.
@@ -330,7 +330,7 @@ namespace JalriVan
             }
         }
 
-        private void PopulatPriceGroup_Stations()
+        private void PopulatePriceGroup_Stations()
         {
             // Every station starts unchecked. The boxes are set only when a price group is
             // selected.
@@ -346,7 +346,7 @@ namespace JalriVan
             }
         }
 
-        private void PopulatPriceTable()
+        private void PopulatePriceTable()
         {
             lstPriceTable.Items.Clear();
 
@@ -359,7 +359,7 @@ namespace JalriVan
             }
 
             // The inner loop adds one filler subitem per column to every hour row.
-            // PopulatPriceTable(int) writes into these by index, so this overload must have run on
+            // PopulatePriceTable(int) writes into these by index, so this overload must have run on
             // the current items first.
             for (int i = 0; i < lstPriceTable.Columns.Count; i++)
             {
@@ -370,12 +370,12 @@ namespace JalriVan
             }
         }
 
-        private void PopulatPriceTable(int id)
+        private void PopulatePriceTable(int id)
         {
             // Redraw is suspended while the grid is rebuilt blank and up to 24 rows times the
             // number of day cells are rewritten, so no cell keeps the previous group's price.
             lstPriceTable.BeginUpdate();
-            PopulatPriceTable();
+            PopulatePriceTable();
 
             SQLiteHelper sqlDB = new SQLiteHelper(Globals.database);
             string query = "SELECT * FROM price_hour";
@@ -390,7 +390,7 @@ namespace JalriVan
                 {
                     // Subitem 0 holds the hour label, so the stored week_day value is used
                     // directly as the subitem index. Hour must be 0..23 and week_day must fall
-                    // within the filler subitems that PopulatPriceTable() added, or the indexer
+                    // within the filler subitems that PopulatePriceTable() added, or the indexer
                     // throws.
                     lstPriceTable.Items[Convert.ToInt32(row["hour"])].SubItems[Convert.ToInt32(row["week_day"])].Text =
                            string.Format("R$ {0}", Convert.ToDecimal(row["price"]));
@@ -589,8 +589,8 @@ namespace JalriVan
             lstPriceGroup.AlternateRowBackColor = Color.FromArgb(249, 251, 241);
             lstPriceGroupStations.AlternateRowBackColor = Color.FromArgb(249, 251, 241);
 
-            PopulatPriceGroup();
-            PopulatPriceGroup_Stations();
+            PopulatePriceGroup();
+            PopulatePriceGroup_Stations();
             lstPriceGroup.SetObjects(ListOfPriceGroup);
             lstPriceGroupStations.SetObjects(ListOfPriceGroup_Stations);
 
@@ -599,7 +599,7 @@ namespace JalriVan
             lstPriceTable.Controls.AddRange(new Control[] { this.txtEdit });
             // The grid is built blank at load. A group's prices are filled in only later, through
             // the overload that takes an id.
-            PopulatPriceTable();
+            PopulatePriceTable();
             // The progress bar starts empty. progressShapeBase is the full-width track behind it.
             progressShape.Width = 0;
 
@@ -719,7 +719,7 @@ namespace JalriVan
                     // view unchanged.
                     if (sqlDB.InsertSecure("price_group", insertValues))
                     {
-                        PopulatPriceGroup();
+                        PopulatePriceGroup();
                         lstPriceGroup.RebuildColumns();
                     }
                 }
@@ -775,7 +775,7 @@ namespace JalriVan
         {
             // After any edit, the groups are reloaded from the table, so the list reflects the
             // database rather than the edited text.
-            PopulatPriceGroup();
+            PopulatePriceGroup();
             lstPriceGroup.RebuildColumns();
         }
 
