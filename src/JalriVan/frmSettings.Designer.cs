@@ -1297,7 +1297,7 @@ namespace JalriVan
             this.btnPriceGroupNew.TabIndex = 1;
             this.btnPriceGroupNew.Text = "Novo grupo";
             this.btnPriceGroupNew.UseVisualStyleBackColor = false;
-            this.btnPriceGroupNew.Click += new System.EventHandler(this.btnGroupPricesNes_Click);
+            this.btnPriceGroupNew.Click += new System.EventHandler(this.btnPriceGroupNew_Click);
             // 
             // btnPriceGroupsDelete
             // 
@@ -1310,7 +1310,7 @@ namespace JalriVan
             this.btnPriceGroupsDelete.TabIndex = 2;
             this.btnPriceGroupsDelete.Text = "Excluir grupo";
             this.btnPriceGroupsDelete.UseVisualStyleBackColor = false;
-            this.btnPriceGroupsDelete.Click += new System.EventHandler(this.btnGroupPricesDelete_Click);
+            this.btnPriceGroupsDelete.Click += new System.EventHandler(this.btnPriceGroupsDelete_Click);
             // 
             // btnPriceGroupSave
             // 
@@ -1323,7 +1323,7 @@ namespace JalriVan
             this.btnPriceGroupSave.TabIndex = 3;
             this.btnPriceGroupSave.Text = "Salvar estações";
             this.btnPriceGroupSave.UseVisualStyleBackColor = false;
-            this.btnPriceGroupSave.Click += new System.EventHandler(this.btnGroupPricesSave_Click);
+            this.btnPriceGroupSave.Click += new System.EventHandler(this.btnPriceGroupSave_Click);
             // 
             // lstPriceGroup
             // 
@@ -1344,10 +1344,10 @@ namespace JalriVan
             this.lstPriceGroup.UseCellFormatEvents = true;
             this.lstPriceGroup.UseCompatibleStateImageBehavior = false;
             this.lstPriceGroup.View = System.Windows.Forms.View.Details;
-            this.lstPriceGroup.CellEditFinished += new BrightIdeasSoftware.CellEditEventHandler(this.lstGroupPrices_CellEditFinished);
-            this.lstPriceGroup.CellEditFinishing += new BrightIdeasSoftware.CellEditEventHandler(this.lstGroupPrices_CellEditFinishing);
-            this.lstPriceGroup.FormatRow += new System.EventHandler<BrightIdeasSoftware.FormatRowEventArgs>(this.lstGroupPrices_FormatRow);
-            this.lstPriceGroup.SelectedIndexChanged += new System.EventHandler(this.lstGroupPrices_SelectedIndexChanged);
+            this.lstPriceGroup.CellEditFinished += new BrightIdeasSoftware.CellEditEventHandler(this.lstPriceGroup_CellEditFinished);
+            this.lstPriceGroup.CellEditFinishing += new BrightIdeasSoftware.CellEditEventHandler(this.lstPriceGroup_CellEditFinishing);
+            this.lstPriceGroup.FormatRow += new System.EventHandler<BrightIdeasSoftware.FormatRowEventArgs>(this.lstPriceGroup_FormatRow);
+            this.lstPriceGroup.SelectedIndexChanged += new System.EventHandler(this.lstPriceGroup_SelectedIndexChanged);
             // 
             // olvColumnGroupPriceDefault
             // 

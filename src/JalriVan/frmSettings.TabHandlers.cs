@@ -14,7 +14,7 @@ namespace JalriVan
     public partial class frmSettings : Form
     {
         #region Precios por grupo
-        private void btnGroupPricesDelete_Click(object sender, EventArgs e)
+        private void btnPriceGroupsDelete_Click(object sender, EventArgs e)
         {
             if (MessageBox.Show(Translate.price_group_delete_message, Translate.form_warning, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
             {
@@ -62,7 +62,7 @@ namespace JalriVan
                 }
             }
         }
-        private void lstGroupPrices_FormatRow(object sender, FormatRowEventArgs e)
+        private void lstPriceGroup_FormatRow(object sender, FormatRowEventArgs e)
         {
             // Even rows are tinted to give alternating row colours.
             if (e.RowIndex % 2 == 0)

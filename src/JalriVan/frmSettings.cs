@@ -637,7 +637,7 @@ namespace JalriVan
         #endregion
         #region Category Prices
 
-        private void lstGroupPrices_SelectedIndexChanged(object sender, EventArgs e)
+        private void lstPriceGroup_SelectedIndexChanged(object sender, EventArgs e)
         {
             PriceGroup obj = (PriceGroup)lstPriceGroup.SelectedObject;
             if (obj != null)
@@ -676,7 +676,7 @@ namespace JalriVan
             }
         }
 
-        private void btnGroupPricesNes_Click(object sender, EventArgs e)
+        private void btnPriceGroupNew_Click(object sender, EventArgs e)
         {
             // Creating a group clears every station box, so no station appears to belong to the
             // new group before it is saved. Save waits for a group to be selected again, or it
@@ -726,7 +726,7 @@ namespace JalriVan
             }
         }
 
-        private void lstGroupPrices_CellEditFinishing(object sender, CellEditEventArgs e)
+        private void lstPriceGroup_CellEditFinishing(object sender, CellEditEventArgs e)
         {
             if (e.Column.AspectName == "Name") // Match by AspectName
             {
@@ -771,7 +771,7 @@ namespace JalriVan
             }
         }
 
-        private void lstGroupPrices_CellEditFinished(object sender, CellEditEventArgs e)
+        private void lstPriceGroup_CellEditFinished(object sender, CellEditEventArgs e)
         {
             // After any edit, the groups are reloaded from the table, so the list reflects the
             // database rather than the edited text.
@@ -779,7 +779,7 @@ namespace JalriVan
             lstPriceGroup.RebuildColumns();
         }
 
-        private void btnGroupPricesSave_Click(object sender, EventArgs e)
+        private void btnPriceGroupSave_Click(object sender, EventArgs e)
         {
             // The flag is set before the selection check, so it turns true even if no group is
             // selected.

@@ -53,7 +53,7 @@ namespace JalriVan.Tests
         static PriceGroup NewGroupInPriceTable(frmSettings f, string name)
         {
             OnDialog<InputBox>(d => { Find(d, "PriceGroup").Text = name; ((Button)Find(d, "btnOK")).PerformClick(); });
-            Call(f, "btnGroupPricesNes_Click", EventArgs.Empty);
+            Call(f, "btnPriceGroupNew_Click", EventArgs.Empty);
             List<PriceGroup> groups = Get<List<PriceGroup>>(f, "ListOfPriceGroup");
             Get<TabControl>(f, "tabControl3").SelectedIndex = 1;
             Call(f, "tabControl3_SelectedIndexChanged", EventArgs.Empty);
