@@ -717,7 +717,7 @@ namespace JalriVan
             this.btnNewLote.TabIndex = 0;
             this.btnNewLote.Text = "Gerar lote";
             this.btnNewLote.UseVisualStyleBackColor = false;
-            this.btnNewLote.Click += new System.EventHandler(this.btnTicketGenerate_Click);
+            this.btnNewLote.Click += new System.EventHandler(this.btnNewLote_Click);
             // 
             // btnDeleteLote
             // 

@@ -688,7 +688,7 @@ namespace JalriVan
         #endregion
 
         #region Util
-        private void btnTicketGenerate_Click(object sender, EventArgs e)
+        private void btnNewLote_Click(object sender, EventArgs e)
         {
             frmNewTickets frm = new frmNewTickets();
             frm.ShowDialog();
