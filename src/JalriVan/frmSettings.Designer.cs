@@ -105,7 +105,7 @@ namespace JalriVan
             this.btnPriceGroupsDelete = new System.Windows.Forms.Button();
             this.btnPriceGroupSave = new System.Windows.Forms.Button();
             this.lstPriceGroup = new BrightIdeasSoftware.ObjectListView();
-            this.olvColumnGroupPriceDefault = new BrightIdeasSoftware.OLVColumn();
+            this.olvColumnPriceGroupId = new BrightIdeasSoftware.OLVColumn();
             this.olvColumn3 = new BrightIdeasSoftware.OLVColumn();
             this.lstPriceGroupStations = new BrightIdeasSoftware.ObjectListView();
             this.olvColumn1 = new BrightIdeasSoftware.OLVColumn();
@@ -1327,11 +1327,11 @@ namespace JalriVan
             // 
             // lstPriceGroup
             // 
-            this.lstPriceGroup.AllColumns.Add(this.olvColumnGroupPriceDefault);
+            this.lstPriceGroup.AllColumns.Add(this.olvColumnPriceGroupId);
             this.lstPriceGroup.AllColumns.Add(this.olvColumn3);
             this.lstPriceGroup.CellEditActivation = BrightIdeasSoftware.ObjectListView.CellEditActivateMode.DoubleClick;
             this.lstPriceGroup.Columns.AddRange(new System.Windows.Forms.ColumnHeader[] {
-            this.olvColumnGroupPriceDefault,
+            this.olvColumnPriceGroupId,
             this.olvColumn3});
             this.lstPriceGroup.FullRowSelect = true;
             this.lstPriceGroup.HideSelection = false;
@@ -1349,12 +1349,12 @@ namespace JalriVan
             this.lstPriceGroup.FormatRow += new System.EventHandler<BrightIdeasSoftware.FormatRowEventArgs>(this.lstPriceGroup_FormatRow);
             this.lstPriceGroup.SelectedIndexChanged += new System.EventHandler(this.lstPriceGroup_SelectedIndexChanged);
             // 
-            // olvColumnGroupPriceDefault
+            // olvColumnPriceGroupId
             // 
-            this.olvColumnGroupPriceDefault.AspectName = "Id";
-            this.olvColumnGroupPriceDefault.IsEditable = false;
-            this.olvColumnGroupPriceDefault.Text = "Código";
-            this.olvColumnGroupPriceDefault.Width = 70;
+            this.olvColumnPriceGroupId.AspectName = "Id";
+            this.olvColumnPriceGroupId.IsEditable = false;
+            this.olvColumnPriceGroupId.Text = "Código";
+            this.olvColumnPriceGroupId.Width = 70;
             // 
             // olvColumn3
             // 

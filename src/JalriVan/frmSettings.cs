@@ -72,7 +72,7 @@ namespace JalriVan
         private System.Windows.Forms.Button btnPriceGroupSave;
         private System.Windows.Forms.Button btnPriceGroupsDelete;
         private System.Windows.Forms.Label label2;
-        private BrightIdeasSoftware.OLVColumn olvColumnGroupPriceDefault;
+        private BrightIdeasSoftware.OLVColumn olvColumnPriceGroupId;
         private System.Windows.Forms.TabPage tabPage13;
         private System.Windows.Forms.Label label3;
         private System.Windows.Forms.Button btnTablePriceSave;
