@@ -639,20 +639,20 @@ namespace JalriVan
 
         private void lstPriceGroup_SelectedIndexChanged(object sender, EventArgs e)
         {
-            PriceGroup obj = (PriceGroup)lstPriceGroup.SelectedObject;
-            if (obj != null)
+            PriceGroup priceGroup = (PriceGroup)lstPriceGroup.SelectedObject;
+            if (priceGroup != null)
             {
-                foreach (PriceGroup_Stations objPR in ListOfPriceGroup_Stations)
+                foreach (PriceGroup_Stations station in ListOfPriceGroup_Stations)
                 {
                     // A station is checked only when its current group is the selected one. All
                     // the others are cleared.
-                    if (obj.Id == objPR.GroupPrice_Id)
+                    if (priceGroup.Id == station.GroupPrice_Id)
                     {
-                        objPR.IsChecked = true;
+                        station.IsChecked = true;
                     }
                     else
                     {
-                        objPR.IsChecked = false;
+                        station.IsChecked = false;
                     }
                 } //foreach
 
@@ -663,7 +663,7 @@ namespace JalriVan
 
                 // Group 1 is the fallback that stations drop back to when they are unchecked on
                 // save. It therefore cannot be deleted, and its station list stays locked.
-                if (obj.Id == 1)
+                if (priceGroup.Id == 1)
                 {
                     lstPriceGroupStations.Enabled = false;
                     btnPriceGroupsDelete.Enabled = false;
@@ -684,9 +684,9 @@ namespace JalriVan
             btnPriceGroupsDelete.Enabled = false;
             btnPriceGroupSave.Enabled = false;
 
-            foreach (PriceGroup_Stations obj in ListOfPriceGroup_Stations)
+            foreach (PriceGroup_Stations station in ListOfPriceGroup_Stations)
             {
-                obj.IsChecked = false;
+                station.IsChecked = false;
             }
 
             lstPriceGroupStations.RebuildColumns();
@@ -742,9 +742,9 @@ namespace JalriVan
                     return;
                 }
 
-                PriceGroup obj = (PriceGroup)lstPriceGroup.SelectedObject;
+                PriceGroup priceGroup = (PriceGroup)lstPriceGroup.SelectedObject;
 
-                if (obj != null)
+                if (priceGroup != null)
                 {
                     SQLiteHelper sqlDB = new SQLiteHelper(Globals.database);
 
@@ -761,7 +761,7 @@ namespace JalriVan
                     string newName = CultureInfo.CurrentCulture.TextInfo.ToTitleCase(e.NewValue.ToString());
                     Dictionary<string, object> updateValues = new Dictionary<string, object>() { { "name", newName } };
 
-                    if (sqlDB.UpdateSecure("price_group", updateValues, "id", obj.Id))
+                    if (sqlDB.UpdateSecure("price_group", updateValues, "id", priceGroup.Id))
                     {
                         // Handing the title-cased name back makes the cell show the form that was
                         // actually stored.
@@ -785,11 +785,11 @@ namespace JalriVan
             // selected.
             PriceGroupStationsChanged = true;
 
-            PriceGroup obj = (PriceGroup)lstPriceGroup.SelectedObject;
-            if (obj != null)
+            PriceGroup priceGroup = (PriceGroup)lstPriceGroup.SelectedObject;
+            if (priceGroup != null)
             {
                 SQLiteHelper sqlDB = new SQLiteHelper(Globals.database);
-                foreach (PriceGroup_Stations objPR in ListOfPriceGroup_Stations)
+                foreach (PriceGroup_Stations station in ListOfPriceGroup_Stations)
                 {
                     // Each station is rewritten in one of three ways. A checked station moves to
                     // the selected group. An unchecked station that belongs to a different group
@@ -797,20 +797,20 @@ namespace JalriVan
                     // falls back to group 1. For example, with group 3 selected: a checked station
                     // becomes 3, an unchecked station in 5 stays 5, and an unchecked station in 3
                     // becomes 1.
-                    int checkedId = 1;
-                    if (objPR.IsChecked)
-                        checkedId = obj.Id;
-                    else if (objPR.GroupPrice_Id != obj.Id)
-                        checkedId = objPR.GroupPrice_Id;
+                    int newGroupId = 1;
+                    if (station.IsChecked)
+                        newGroupId = priceGroup.Id;
+                    else if (station.GroupPrice_Id != priceGroup.Id)
+                        newGroupId = station.GroupPrice_Id;
 
-                    Dictionary<string, object> updateValues = new Dictionary<string, object>() { { "group_price_id", checkedId } };
+                    Dictionary<string, object> updateValues = new Dictionary<string, object>() { { "group_price_id", newGroupId } };
 
                     // The in-memory group id changes only when the row update succeeds, which
                     // keeps the list in step with the station table. Every station is written,
                     // even the unchanged ones.
-                    if (sqlDB.UpdateSecure("station", updateValues, "id", objPR.Id))
+                    if (sqlDB.UpdateSecure("station", updateValues, "id", station.Id))
                     {
-                        objPR.GroupPrice_Id = checkedId;
+                        station.GroupPrice_Id = newGroupId;
                     }
                 }
 
