@@ -408,15 +408,15 @@ namespace JalriVan
         {
             objEmployers.Populate(ListOfEmployers, false);
 
-            foreach (Employers.Employer obj in ListOfEmployers)
+            foreach (Employers.Employer employer in ListOfEmployers)
             {
-                if (!obj.Active)
+                if (!employer.Active)
                 {
-                    lstEmployers.DisableObject(obj);
+                    lstEmployers.DisableObject(employer);
                 }
                 else
                 {
-                    lstEmployers.EnableObject(obj);
+                    lstEmployers.EnableObject(employer);
                 }
             }
 
@@ -500,11 +500,11 @@ namespace JalriVan
             lstTicketsLote.Sort((OLVColumn)lstTicketsLote.AllColumns[0], SortOrder.Ascending);
             lstTicketsLote.ButtonClick += (sender2, e2) =>
             {
-                TicketsLote obj = (TicketsLote)e2.Model;
+                TicketsLote lote = (TicketsLote)e2.Model;
                 List<Tickets> ListOfTickets = new List<Tickets>();
                 // The tickets of the clicked batch are loaded fresh on each click, not cached.
-                objAccounts.PopulateTickets(ListOfTickets, obj.Id);
-                var frmNew = new frmViewTickets(ListOfTickets, obj.IsDark);
+                objAccounts.PopulateTickets(ListOfTickets, lote.Id);
+                var frmNew = new frmViewTickets(ListOfTickets, lote.IsDark);
                 frmNew.ShowDialog();
                 // Batches are reloaded after the viewer closes, since their counts may have
                 // changed.
@@ -514,12 +514,12 @@ namespace JalriVan
             //printer monitor
             lstPrinterPrices.ButtonClick += (sender2, e2) =>
             {
-                PrinterMonitor.PrintPrices obj = (PrinterMonitor.PrintPrices)e2.Model;
+                PrinterMonitor.PrintPrices price = (PrinterMonitor.PrintPrices)e2.Model;
                 // A price is removed only after confirmation. The list is then reloaded from
                 // storage instead of being edited in place.
                 if (MessageBox.Show("Remover esse Preço?", "Erro", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                 {
-                    Settings.DeletePrinterPrice(obj.Id);
+                    Settings.DeletePrinterPrice(price.Id);
                     Settings.PopulatePrinterPrices();
                     lstPrinterPrices.RebuildColumns();
                 }
@@ -557,27 +557,27 @@ namespace JalriVan
                 // The flag is set on every button click, including clicks at the edges where
                 // nothing is swapped.
                 BannersChanged = true;
-                Banners.Banner obj = (Banners.Banner)e2.Model;
+                Banners.Banner banner = (Banners.Banner)e2.Model;
                 // Up and down swap Order values with the neighbouring display row. The first row
                 // cannot move up and the last cannot move down.
                 if (e2.Column.AspectName == "ButtonUP")
                 {
                     if (e2.RowIndex > 0)
                     {
-                        var orderAux = obj.Order;
-                        var obj2 = lstBanners.GetModelObject((e2.RowIndex - 1)) as Banners.Banner;
-                        obj.Order = obj2.Order;
-                        obj2.Order = orderAux;
+                        var orderAux = banner.Order;
+                        var neighbour = lstBanners.GetModelObject((e2.RowIndex - 1)) as Banners.Banner;
+                        banner.Order = neighbour.Order;
+                        neighbour.Order = orderAux;
                     }
                 }
                 else
                 {
                     if (e2.RowIndex < ListOfBanners.Count - 1)
                     {
-                        var orderAux = obj.Order;
-                        var obj2 = lstBanners.GetModelObject((e2.RowIndex + 1)) as Banners.Banner;
-                        obj.Order = obj2.Order;
-                        obj2.Order = orderAux;
+                        var orderAux = banner.Order;
+                        var neighbour = lstBanners.GetModelObject((e2.RowIndex + 1)) as Banners.Banner;
+                        banner.Order = neighbour.Order;
+                        neighbour.Order = orderAux;
                     }
                 }
                 lstBanners.RebuildColumns();
