@@ -28,10 +28,10 @@ namespace JalriVan
                     // Every station is rewritten. Stations checked in the list are moved to price
                     // group 1, and unchecked ones are written back with the group they already
                     // have.
-                    foreach (PriceGroup_Stations opt in ListOfPriceGroup_Stations)
+                    foreach (PriceGroup_Stations station in ListOfPriceGroup_Stations)
                     {
-                        int price_group_id = opt.GroupPrice_Id;
-                        if (opt.IsChecked)
+                        int price_group_id = station.GroupPrice_Id;
+                        if (station.IsChecked)
                         {
                             price_group_id = 1;
                         }
@@ -44,9 +44,9 @@ namespace JalriVan
 
                         // The in-memory station only takes the new group when the database update
                         // succeeds, so the list stays in step with the table.
-                        if (sqlite_db.UpdateSecure("station", d, "id", opt.Id))
+                        if (sqlite_db.UpdateSecure("station", d, "id", station.Id))
                         {
-                            opt.GroupPrice_Id = price_group_id;
+                            station.GroupPrice_Id = price_group_id;
                         }
                     }
 
@@ -82,9 +82,9 @@ namespace JalriVan
             {
                 //Cargo Combo
                 cboPriceGroup.Items.Clear();
-                foreach (PriceGroup opt in ListOfPriceGroup)
+                foreach (PriceGroup priceGroup in ListOfPriceGroup)
                 {
-                    cboPriceGroup.Items.Add(opt.Name);
+                    cboPriceGroup.Items.Add(priceGroup.Name);
                 }
                 // Selecting the first entry raises SelectedIndexChanged, which loads that group's
                 // price table. This needs at least one group.
@@ -528,9 +528,9 @@ namespace JalriVan
                 if (BannersChanged)
                 {
                     // Banner order is written back only when banners were added or deleted.
-                    foreach (Banners.Banner opt in ListOfBanners)
+                    foreach (Banners.Banner banner in ListOfBanners)
                     {
-                        objBanners.Edit(opt.Id, opt.Order);
+                        objBanners.Edit(banner.Id, banner.Order);
                     }
                 }
 
@@ -645,16 +645,16 @@ namespace JalriVan
         private void PopulateProducts(bool refresh = false)
         {
             objProducts.PopulateProducts(ListOfProducts, false, false);
-            foreach (Products.Product opt in ListOfProducts)
+            foreach (Products.Product product in ListOfProducts)
             {
                 // Disabled products stay in the list but are shown disabled.
-                if (opt.Enabled == false)
+                if (product.Enabled == false)
                 {
-                    lstProducts.DisableObject(opt);
+                    lstProducts.DisableObject(product);
                 }
                 else
                 {
-                    lstProducts.EnableObject(opt);
+                    lstProducts.EnableObject(product);
                 }
             }
             if (refresh)
