@@ -112,7 +112,7 @@ namespace JalriVan
             // X is the mouse position stored in MouseDown. Column widths are added up left to
             // right until the span containing X is found.
             int itemIndex = X;
-            int colIndexClicked = 0;
+            int colLeftPos = 0;
             int colRightPos = 0;
 
             // Traverse the subitems. The only way to get a row/column from the
@@ -120,11 +120,11 @@ namespace JalriVan
             // until you reach the clicked coordinates.
             for (int j = 0; j < lstPriceTable.Columns.Count; j++)
             {
-                colIndexClicked = colRightPos;
+                colLeftPos = colRightPos;
                 colRightPos = colRightPos + lstPriceTable.Columns[j].Width;
                 // The comparisons are strict, so a click exactly on a column border matches no
                 // column and subItemSelected keeps its previous value.
-                if (itemIndex > colIndexClicked && itemIndex < colRightPos)
+                if (itemIndex > colLeftPos && itemIndex < colRightPos)
                 {
                     subItemSelected = j;
                     break;
@@ -149,12 +149,12 @@ namespace JalriVan
             }
 
             // Boundaries of Subitem.
-            Rectangle rec = new Rectangle(colIndexClicked, li.Bounds.Y, colRightPos, li.Bounds.Bottom);
+            Rectangle rec = new Rectangle(colLeftPos, li.Bounds.Y, colRightPos, li.Bounds.Bottom);
 
             //Set edit controls position
             txtEdit.Size = new Size(lstPriceTable.Columns[subItemSelected].Width, li.Bounds.Bottom - li.Bounds.Top);
             // The textbox is laid over the clicked cell at the same width and row height.
-            txtEdit.Location = new Point(colIndexClicked, li.Bounds.Y);
+            txtEdit.Location = new Point(colLeftPos, li.Bounds.Y);
             editCancelled = false;
             txtEdit.Show();
 
