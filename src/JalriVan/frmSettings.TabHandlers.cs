@@ -111,7 +111,6 @@ namespace JalriVan
 
             // X is the mouse position stored in MouseDown. Column widths are added up left to
             // right until the span containing X is found.
-            int itemIndex = X;
             int colLeftPos = 0;
             int colRightPos = 0;
 
@@ -124,7 +123,7 @@ namespace JalriVan
                 colRightPos = colRightPos + lstPriceTable.Columns[j].Width;
                 // The comparisons are strict, so a click exactly on a column border matches no
                 // column and subItemSelected keeps its previous value.
-                if (itemIndex > colLeftPos && itemIndex < colRightPos)
+                if (X > colLeftPos && X < colRightPos)
                 {
                     subItemSelected = j;
                     break;
