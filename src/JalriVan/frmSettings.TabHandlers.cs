@@ -147,9 +147,6 @@ namespace JalriVan
                 return;
             }
 
-            // Boundaries of Subitem.
-            Rectangle rec = new Rectangle(colLeftPos, li.Bounds.Y, colRightPos, li.Bounds.Bottom);
-
             //Set edit controls position
             txtEdit.Size = new Size(lstPriceTable.Columns[subItemSelected].Width, li.Bounds.Bottom - li.Bounds.Top);
             // The textbox is laid over the clicked cell at the same width and row height.
