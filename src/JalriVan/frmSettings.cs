@@ -481,7 +481,7 @@ namespace JalriVan
             //employers
             PopulateEmployers();
             lstEmployers.SetObjects(ListOfEmployers);
-            lstEmployers.Sort((OLVColumn)lstEmployers.AllColumns[2], SortOrder.Descending);
+            lstEmployers.Sort(lstEmployers.AllColumns[2], SortOrder.Descending);
             // Load runs once per form instance, so each ButtonClick handler is attached only once.
             lstEmployers.ButtonClick += (sender2, e2) =>
             {
@@ -497,7 +497,7 @@ namespace JalriVan
 
             // Tickets Save
             lstTicketsLote.SetObjects(ListOfTicketsLote);
-            lstTicketsLote.Sort((OLVColumn)lstTicketsLote.AllColumns[0], SortOrder.Ascending);
+            lstTicketsLote.Sort(lstTicketsLote.AllColumns[0], SortOrder.Ascending);
             lstTicketsLote.ButtonClick += (sender2, e2) =>
             {
                 TicketsLote lote = (TicketsLote)e2.Model;
@@ -582,7 +582,7 @@ namespace JalriVan
                 }
                 lstBanners.RebuildColumns();
                 //sort
-                lstBanners.Sort((OLVColumn)lstBanners.AllColumns[3], SortOrder.Ascending);
+                lstBanners.Sort(lstBanners.AllColumns[3], SortOrder.Ascending);
             };
 
             //Category Price
@@ -619,7 +619,7 @@ namespace JalriVan
             // the first column.
             lstProducts.SortGroupItemsByPrimaryColumn = false;
             lstProducts.SetObjects(ListOfProducts);
-            lstProducts.Sort((OLVColumn)lstProducts.AllColumns[4], SortOrder.Ascending);
+            lstProducts.Sort(lstProducts.AllColumns[4], SortOrder.Ascending);
             lstProducts.ButtonClick += (sender2, e2) =>
             {
                 frmAddProdutcs frmNew = new frmAddProdutcs((Products.Product)e2.Model);
