@@ -67,7 +67,7 @@ namespace JalriVan
             // Even rows are tinted to give alternating row colours.
             if (e.RowIndex % 2 == 0)
             {
-                ((ListViewItem)e.Item).BackColor = Color.FromArgb(249, 251, 241);
+                e.Item.BackColor = Color.FromArgb(249, 251, 241);
             }
         }
         private void tabControl3_SelectedIndexChanged(object sender, EventArgs e)
@@ -461,7 +461,7 @@ namespace JalriVan
         {
             if (e.RowIndex % 2 == 0)
             {
-                ((ListViewItem)e.Item).BackColor = Color.FromArgb(249, 251, 241);
+                e.Item.BackColor = Color.FromArgb(249, 251, 241);
             }
         }
         private void checkBox1_CheckedChanged(object sender, EventArgs e)
@@ -574,11 +574,11 @@ namespace JalriVan
         {
             if ((e.Model as Employers.Employer).Id == 1)
             {
-                ((ListViewItem)e.Item).BackColor = Color.FromArgb(249, 251, 241);
+                e.Item.BackColor = Color.FromArgb(249, 251, 241);
             }
             else
             {
-                ((ListViewItem)e.Item).BackColor = Color.White;
+                e.Item.BackColor = Color.White;
             }
         }
         private void linkAll_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
@@ -662,7 +662,7 @@ namespace JalriVan
         {
             if (e.ColumnIndex == 2)  // My third column - remember to lstProducts.UseCellFormatting = true!
             {
-                Products.Product product = ((FormatRowEventArgs)e).Model as Products.Product;
+                Products.Product product = e.Model as Products.Product;
                 if (product != null)
                 {
                     // Stock at or below the minimum shows in red, and anything above it in green.
