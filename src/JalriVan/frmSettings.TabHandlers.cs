@@ -936,7 +936,7 @@ namespace JalriVan
             double min = txtTimerCredit.Value.TimeOfDay.TotalMinutes;
             // Minutes are cut to whole minutes before pricing. For example, 01:30 at 60 per hour
             // gives 90 * 1 = 90.
-            txtPromotionCredit.Value = Convert.ToDecimal((int)min * min_value);
+            txtPromotionCredit.Value = (int)min * min_value;
         }
         private void txtPromotionCredit_ValueChanged(object sender, EventArgs e)
         {
@@ -999,7 +999,7 @@ namespace JalriVan
             double min = txtTimerBonus.Value.TimeOfDay.TotalMinutes;
             // Whole minutes times the minute price. For example, 00:45 at 120 per hour is 45 * 2 =
             // 90.
-            txtPromotionBonus.Value = Convert.ToDecimal((int)min * min_value);
+            txtPromotionBonus.Value = (int)min * min_value;
         }
         private void txtPromotionBonus_ValueChanged(object sender, EventArgs e)
         {
