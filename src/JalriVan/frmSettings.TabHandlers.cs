@@ -523,7 +523,7 @@ namespace JalriVan
                 //Si se modifico banners y es correcto, envio banners
                 if (BannersChanged)
                 {
-                    // Banner order is written back only when banners were added or deleted.
+                    // Banner order is written back only when banners were added, moved or deleted.
                     foreach (Banners.Banner banner in ListOfBanners)
                     {
                         objBanners.Edit(banner.Id, banner.Order);
