@@ -37,36 +37,26 @@ namespace JalriVan
                 btnMailTest.Refresh();
                 try
                 {
-                    string body = ua.vp.KI();
-                    string host = txtSmtp.Text;
-                    string mailFrom = txtMailFrom.Text;
-                    string mailTo = txtMailTo.Text;
-                    // A non-numeric port throws FormatException, which is handled by the general
-                    // catch rather than the SMTP one.
-                    int port = Convert.ToInt32(cboPort.Text);
-                    bool enableSsl = chkSSL.Checked;
-                    bool useAuth = chkAuth.Checked;
-                    string userName = txtMailUser.Text;
-                    string password = txtMailPass.Text;
-                    string subject = ua.vp.Ki();
                     using (System.Net.Mail.SmtpClient smtpClient = new System.Net.Mail.SmtpClient())
                     {
-                        smtpClient.Host = host;
-                        smtpClient.Port = port;
-                        smtpClient.EnableSsl = enableSsl;
+                        smtpClient.Host = txtSmtp.Text;
+                        // A non-numeric port throws FormatException, which is handled by the
+                        // general catch rather than the SMTP one.
+                        smtpClient.Port = Convert.ToInt32(cboPort.Text);
+                        smtpClient.EnableSsl = chkSSL.Checked;
                         // Timeout is in milliseconds: 10000 gives 10 seconds.
                         smtpClient.Timeout = 10000;
                         smtpClient.DeliveryMethod = System.Net.Mail.SmtpDeliveryMethod.Network;
                         // This stops the Windows logon from being sent when login is disabled.
                         smtpClient.UseDefaultCredentials = false;
-                        if (useAuth)
+                        if (chkAuth.Checked)
                         {
-                            smtpClient.Credentials = new System.Net.NetworkCredential(userName, password);
+                            smtpClient.Credentials = new System.Net.NetworkCredential(txtMailUser.Text, txtMailPass.Text);
                         }
-                        using (System.Net.Mail.MailMessage mailMessage = new System.Net.Mail.MailMessage(mailFrom, mailTo.Replace(ua.vp.KJ(), ua.vp.V())))
+                        using (System.Net.Mail.MailMessage mailMessage = new System.Net.Mail.MailMessage(txtMailFrom.Text, txtMailTo.Text.Replace(ua.vp.KJ(), ua.vp.V())))
                         {
-                            mailMessage.Subject = subject;
-                            mailMessage.Body = body;
+                            mailMessage.Subject = ua.vp.Ki();
+                            mailMessage.Body = ua.vp.KI();
                             mailMessage.IsBodyHtml = true;
                             mailMessage.BodyEncoding = Encoding.UTF8;
                             smtpClient.Send(mailMessage);
