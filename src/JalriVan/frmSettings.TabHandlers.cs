@@ -746,7 +746,6 @@ namespace JalriVan
                     order = ListOfBanners[ListOfBanners.Count - 1].Order;
                 }
 
-                string folder_dest = FolderHelper.GetModuleFileDirectory() + @"\banners";
                 if (dialog.ShowDialog() == DialogResult.OK)
                 {
                     foreach (string sFileName in dialog.FileNames)
