@@ -199,18 +199,18 @@ namespace JalriVan
                 }
             }
         }
-        private bool alreadyExist(String _text, ref char KeyChar)
+        private bool alreadyExist(String text, ref char separator)
         {
-            // '.' is checked first. The separator found is returned through KeyChar so the caller
+            // '.' is checked first. The separator found is returned through separator, so the caller
             // can find its position.
-            if (_text.IndexOf('.') > -1) // Punto ya ingresado
+            if (text.IndexOf('.') > -1) // Punto ya ingresado
             {
-                KeyChar = '.';
+                separator = '.';
                 return true;
             }
-            if (_text.IndexOf(',') > -1) // Coma ya ingresada
+            if (text.IndexOf(',') > -1) // Coma ya ingresada
             {
-                KeyChar = ',';
+                separator = ',';
                 return true;
             }
 
@@ -253,7 +253,7 @@ namespace JalriVan
             }
 
             // only allow one decimal point
-            char KeyChar = new char();
+            char separator = new char();
             if ((e.KeyChar == '.') || (e.KeyChar == ','))
             {
                 // A separator is refused as the first character or when the text is empty.
@@ -262,7 +262,7 @@ namespace JalriVan
                 if (((TextBox)sender).SelectionStart == 0) //Si es '.' primero,no acepta
                     e.Handled = true;
                 // Si ya había ingresado '.' o ',', entonces es inválido.
-                if (alreadyExist(((TextBox)sender).Text, ref KeyChar))
+                if (alreadyExist(((TextBox)sender).Text, ref separator))
                 {
                     e.Handled = true;
                 }
@@ -280,9 +280,9 @@ namespace JalriVan
             if (Char.IsDigit(e.KeyChar))
             {
                 // A digit after the separator is refused once two decimal digits exist.
-                if (alreadyExist(((TextBox)sender).Text, ref KeyChar))//SI es digito y ya habia ingresado '.' o ','
+                if (alreadyExist(((TextBox)sender).Text, ref separator))//SI es digito y ya habia ingresado '.' o ','
                 {
-                    int i = ((TextBox)sender).Text.IndexOf(KeyChar);
+                    int i = ((TextBox)sender).Text.IndexOf(separator);
                     string valuePartDecimal = ((TextBox)sender).Text.Substring(i + 1);
                     if (((TextBox)sender).SelectionStart > i)
                     {
