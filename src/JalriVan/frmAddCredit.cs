@@ -169,7 +169,7 @@ namespace JalriVan
 
 		private void CheckForPromotions()
 		{
-			decimal num = 0m;
+			decimal bonus = 0m;
 			foreach (DataTable table in this.promotions_ds.Tables)
 			{
 				foreach (DataRow row in table.Rows)
@@ -196,9 +196,9 @@ namespace JalriVan
 					// threshold of 10 and a bonus of 2, a credit of 25 floors 2.5 to 2 and yields
 					// a bonus of 4. The floor goes through double and int, so it cannot exceed the
 					// int range; the credit field tops out at 500.
-					num = (decimal)Convert.ToInt32(Math.Floor(Convert.ToDouble(this.txtCredit.Value / this.promotion_credit))) * this.promotion_bonus;
-					this.total_bonus = num;
-					this.lblBonus.Text = string.Format((Strings.CURR_FORMAT), num);
+					bonus = (decimal)Convert.ToInt32(Math.Floor(Convert.ToDouble(this.txtCredit.Value / this.promotion_credit))) * this.promotion_bonus;
+					this.total_bonus = bonus;
+					this.lblBonus.Text = string.Format((Strings.CURR_FORMAT), bonus);
 				}
 				this.total_pay = Math.Round(this.txtCredit.Value, 2, MidpointRounding.ToEven);
 			}
@@ -303,8 +303,8 @@ namespace JalriVan
 						// hour with a 25% discount, 5 is removed and the price becomes 15. Any
 						// discount of 100 or more would push the price to zero or below, and the
 						// clamp holds it at 0.
-						decimal num = this.hour_value * (decimal)this.discount / 100;
-						this.hour_value -= num;
+						decimal discount_amount = this.hour_value * (decimal)this.discount / 100;
+						this.hour_value -= discount_amount;
 						if (this.hour_value < 0m)
 						{
 							this.hour_value = 0m;
@@ -395,12 +395,12 @@ namespace JalriVan
 					decimal debt = 0m;
 					if (this.discount > 0)
 					{
-						decimal num = Settings.GetHourValue(Convert.ToInt32(DateTime.Now.DayOfWeek + 1), DateTime.Now.Hour, this.ListOfPriceGroup[this.cboPriceGroup.SelectedIndex].Id) / 60m;
+						decimal minute_value = Settings.GetHourValue(Convert.ToInt32(DateTime.Now.DayOfWeek + 1), DateTime.Now.Hour, this.ListOfPriceGroup[this.cboPriceGroup.SelectedIndex].Id) / 60m;
 						// debt is the full hourly price of the timer's hours and minutes, taken
 						// before the discount, minus the credit actually sold. At 20 DH per hour,
 						// 1 h 30 min costs 30; a credit of 22.50 leaves a debt of 7.50. Seconds
 						// are ignored.
-						debt = Convert.ToDecimal((decimal)((int)this.txtTimer1.Value * 60 + (int)this.txtTimer2.Value) * num) - this.txtCredit.Value;
+						debt = Convert.ToDecimal((decimal)((int)this.txtTimer1.Value * 60 + (int)this.txtTimer2.Value) * minute_value) - this.txtCredit.Value;
 						debt = Math.Round(debt, 2, MidpointRounding.ToEven);
 					}
 					this.objTransactions.AddCreditTransaction(this.account_id, this.txtCredit.Value, this.total_bonus, 0m, debt, this.total_pay);
@@ -520,8 +520,8 @@ namespace JalriVan
 			this.lblHourValue.Text = string.Format((Strings.CURR_FORMAT), this.hour_value);
 			if (this.discount > 0)
 			{
-				decimal num = this.hour_value * (decimal)this.discount / 100;
-				this.hour_value -= num;
+				decimal discount_amount = this.hour_value * (decimal)this.discount / 100;
+				this.hour_value -= discount_amount;
 				if (this.hour_value < 0m)
 				{
 					this.hour_value = 0m;
@@ -537,10 +537,10 @@ namespace JalriVan
 			{
 				// A price of zero divides by zero here. The empty catch leaves the timers as they
 				// were. Values beyond a timer's Maximum also throw here and are swallowed.
-				decimal num = this.hour_value / 60m;
+				decimal minute_value = this.hour_value / 60m;
 				// Credit divided by the per-minute price gives minutes. 10 DH at 20 DH per hour is
 				// 10 / (20/60) = 30 minutes.
-				TimeSpan timeSpan = TimeSpan.FromMinutes(Convert.ToDouble(this.txtCredit.Value / num));
+				TimeSpan timeSpan = TimeSpan.FromMinutes(Convert.ToDouble(this.txtCredit.Value / minute_value));
 				this.txtTimer1.Value = (int)timeSpan.TotalHours;
 				this.txtTimer2.Value = timeSpan.Minutes;
 				this.txtTimer3.Value = timeSpan.Seconds;
@@ -559,12 +559,12 @@ namespace JalriVan
 		{
 			try
 			{
-				decimal d = this.hour_value / 60m;
-				decimal num = this.txtTimer1.Value * 60m + this.txtTimer2.Value;
+				decimal minute_value = this.hour_value / 60m;
+				decimal minutes = this.txtTimer1.Value * 60m + this.txtTimer2.Value;
 				// Minutes are truncated to whole minutes before pricing, so seconds never add
 				// credit. A time priced past the credit's maximum sells the maximum, and the
 				// timers are set back to the time that it buys.
-				this.txtCredit.Value = Math.Min(Convert.ToDecimal((decimal)((int)num) * d), this.txtCredit.Maximum);
+				this.txtCredit.Value = Math.Min(Convert.ToDecimal((decimal)((int)minutes) * minute_value), this.txtCredit.Maximum);
 				if (this.txtCredit.Value == this.txtCredit.Maximum)
 				{
 					this.CalcHours();
@@ -698,52 +698,52 @@ namespace JalriVan
 				try
 				{
 					DataRow row = this.objAccounts.SelectAccountByID(this.account_id).Tables[0].Rows[0];
-					decimal num = 0.0m;
-					decimal num2 = 0.0m;
+					decimal credit = 0.0m;
+					decimal bonus = 0.0m;
 					if (!row.IsNull(Fields.Accounts.CREDIT))
 					{
-						num = Convert.ToDecimal(Crypt.GetCrypt(CryptAlgo.TripleDES, Convert.ToString(row[Fields.Accounts.CREDIT]), Globals.crypt_key, CryptType.DECRYPT));
+						credit = Convert.ToDecimal(Crypt.GetCrypt(CryptAlgo.TripleDES, Convert.ToString(row[Fields.Accounts.CREDIT]), Globals.crypt_key, CryptType.DECRYPT));
 					}
 					if (!row.IsNull(Fields.Accounts.BONUS))
 					{
-						num2 = Convert.ToDecimal(Crypt.GetCrypt(CryptAlgo.TripleDES, Convert.ToString(row[Fields.Accounts.BONUS]), Globals.crypt_key, CryptType.DECRYPT));
+						bonus = Convert.ToDecimal(Crypt.GetCrypt(CryptAlgo.TripleDES, Convert.ToString(row[Fields.Accounts.BONUS]), Globals.crypt_key, CryptType.DECRYPT));
 					}
-					int num3 = Convert.ToInt32(row[Fields.Accounts.DISCOUNT]);
+					int discount = Convert.ToInt32(row[Fields.Accounts.DISCOUNT]);
 					// The discount is capped at 90% here, so the divisor below stays positive
 					// unless the hourly price itself is zero.
-					if (num3 > 90)
+					if (discount > 90)
 					{
-						num3 = 90;
+						discount = 90;
 					}
 					// This always uses price group id 1, not the group selected in the combo.
-					decimal num4 = Settings.GetHourValue(Convert.ToInt32(DateTime.Now.DayOfWeek + 1), DateTime.Now.Hour, 1);
-					decimal num5 = num4 * (decimal)num3 / 100;
-					num4 -= num5;
-					if (num4 < 0m)
+					decimal hour_price = Settings.GetHourValue(Convert.ToInt32(DateTime.Now.DayOfWeek + 1), DateTime.Now.Hour, 1);
+					decimal discount_amount = hour_price * (decimal)discount / 100;
+					hour_price -= discount_amount;
+					if (hour_price < 0m)
 					{
-						num4 = 0m;
+						hour_price = 0m;
 					}
-					decimal d = num4 / 60m;
+					decimal minute_value = hour_price / 60m;
 					// The time shown covers credit plus bonus together at the discounted rate. Any
 					// exception, including a missing row or a zero price, is swallowed and no
 					// message appears.
-					TimeSpan timeSpan = TimeSpan.FromMinutes(Convert.ToDouble((num + num2) / d));
-					int num6 = (int)timeSpan.TotalHours;
-					int num7 = timeSpan.Minutes;
-					int num8 = timeSpan.Seconds;
-					if (num6 < 0)
+					TimeSpan timeSpan = TimeSpan.FromMinutes(Convert.ToDouble((credit + bonus) / minute_value));
+					int hours = (int)timeSpan.TotalHours;
+					int minutes = timeSpan.Minutes;
+					int seconds = timeSpan.Seconds;
+					if (hours < 0)
 					{
-						num6 = 0;
+						hours = 0;
 					}
-					if (num7 < 0)
+					if (minutes < 0)
 					{
-						num7 = 0;
+						minutes = 0;
 					}
-					if (num8 < 0)
+					if (seconds < 0)
 					{
-						num8 = 0;
+						seconds = 0;
 					}
-					MessageBox.Show((Strings.ACCOUNT_CREDIT_MSG1) + this.txtLogin.Text + (Strings.ACCOUNT_CREDIT_MSG2) + (Strings.ACCOUNT_CREDIT_MSG3) + string.Format((Strings.PURE_CURR_FORMAT), num + num2) + (Strings.ACCOUNT_CREDIT_MSG4) + (Strings.ACCOUNT_CREDIT_MSG5) + string.Format((Strings.TIME_COST_FORMAT), num6, num7, num8) + (Strings.ACCOUNT_CREDIT_MSG2) + (Strings.ACCOUNT_CREDIT_MSG6), (Strings.ACCOUNT_CREDIT), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+					MessageBox.Show((Strings.ACCOUNT_CREDIT_MSG1) + this.txtLogin.Text + (Strings.ACCOUNT_CREDIT_MSG2) + (Strings.ACCOUNT_CREDIT_MSG3) + string.Format((Strings.PURE_CURR_FORMAT), credit + bonus) + (Strings.ACCOUNT_CREDIT_MSG4) + (Strings.ACCOUNT_CREDIT_MSG5) + string.Format((Strings.TIME_COST_FORMAT), hours, minutes, seconds) + (Strings.ACCOUNT_CREDIT_MSG2) + (Strings.ACCOUNT_CREDIT_MSG6), (Strings.ACCOUNT_CREDIT), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 				}
 				catch
 				{
