@@ -196,7 +196,7 @@ namespace JalriVan
 					// threshold of 10 and a bonus of 2, a credit of 25 floors 2.5 to 2 and yields
 					// a bonus of 4. The floor goes through double and int, so it cannot exceed the
 					// int range; the credit field tops out at 500.
-					bonus = (decimal)Convert.ToInt32(Math.Floor(Convert.ToDouble(this.txtCredit.Value / this.promotion_credit))) * this.promotion_bonus;
+					bonus = Convert.ToInt32(Math.Floor(Convert.ToDouble(this.txtCredit.Value / this.promotion_credit))) * this.promotion_bonus;
 					this.total_bonus = bonus;
 					this.lblBonus.Text = string.Format((Strings.CURR_FORMAT), bonus);
 				}
@@ -208,7 +208,7 @@ namespace JalriVan
 				this.lblBonus.Text = string.Format((Strings.CURR_FORMAT), 0);
 				this.total_pay = 0m;
 			}
-			this.lblTotalCredit.Text = string.Format((Strings.CURR_FORMAT), this.txtCredit.Value + Convert.ToDecimal(this.total_bonus));
+			this.lblTotalCredit.Text = string.Format((Strings.CURR_FORMAT), this.txtCredit.Value + this.total_bonus);
 		}
 
 		private void frmAddCredit_Load(object sender, EventArgs e)
@@ -303,7 +303,7 @@ namespace JalriVan
 						// hour with a 25% discount, 5 is removed and the price becomes 15. Any
 						// discount of 100 or more would push the price to zero or below, and the
 						// clamp holds it at 0.
-						decimal discount_amount = this.hour_value * (decimal)this.discount / 100;
+						decimal discount_amount = this.hour_value * this.discount / 100;
 						this.hour_value -= discount_amount;
 						if (this.hour_value < 0m)
 						{
@@ -400,7 +400,7 @@ namespace JalriVan
 						// before the discount, minus the credit actually sold. At 20 DH per hour,
 						// 1 h 30 min costs 30; a credit of 22.50 leaves a debt of 7.50. Seconds
 						// are ignored.
-						debt = Convert.ToDecimal((decimal)((int)this.txtTimer1.Value * 60 + (int)this.txtTimer2.Value) * minute_value) - this.txtCredit.Value;
+						debt = ((int)this.txtTimer1.Value * 60 + (int)this.txtTimer2.Value) * minute_value - this.txtCredit.Value;
 						debt = Math.Round(debt, 2, MidpointRounding.ToEven);
 					}
 					this.objTransactions.AddCreditTransaction(this.account_id, this.txtCredit.Value, this.total_bonus, 0m, debt, this.total_pay);
@@ -433,25 +433,25 @@ namespace JalriVan
 
 		private void button2_Click(object sender, EventArgs e)
 		{
-			this.txtCredit.Value = Math.Min(this.txtCredit.Value + Convert.ToDecimal(0.5), this.txtCredit.Maximum);
+			this.txtCredit.Value = Math.Min(this.txtCredit.Value + 0.5m, this.txtCredit.Maximum);
 			this.txtCredit.Focus();
 		}
 
 		private void button3_Click(object sender, EventArgs e)
 		{
-			this.txtCredit.Value = Math.Min(this.txtCredit.Value + Convert.ToDecimal(1), this.txtCredit.Maximum);
+			this.txtCredit.Value = Math.Min(this.txtCredit.Value + 1m, this.txtCredit.Maximum);
 			this.txtCredit.Focus();
 		}
 
 		private void button4_Click(object sender, EventArgs e)
 		{
-			this.txtCredit.Value = Math.Min(this.txtCredit.Value + Convert.ToDecimal(2), this.txtCredit.Maximum);
+			this.txtCredit.Value = Math.Min(this.txtCredit.Value + 2m, this.txtCredit.Maximum);
 			this.txtCredit.Focus();
 		}
 
 		private void button5_Click(object sender, EventArgs e)
 		{
-			this.txtCredit.Value = Math.Min(this.txtCredit.Value + Convert.ToDecimal(5), this.txtCredit.Maximum);
+			this.txtCredit.Value = Math.Min(this.txtCredit.Value + 5m, this.txtCredit.Maximum);
 			this.txtCredit.Focus();
 		}
 
@@ -461,7 +461,7 @@ namespace JalriVan
 			{
 				// The catch absorbs the exception thrown when adding 10 would exceed the credit
 				// field's Maximum of 500.
-				this.txtCredit.Value += Convert.ToDecimal(10);
+				this.txtCredit.Value += 10m;
 			}
 			catch
 			{
@@ -520,7 +520,7 @@ namespace JalriVan
 			this.lblHourValue.Text = string.Format((Strings.CURR_FORMAT), this.hour_value);
 			if (this.discount > 0)
 			{
-				decimal discount_amount = this.hour_value * (decimal)this.discount / 100;
+				decimal discount_amount = this.hour_value * this.discount / 100;
 				this.hour_value -= discount_amount;
 				if (this.hour_value < 0m)
 				{
@@ -564,7 +564,7 @@ namespace JalriVan
 				// Minutes are truncated to whole minutes before pricing, so seconds never add
 				// credit. A time priced past the credit's maximum sells the maximum, and the
 				// timers are set back to the time that it buys.
-				this.txtCredit.Value = Math.Min(Convert.ToDecimal((decimal)((int)minutes) * minute_value), this.txtCredit.Maximum);
+				this.txtCredit.Value = Math.Min((int)minutes * minute_value, this.txtCredit.Maximum);
 				if (this.txtCredit.Value == this.txtCredit.Maximum)
 				{
 					this.CalcHours();
@@ -717,7 +717,7 @@ namespace JalriVan
 					}
 					// This always uses price group id 1, not the group selected in the combo.
 					decimal hour_price = Settings.GetHourValue(Convert.ToInt32(DateTime.Now.DayOfWeek + 1), DateTime.Now.Hour, 1);
-					decimal discount_amount = hour_price * (decimal)discount / 100;
+					decimal discount_amount = hour_price * discount / 100;
 					hour_price -= discount_amount;
 					if (hour_price < 0m)
 					{
