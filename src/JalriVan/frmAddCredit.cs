@@ -263,8 +263,7 @@ namespace JalriVan
 			this.total_bonus = (this.total_pay = 0m);
 			if (dr != null)
 			{
-				bool flag = Convert.ToBoolean(dr[(Fields.Accounts.IS_BLOCKED)]);
-				if (flag)
+				if (Convert.ToBoolean(dr[(Fields.Accounts.IS_BLOCKED)]))
 				{
 					MessageBox.Show((Strings.ACCOUNT_DISABLED_MSG), (Strings.ATTENTION), MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 				}
