@@ -482,7 +482,7 @@ namespace JalriVan
 
 		private void txtLogin_KeyPress(object sender, KeyPressEventArgs e)
 		{
-			if (e.KeyChar == '\u001b')
+			if (e.KeyChar == (char)Keys.Escape)
 			{
 				e.Handled = true;
 				this.Close();
@@ -496,7 +496,7 @@ namespace JalriVan
 
 		private void txtPay_KeyPress(object sender, KeyPressEventArgs e)
 		{
-			if (e.KeyChar == '\u001b')
+			if (e.KeyChar == (char)Keys.Escape)
 			{
 				e.Handled = true;
 				this.Close();
@@ -576,7 +576,7 @@ namespace JalriVan
 
 		private void buttonConfirm_KeyPress(object sender, KeyPressEventArgs e)
 		{
-			if (e.KeyChar == '\u001b')
+			if (e.KeyChar == (char)Keys.Escape)
 			{
 				this.button1.PerformClick();
 				this.txtCredit.Focus();
