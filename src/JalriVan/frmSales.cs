@@ -73,10 +73,10 @@ namespace JalriVan
 
       lstSales.ButtonClick += (object sender2, CellClickEventArgs e2) =>
       {
-        Sales sales_discarted = ( Sales )e2.Model;
+        Sales discarded_sale = ( Sales )e2.Model;
         // This removes the line by reference from the backing list. The rows and the total are
         // then rebuilt from it.
-        ListOfSales.Remove( sales_discarted );
+        ListOfSales.Remove( discarded_sale );
 
         this.lstSales.BuildList();
         this.CalcTotalPay();
@@ -411,9 +411,9 @@ namespace JalriVan
     //Save sales in database
     private void SaveSales( int transaction_id )
     {
-      foreach( Sales v in ListOfSales )
+      foreach( Sales sale in ListOfSales )
       {
-        objProducts.SaveSales( transaction_id, v );
+        objProducts.SaveSales( transaction_id, sale );
       }
     }
 
