@@ -85,7 +85,7 @@ namespace JalriVan
       // The registry is static, so every int column in any ObjectListView edits with
       // IntCellEditor, limited to 1..99.
       ObjectListView.EditorRegistry.Register( typeof( int ), typeof( IntCellEditor ) );
-      this.lblTotalPay.Text = $@"{Convert.ToString( 0, Globals.ci.NumberFormat )}";
+      this.lblTotalPay.Text = Convert.ToString( 0, Globals.ci.NumberFormat );
     }
 
     private void lstSales_FormatCell( object sender, FormatCellEventArgs e )
@@ -232,7 +232,7 @@ namespace JalriVan
       }
       this.total_pay = total;
 
-      this.lblTotalPay.Text = $@"{Convert.ToString( total, Globals.ci.NumberFormat )}";
+      this.lblTotalPay.Text = Convert.ToString( total, Globals.ci.NumberFormat );
     }
 
     private void btnAdd_Click( object sender, EventArgs e )
@@ -343,7 +343,7 @@ namespace JalriVan
           User_Credit = session_logged.Credit;
           // For a logged-in account the usable balance is the session credit minus what it has
           // already used, less 0.1. Example: credit 10, used 4, gives 5.9 available.
-          User_Balance = session_logged.Credit - session_logged.CreditUsed - Convert.ToDecimal( 0.1 );
+          User_Balance = session_logged.Credit - session_logged.CreditUsed - 0.1m;
         }
         
         if( Settings.pay_credit == true && User_Balance >= total_pay )
@@ -358,7 +358,7 @@ namespace JalriVan
             {
               user_logged = true;
               User_Credit = session_logged.Credit;
-              User_Balance = session_logged.Credit - session_logged.CreditUsed - Convert.ToDecimal( 0.1 );
+              User_Balance = session_logged.Credit - session_logged.CreditUsed - 0.1m;
             }
 
             //If user has enought money to buy
@@ -882,7 +882,7 @@ namespace JalriVan
         }
         set
         {
-          base.Value = Convert.ToInt32( value );
+          base.Value = value;
         }
       }
     }
