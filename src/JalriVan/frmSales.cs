@@ -257,7 +257,7 @@ namespace JalriVan
 
             // This rejects an amount that would take stock below zero. Example: stock 5, listed 3,
             // amount 4 gives -2, so the add is refused and focus stays on the amount.
-            if( ( _productSelected.Stock - CountSales( _productSelected.Id ) ) - Convert.ToInt32( this.txtAmount.Value ) < 0 )
+            if( stock_available - Convert.ToInt32( this.txtAmount.Value ) < 0 )
             {
               MessageBox.Show( Language.lbl20026 + stock_available + Language.lbl20033, Language.lbl20034, MessageBoxButtons.OK, MessageBoxIcon.Exclamation );
               txtAmount.Select( 0, txtAmount.Value.ToString().Length );
