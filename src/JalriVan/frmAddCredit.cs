@@ -329,9 +329,9 @@ namespace JalriVan
 
 		private void FindAccountAction()
 		{
-			frmFindAccount frmFindAccount = new frmFindAccount();
-			frmFindAccount.AccountSelectedCallBack += new frmFindAccount.OnAccountSelected(this.ObjFindAccount_AccountSelectedCallBack);
-			frmFindAccount.ShowDialog();
+			frmFindAccount frm_find_account = new frmFindAccount();
+			frm_find_account.AccountSelectedCallBack += new frmFindAccount.OnAccountSelected(this.ObjFindAccount_AccountSelectedCallBack);
+			frm_find_account.ShowDialog();
 			this.txtCredit.Focus();
 		}
 
@@ -359,10 +359,10 @@ namespace JalriVan
 			else
 			{
 				// total_pay is the credit rounded to cents. The bonus is never charged.
-				using (frmPay frmPay = new frmPay(this.total_pay, true))
+				using (frmPay frm_pay = new frmPay(this.total_pay, true))
 				{
-					frmPay.ShowDialog();
-					if (frmPay.pay_confirm)
+					frm_pay.ShowDialog();
+					if (frm_pay.pay_confirm)
 					{
 						this.AddCredit();
 					}
