@@ -64,11 +64,11 @@ namespace JalriVan
                     int id = Convert.ToInt32(dr[tables.aH()]);
                     bool expires = Convert.ToBoolean(dr[tables.X()]);
                     DateTime expire_date = Convert.ToDateTime(dr[tables.x()]);
-                    int amount = Convert.ToInt32(dr[tables.y()]);
-                    int amount_used = Convert.ToInt32(dr[tables.Z()]);
+                    int employer_id = Convert.ToInt32(dr[tables.y()]);
+                    int amount = Convert.ToInt32(dr[tables.Z()]);
                     DateTime datetime = Convert.ToDateTime(dr[tables.Y()]);
                     bool isdark = Convert.ToBoolean(dr[tables.z()]);
-                    list.Add(new TicketsLote(id, expires, expire_date, amount, amount_used, datetime, isdark));
+                    list.Add(new TicketsLote(id, expires, expire_date, employer_id, amount, datetime, isdark));
                 }
             }
         }
@@ -86,8 +86,8 @@ namespace JalriVan
                     string c_crypt = dr[tables.af()].ToString();
                     string c = EpLibrary.cs.Crypt.GetCrypt(EpLibrary.cs.CryptAlgo.TripleDES, c_crypt, Globals.crypt_key, EpLibrary.cs.CryptType.DECRYPT);
 
-                    string pw_crypt = EpLibrary.cs.Crypt.GetCrypt(EpLibrary.cs.CryptAlgo.TripleDES, dr[tables.ab()].ToString(), Globals.crypt_key, EpLibrary.cs.CryptType.DECRYPT);
-                    list.Add(new Tickets(Convert.ToInt32(dr[tables.aH()]), dr[tables.aA()].ToString(), dr[tables.aB()].ToString().ToUpper(), pw_crypt.ToUpper(), Convert.ToDecimal(c), Convert.ToDateTime(dr[tables.x()]), Convert.ToBoolean(dr[tables.X()]), Convert.ToInt32(dr[tables.aI()]), false));
+                    string pw = EpLibrary.cs.Crypt.GetCrypt(EpLibrary.cs.CryptAlgo.TripleDES, dr[tables.ab()].ToString(), Globals.crypt_key, EpLibrary.cs.CryptType.DECRYPT);
+                    list.Add(new Tickets(Convert.ToInt32(dr[tables.aH()]), dr[tables.aA()].ToString(), dr[tables.aB()].ToString().ToUpper(), pw.ToUpper(), Convert.ToDecimal(c), Convert.ToDateTime(dr[tables.x()]), Convert.ToBoolean(dr[tables.X()]), Convert.ToInt32(dr[tables.aI()]), false));
                 }
             }
         }
@@ -121,8 +121,8 @@ namespace JalriVan
                     string c_crypt = dr[tables.af()].ToString();
                     string c = EpLibrary.cs.Crypt.GetCrypt(EpLibrary.cs.CryptAlgo.TripleDES, c_crypt, Globals.crypt_key, EpLibrary.cs.CryptType.DECRYPT);
 
-                    string pw_crypt = EpLibrary.cs.Crypt.GetCrypt(EpLibrary.cs.CryptAlgo.TripleDES, dr[tables.ab()].ToString(), Globals.crypt_key, EpLibrary.cs.CryptType.DECRYPT);
-                    ticket = new Tickets(Convert.ToInt32(dr[tables.aH()]), dr[tables.aA()].ToString(), dr[tables.aB()].ToString().ToUpper(), pw_crypt.ToUpper(), Convert.ToDecimal(c), Convert.ToDateTime(dr[tables.x()]), Convert.ToBoolean(dr[tables.X()]), Convert.ToInt32(dr[tables.aI()]), false);
+                    string pw = EpLibrary.cs.Crypt.GetCrypt(EpLibrary.cs.CryptAlgo.TripleDES, dr[tables.ab()].ToString(), Globals.crypt_key, EpLibrary.cs.CryptType.DECRYPT);
+                    ticket = new Tickets(Convert.ToInt32(dr[tables.aH()]), dr[tables.aA()].ToString(), dr[tables.aB()].ToString().ToUpper(), pw.ToUpper(), Convert.ToDecimal(c), Convert.ToDateTime(dr[tables.x()]), Convert.ToBoolean(dr[tables.X()]), Convert.ToInt32(dr[tables.aI()]), false);
                 }
             }
             return ticket;
@@ -146,8 +146,8 @@ namespace JalriVan
                         string c_crypt = dr[tables.af()].ToString();
                         string c = EpLibrary.cs.Crypt.GetCrypt(EpLibrary.cs.CryptAlgo.TripleDES, c_crypt, Globals.crypt_key, EpLibrary.cs.CryptType.DECRYPT);
 
-                        string pw_crypt = EpLibrary.cs.Crypt.GetCrypt(EpLibrary.cs.CryptAlgo.TripleDES, dr[tables.ab()].ToString(), Globals.crypt_key, EpLibrary.cs.CryptType.DECRYPT);
-                        ticket = new Tickets(Convert.ToInt32(dr[tables.aH()]), dr[tables.aA()].ToString(), dr[tables.aB()].ToString().ToUpper(), pw_crypt.ToUpper(), Convert.ToDecimal(c), Convert.ToDateTime(dr[tables.x()]), Convert.ToBoolean(dr[tables.X()]), Convert.ToInt32(dr[tables.aI()]), Convert.ToBoolean(dr[tables.z()]));
+                        string pw = EpLibrary.cs.Crypt.GetCrypt(EpLibrary.cs.CryptAlgo.TripleDES, dr[tables.ab()].ToString(), Globals.crypt_key, EpLibrary.cs.CryptType.DECRYPT);
+                        ticket = new Tickets(Convert.ToInt32(dr[tables.aH()]), dr[tables.aA()].ToString(), dr[tables.aB()].ToString().ToUpper(), pw.ToUpper(), Convert.ToDecimal(c), Convert.ToDateTime(dr[tables.x()]), Convert.ToBoolean(dr[tables.X()]), Convert.ToInt32(dr[tables.aI()]), Convert.ToBoolean(dr[tables.z()]));
                     }
                 }
             }
@@ -424,8 +424,8 @@ namespace JalriVan
                 block = true;
             }
 
-            string c_crypt = String.Format("{0}", current_debit);
-            string d_crypt = EpLibrary.cs.Crypt.GetCrypt(EpLibrary.cs.CryptAlgo.TripleDES, c_crypt, Globals.crypt_key, EpLibrary.cs.CryptType.ENCRYPT);
+            string d = String.Format("{0}", current_debit);
+            string d_crypt = EpLibrary.cs.Crypt.GetCrypt(EpLibrary.cs.CryptAlgo.TripleDES, d, Globals.crypt_key, EpLibrary.cs.CryptType.ENCRYPT);
 
             Dictionary<string, object> data = new Dictionary<string, object>();
             data.Add(tables.aT(), d_crypt);
