@@ -129,15 +129,15 @@ namespace JalriVan
             {
                 foreach (DataRow row in table.Rows)
                 {
-                    String udid = Constants.UNKNOWN;
+                    String macid = Constants.UNKNOWN;
                     try
                     {
                         if(!row.IsNull(Constants.STATION_MAC))
-                            udid = Convert.ToString(row[Constants.STATION_MAC]);
+                            macid = Convert.ToString(row[Constants.STATION_MAC]);
                     }
                     catch { }
 
-                    ListOfStations.Add(new Station(Convert.ToString(row[Constants.STATION_NAME]), Convert.ToString(row[Constants.STATION_UDID]), udid, Convert.ToInt32(row[Constants.STATION_PRICEGROUPID])));
+                    ListOfStations.Add(new Station(Convert.ToString(row[Constants.STATION_NAME]), Convert.ToString(row[Constants.STATION_UDID]), macid, Convert.ToInt32(row[Constants.STATION_PRICEGROUPID])));
                 }
             }
         }        
@@ -216,7 +216,7 @@ namespace JalriVan
 
             SQLite.Helper.SQLiteHelper sqLiteHelper = new SQLite.Helper.SQLiteHelper(Globals.database);
             DataSet recset = sqLiteHelper.GetTable(Constants.TABLE_DELETED_STATIONS+SqlEscape(udid)+Constants.SQL_QUOTE_CLOSE);
-            bool asDeleted = false;
+            bool isDeleted = false;
             int reg_id = -1;
 
             foreach (DataTable table in recset.Tables)
@@ -224,13 +224,13 @@ namespace JalriVan
                 foreach (DataRow row in table.Rows)
                 {
                     reg_id = Convert.ToInt32(row["id"]);
-                    asDeleted = Convert.ToBoolean(row[Constants.STATION_DELETED]);
+                    isDeleted = Convert.ToBoolean(row[Constants.STATION_DELETED]);
                 }
             }
 
             if (reg_id > -1)
             {
-                if (asDeleted)
+                if (isDeleted)
                 {
                     sqLiteHelper.ExecuteQuery(Constants.SQL_UPDATE_STATION + SqlEscape(name.ToUpper()) + Constants.SQL_COMMA + Constants.STATION_MAC + Constants.SQL_EQUAL + SqlEscape(macid) + Constants.SQL_AND + Constants.STATION_UDID + Constants.SQL_EQUAL + SqlEscape(udid) + Constants.SQL_QUOTE_CLOSE);
                     retorno = new Station(name, udid, macid,1);
