@@ -30,9 +30,7 @@ namespace JalriVan
         public const string ONLINE = "Disponível";
         public const string BUSY = "Ocupado";
         public const string BUSY_POSTPAID = "Ocupado (pós-pago)";
-        public const string BUSY_POS = BUSY_POSTPAID;
         public const string BUSY_FREE = "Ocupado (livre)";
         public const string BUSY_ADMIN_LOGGED = "Administrador";
-        public const string BUSY_ADMIN = BUSY_ADMIN_LOGGED;
     }
 }

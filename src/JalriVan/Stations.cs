@@ -104,7 +104,7 @@ namespace JalriVan
             else if (status == Station.STATION_STATUS.USER_POSTPAID_LOGGED)
             {
                 station.Icon = (int)Station.STATION_ICON.BUSY_SPECIAL;
-                station.StatusString= Constants.BUSY_POS;
+                station.StatusString= Constants.BUSY_POSTPAID;
             }
             else if (status == Station.STATION_STATUS.USER_FREE_LOGGED)
             {
@@ -114,7 +114,7 @@ namespace JalriVan
             else if(status == Station.STATION_STATUS.ADMIN_LOGGED)
             {
                 station.Icon = (int)Station.STATION_ICON.BUSY_ADMIN;
-                station.StatusString = Constants.BUSY_ADMIN;
+                station.StatusString = Constants.BUSY_ADMIN_LOGGED;
             }
             
 
