@@ -202,7 +202,7 @@ namespace JalriVan
                 this.Status = status;
                 this.Price_group_id = price_group_id;
                 this.Hour_value = hour_value;
-                this.Discount = (Decimal)discount;
+                this.Discount = discount;
                 this.IsTicket = isticket;
             }
 
