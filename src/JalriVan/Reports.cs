@@ -45,7 +45,7 @@ namespace JalriVan {
                         using (var dataAdapter = new System.Data.SQLite.SQLiteDataAdapter(cmd)) {
                             dataAdapter.Fill(ds);
                         }
-                    } catch (System.Data.SQLite.SQLiteException sqlexc) {
+                    } catch (System.Data.SQLite.SQLiteException) {
                         throw;
                     }
                 }
@@ -137,7 +137,7 @@ namespace JalriVan {
                         using (var dataAdapter = new System.Data.SQLite.SQLiteDataAdapter(cmd)) {
                             dataAdapter.Fill(ds);
                         }
-                    } catch (System.Data.SQLite.SQLiteException sqlexc) {
+                    } catch (System.Data.SQLite.SQLiteException) {
                         throw;
                     }
                 }
@@ -223,7 +223,7 @@ namespace JalriVan {
                         using (var dataAdapter = new System.Data.SQLite.SQLiteDataAdapter(cmd)) {
                             dataAdapter.Fill(ds);
                         }
-                    } catch (System.Data.SQLite.SQLiteException sqlexc) {
+                    } catch (System.Data.SQLite.SQLiteException) {
                         throw;
                     }
                 }
@@ -314,7 +314,7 @@ namespace JalriVan {
                         using (var dataAdapter = new System.Data.SQLite.SQLiteDataAdapter(cmd)) {
                             dataAdapter.Fill(ds);
                         }
-                    } catch (System.Data.SQLite.SQLiteException sqlexc) {
+                    } catch (System.Data.SQLite.SQLiteException) {
                         throw;
                     }
                 }
@@ -369,7 +369,7 @@ namespace JalriVan {
                         using (var dataAdapter = new System.Data.SQLite.SQLiteDataAdapter(cmd)) {
                             dataAdapter.Fill(ds);
                         }
-                    } catch (System.Data.SQLite.SQLiteException sqlexc) {
+                    } catch (System.Data.SQLite.SQLiteException) {
                         throw;
                     }
                 }
@@ -419,7 +419,7 @@ namespace JalriVan {
                         using (var dataAdapter = new System.Data.SQLite.SQLiteDataAdapter(cmd)) {
                             dataAdapter.Fill(ds);
                         }
-                    } catch (System.Data.SQLite.SQLiteException sqlexc) {
+                    } catch (System.Data.SQLite.SQLiteException) {
                         throw;
                     }
                 }
@@ -470,7 +470,7 @@ namespace JalriVan {
                         using (var dataAdapter = new System.Data.SQLite.SQLiteDataAdapter(cmd)) {
                             dataAdapter.Fill(ds);
                         }
-                    } catch (System.Data.SQLite.SQLiteException sqlexc) {
+                    } catch (System.Data.SQLite.SQLiteException) {
                         throw;
                     }
                 }
@@ -514,7 +514,7 @@ namespace JalriVan {
                         using (var dataAdapter = new System.Data.SQLite.SQLiteDataAdapter(cmd)) {
                             dataAdapter.Fill(ds);
                         }
-                    } catch (System.Data.SQLite.SQLiteException sqlexc) {
+                    } catch (System.Data.SQLite.SQLiteException) {
                         throw;
                     }
                 }
@@ -569,7 +569,7 @@ namespace JalriVan {
                         using (var dataAdapter = new System.Data.SQLite.SQLiteDataAdapter(cmd)) {
                             dataAdapter.Fill(ds);
                         }
-                    } catch (System.Data.SQLite.SQLiteException sqlexc) {
+                    } catch (System.Data.SQLite.SQLiteException) {
                         throw;
                     }
                 }
@@ -634,7 +634,7 @@ namespace JalriVan {
                         using (var dataAdapter = new System.Data.SQLite.SQLiteDataAdapter(cmd)) {
                             dataAdapter.Fill(ds);
                         }
-                    } catch (System.Data.SQLite.SQLiteException sqlexc) {
+                    } catch (System.Data.SQLite.SQLiteException) {
                         throw;
                     }
                 }
@@ -657,7 +657,7 @@ namespace JalriVan {
                         {ServerOC.Default.item_qnt, total },
                         {ServerOC.Default.trans_id, Convert.ToInt32(row[ServerOC.Default.item_associated])},
                         {ServerOC.Default.emp_name, row[ServerOC.Default.emp_name].ToString()},
-                        {ServerOC.Default.item_profit, Convert.ToDecimal(total) * Convert.ToDecimal(row[ServerOC.Default.item_profit])}
+                        {ServerOC.Default.item_profit, total * Convert.ToDecimal(row[ServerOC.Default.item_profit])}
                     };
                     dic_reports.Add(ServerOC.Default.sale + counter_tables, dic);
                     counter_tables++;
@@ -708,7 +708,7 @@ namespace JalriVan {
                         using (var dataAdapter = new System.Data.SQLite.SQLiteDataAdapter(cmd)) {
                             dataAdapter.Fill(ds);
                         }
-                    } catch (System.Data.SQLite.SQLiteException sqlexc) {
+                    } catch (System.Data.SQLite.SQLiteException) {
                         throw;
                     }
                 }
