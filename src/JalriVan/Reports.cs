@@ -52,7 +52,7 @@ namespace JalriVan {
                 conn.Close();
             }
 
-            int counter_tables = 0;
+            int counter_rows = 0;
 
             foreach (DataTable dt in ds.Tables) {
                 foreach (DataRow row in dt.Rows) {
@@ -92,8 +92,8 @@ namespace JalriVan {
                     // a sale prefix the rows come out as sale0, sale1, sale2. The counter runs
                     // across every table in the DataSet rather than restarting per table, which
                     // keeps keys unique and stops Dictionary.Add from throwing on a duplicate.
-                    dic_reports.Add(ServerOC.Default.sale + counter_tables, dic);
-                    counter_tables++;
+                    dic_reports.Add(ServerOC.Default.sale + counter_rows, dic);
+                    counter_rows++;
                 }
             }
             return dic_reports;
@@ -144,7 +144,7 @@ namespace JalriVan {
                 conn.Close();
             }
 
-            int counter_tables = 0;
+            int counter_rows = 0;
 
             foreach (DataTable dt in ds.Tables) {
                 foreach (DataRow row in dt.Rows) {
@@ -181,8 +181,8 @@ namespace JalriVan {
                 {ServerOC.Default.card, total_card},
                 {ServerOC.Default.account, total_account}
             };
-                    dic_reports.Add(ServerOC.Default.sale + counter_tables, dic);
-                    counter_tables++;
+                    dic_reports.Add(ServerOC.Default.sale + counter_rows, dic);
+                    counter_rows++;
                 }
             }
             return dic_reports;
@@ -230,7 +230,7 @@ namespace JalriVan {
                 conn.Close();
             }
 
-            int counter_tables = 0;
+            int counter_rows = 0;
 
             foreach (DataTable dt in ds.Tables) {
                 foreach (DataRow row in dt.Rows) {
@@ -267,8 +267,8 @@ namespace JalriVan {
                 {ServerOC.Default.card, total_card},
                 {ServerOC.Default.account, total_account}
             };
-                    dic_reports.Add(ServerOC.Default.sale + counter_tables, dic);
-                    counter_tables++;
+                    dic_reports.Add(ServerOC.Default.sale + counter_rows, dic);
+                    counter_rows++;
                 }
             }
             return dic_reports;
@@ -321,7 +321,7 @@ namespace JalriVan {
                 conn.Close();
             }
 
-            int counter_tables = 0;
+            int counter_rows = 0;
 
             foreach (DataTable dt in ds.Tables) {
                 foreach (DataRow row in dt.Rows) {
@@ -330,8 +330,8 @@ namespace JalriVan {
                         {ServerOC.Default.name, row[ServerOC.Default.prod_name].ToString()},
                         {ServerOC.Default.quantity, Convert.ToDecimal(row[ServerOC.Default.quantity])}
                     };
-                    dic_reports.Add(ServerOC.Default.sale + counter_tables, dic);
-                    counter_tables++;
+                    dic_reports.Add(ServerOC.Default.sale + counter_rows, dic);
+                    counter_rows++;
                 }
             }
             return dic_reports;
@@ -376,7 +376,7 @@ namespace JalriVan {
                 conn.Close();
             }
 
-            int counter_tables = 0;
+            int counter_rows = 0;
 
             foreach (DataTable dt in ds.Tables) {
                 foreach (DataRow row in dt.Rows) {
@@ -385,8 +385,8 @@ namespace JalriVan {
                         {ServerOC.Default.acc_name, row[ServerOC.Default.acc_name].ToString()},
                         {ServerOC.Default.total_expense, Convert.ToDecimal(row[ServerOC.Default.total_expense])}
                     };
-                    dic.Add(ServerOC.Default.sale + counter_tables, dic_account);
-                    counter_tables++;
+                    dic.Add(ServerOC.Default.sale + counter_rows, dic_account);
+                    counter_rows++;
                 }
             }
             return dic;
@@ -426,7 +426,7 @@ namespace JalriVan {
                 conn.Close();
             }
 
-            int counter_tables = 0;
+            int counter_rows = 0;
             Dictionary<string, object> dic = new Dictionary<string, object>();
 
             foreach (DataTable dt in ds.Tables) {
@@ -437,8 +437,8 @@ namespace JalriVan {
                         {ServerOC.Default.register_date, Convert.ToDateTime(row[ServerOC.Default.register_date])},
                         {ServerOC.Default.last_login, Convert.ToDateTime(row[ServerOC.Default.last_login])}
                     };
-                    dic.Add(ServerOC.Default.sale + counter_tables, dic_details);
-                    counter_tables++;
+                    dic.Add(ServerOC.Default.sale + counter_rows, dic_details);
+                    counter_rows++;
                 }
             }
             return dic;
@@ -477,7 +477,7 @@ namespace JalriVan {
                 conn.Close();
             }
 
-            int counter_tables = 0;
+            int counter_rows = 0;
             Dictionary<string, object> dic = new Dictionary<string, object>();
 
             foreach (DataTable dt in ds.Tables) {
@@ -487,8 +487,8 @@ namespace JalriVan {
                         {ServerOC.Default.acc_name, row[ServerOC.Default.acc_name].ToString() + ServerOC.Default.space_symbol + row[ServerOC.Default.acc_last_name].ToString() },
                         {ServerOC.Default.birthday, Convert.ToDateTime(row[ServerOC.Default.birthday])}
                     };
-                    dic.Add(ServerOC.Default.sale + counter_tables, dic_birthday);
-                    counter_tables++;
+                    dic.Add(ServerOC.Default.sale + counter_rows, dic_birthday);
+                    counter_rows++;
                 }
             }
             return dic;
@@ -521,7 +521,7 @@ namespace JalriVan {
                 conn.Close();
             }
 
-            int counter_tables = 0;
+            int counter_rows = 0;
             Dictionary<string, object> dic = new Dictionary<string, object>();
 
             foreach (DataTable dt in ds.Tables) {
@@ -541,8 +541,8 @@ namespace JalriVan {
                             {ServerOC.Default.acc_name, row[ServerOC.Default.acc_name].ToString() + ServerOC.Default.space_symbol + row[ServerOC.Default.acc_last_name].ToString() },
                             {ServerOC.Default.acc_debit, debit}
                         };
-                        dic.Add(ServerOC.Default.sale + counter_tables, dic_debit);
-                        counter_tables++;
+                        dic.Add(ServerOC.Default.sale + counter_rows, dic_debit);
+                        counter_rows++;
                     }
                 }
             }
@@ -576,7 +576,7 @@ namespace JalriVan {
                 conn.Close();
             }
 
-            int counter_tables = 0;
+            int counter_rows = 0;
             Dictionary<string, object> dic = new Dictionary<string, object>();
 
             foreach (DataTable dt in ds.Tables) {
@@ -586,8 +586,8 @@ namespace JalriVan {
                         {ServerOC.Default.acc_name, row[ServerOC.Default.acc_name].ToString() + ServerOC.Default.space_symbol + row[ServerOC.Default.acc_last_name].ToString() },
                         {ServerOC.Default.acc_discount, Convert.ToInt32(row[ServerOC.Default.acc_discount])}
                     };
-                    dic.Add(ServerOC.Default.sale + counter_tables, dic_discount);
-                    counter_tables++;
+                    dic.Add(ServerOC.Default.sale + counter_rows, dic_discount);
+                    counter_rows++;
                 }
             }
             return dic;
@@ -641,7 +641,7 @@ namespace JalriVan {
                 conn.Close();
             }
 
-            int counter_tables = 0;
+            int counter_rows = 0;
 
             foreach (DataTable dt in ds.Tables) {
                 foreach (DataRow row in dt.Rows) {
@@ -659,8 +659,8 @@ namespace JalriVan {
                         {ServerOC.Default.emp_name, row[ServerOC.Default.emp_name].ToString()},
                         {ServerOC.Default.item_profit, total * Convert.ToDecimal(row[ServerOC.Default.item_profit])}
                     };
-                    dic_reports.Add(ServerOC.Default.sale + counter_tables, dic);
-                    counter_tables++;
+                    dic_reports.Add(ServerOC.Default.sale + counter_rows, dic);
+                    counter_rows++;
                 }
             }
             return dic_reports;
@@ -715,7 +715,7 @@ namespace JalriVan {
                 conn.Close();
             }
 
-            int counter_tables = 0;
+            int counter_rows = 0;
 
             foreach (DataTable dt in ds.Tables) {
                 foreach (DataRow row in dt.Rows) {
@@ -724,8 +724,8 @@ namespace JalriVan {
                         {ServerOC.Default.name_category, row[ServerOC.Default.name_category].ToString()},
                         {ServerOC.Default.total_quantity, Convert.ToDecimal(row[ServerOC.Default.total_quantity])}
                     };
-                    dic_reports.Add(ServerOC.Default.sale + counter_tables, dic);
-                    counter_tables++;
+                    dic_reports.Add(ServerOC.Default.sale + counter_rows, dic);
+                    counter_rows++;
                 }
             }
             return dic_reports;
