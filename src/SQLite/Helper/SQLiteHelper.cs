@@ -139,8 +139,8 @@ namespace SQLite.Helper
             bool returnCode = true;
             foreach (KeyValuePair<string, object> val in data)
             {
-                columns += String.Format(" {0},", val.Key.ToString());
-                values += String.Format(" @{0},", val.Key.ToString());
+                columns += String.Format(" {0},", val.Key);
+                values += String.Format(" @{0},", val.Key);
             }
             // An empty dictionary leaves columns as "", so Substring(0, -1) throws
             // ArgumentOutOfRangeException. This runs before the try, so the exception reaches the
@@ -159,7 +159,7 @@ namespace SQLite.Helper
                 {
                     // Each key serves as both the column name and the parameter name, so keys must
                     // be usable unquoted in both places.
-                    SqlCmd.Parameters.Add(new SQLiteParameter("@" + val.Key.ToString(), val.Value));
+                    SqlCmd.Parameters.Add(new SQLiteParameter("@" + val.Key, val.Value));
                 }
                 SqlCmd.ExecuteNonQuery();
                 SqlCon.Close();
@@ -185,8 +185,8 @@ namespace SQLite.Helper
             int InsertID = -1;
             foreach (KeyValuePair<string, object> val in data)
             {
-                columns += String.Format(" {0},", val.Key.ToString());
-                values += String.Format(" @{0},", val.Key.ToString());
+                columns += String.Format(" {0},", val.Key);
+                values += String.Format(" @{0},", val.Key);
             }
             columns = columns.Substring(0, columns.Length - 1);
             values = values.Substring(0, values.Length - 1);
@@ -202,7 +202,7 @@ namespace SQLite.Helper
                 SqlCmd.CommandText = string.Format("insert into {0} ({1}) values ({2}); SELECT last_insert_rowid()", tableName, columns, values);
                 foreach (KeyValuePair<string, object> val in data)
                 {
-                    SqlCmd.Parameters.Add(new SQLiteParameter("@" + val.Key.ToString(), val.Value));
+                    SqlCmd.Parameters.Add(new SQLiteParameter("@" + val.Key, val.Value));
                 }
                 // The rowid is a 64-bit value. Converting it to int throws OverflowException above
                 // int.MaxValue, which the catch turns into -1. Callers get -1 for this case, for a
@@ -228,7 +228,7 @@ namespace SQLite.Helper
             foreach (KeyValuePair<string, object> val in data)
             {
                 // With keys Name and Age, the SET list becomes " Name = @Name, Age = @Age".
-                columns += String.Format(" {0} = @{0},", val.Key.ToString());
+                columns += String.Format(" {0} = @{0},", val.Key);
             }
             columns = columns.Substring(0, columns.Length - 1);
             using SQLiteConnection SqlCon = new SQLiteConnection(ConnectionString);
@@ -242,7 +242,7 @@ namespace SQLite.Helper
                 SqlCmd.CommandText = string.Format("update {0} set {1};", tableName, columns);
                 foreach (KeyValuePair<string, object> val in data)
                 {
-                    SqlCmd.Parameters.Add(new SQLiteParameter("@" + val.Key.ToString(), val.Value));
+                    SqlCmd.Parameters.Add(new SQLiteParameter("@" + val.Key, val.Value));
                 }
                 SqlCmd.ExecuteNonQuery();
                 SqlCon.Close();
@@ -272,7 +272,7 @@ namespace SQLite.Helper
             bool returnCode = true;
             foreach (KeyValuePair<string, object> val in data)
             {
-                columns += String.Format(" {0} = @{0},", val.Key.ToString());
+                columns += String.Format(" {0} = @{0},", val.Key);
             }
             columns = columns.Substring(0, columns.Length - 1);
             using SQLiteConnection SqlCon = new SQLiteConnection(ConnectionString);
@@ -287,7 +287,7 @@ namespace SQLite.Helper
 
                 foreach (KeyValuePair<string, object> val in data)
                 {
-                    SqlCmd.Parameters.Add(new SQLiteParameter("@" + val.Key.ToString(), val.Value));
+                    SqlCmd.Parameters.Add(new SQLiteParameter("@" + val.Key, val.Value));
                 }
                 // The WHERE value is bound under the name @keyValue. A data key named keyValue
                 // would share that parameter name, so data keys must avoid it (and keyValue2 in
@@ -323,7 +323,7 @@ namespace SQLite.Helper
             bool returnCode = true;
             foreach (KeyValuePair<string, object> val in data)
             {
-                columns += String.Format(" {0} = @{0},", val.Key.ToString());
+                columns += String.Format(" {0} = @{0},", val.Key);
             }
             columns = columns.Substring(0, columns.Length - 1);
             using SQLiteConnection SqlCon = new SQLiteConnection(ConnectionString);
@@ -336,7 +336,7 @@ namespace SQLite.Helper
 
                 foreach (KeyValuePair<string, object> val in data)
                 {
-                    SqlCmd.Parameters.Add(new SQLiteParameter("@" + val.Key.ToString(), val.Value));
+                    SqlCmd.Parameters.Add(new SQLiteParameter("@" + val.Key, val.Value));
                 }
                 SqlCmd.Parameters.Add(new SQLiteParameter("@keyValue", WhereColumnValue));
 
@@ -361,7 +361,7 @@ namespace SQLite.Helper
             bool returnCode = true;
             foreach (KeyValuePair<string, object> val in data)
             {
-                columns += String.Format(" {0} = @{0},", val.Key.ToString());
+                columns += String.Format(" {0} = @{0},", val.Key);
             }
             columns = columns.Substring(0, columns.Length - 1);
             using SQLiteConnection SqlCon = new SQLiteConnection(ConnectionString);
@@ -375,7 +375,7 @@ namespace SQLite.Helper
 
                 foreach (KeyValuePair<string, object> val in data)
                 {
-                    SqlCmd.Parameters.Add(new SQLiteParameter("@" + val.Key.ToString(), val.Value));
+                    SqlCmd.Parameters.Add(new SQLiteParameter("@" + val.Key, val.Value));
                 }
                 SqlCmd.Parameters.AddWithValue("@keyValue", WhereColumnValue1);
                 SqlCmd.Parameters.AddWithValue("@keyValue2", WhereColumnValue2);
