@@ -371,7 +371,7 @@ namespace SQLite.Helper
                 SqlCon.Open();
                 SqlCmd.CommandType = CommandType.Text;
                 // Both conditions must match, and every row that matches is updated.
-                SqlCmd.CommandText = string.Format("update {0} set {1} where {2}=@keyValue AND {3}=@keyValue2;", new object[] { tableName, columns, WhereColumnName1, WhereColumnName2 });
+                SqlCmd.CommandText = string.Format("update {0} set {1} where {2}=@keyValue AND {3}=@keyValue2;", tableName, columns, WhereColumnName1, WhereColumnName2);
 
                 foreach (KeyValuePair<string, object> val in data)
                 {
