@@ -102,7 +102,7 @@ namespace JalriVan
 
             // The two filters are appended in this order after the base select, so each fragment
             // has to fit whatever text precedes it.
-            string schema = StringsPT.Products_SelectProduts();
+            string schema = StringsPT.Products_SelectProducts();
             if (only_enabled) schema += StringsPT.Products_SelectProductsWhereEnable();
             if (only_instock) schema += StringsPT.Products_SelectProductsWhereStock();
 

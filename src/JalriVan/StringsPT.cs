@@ -84,7 +84,7 @@ namespace JalriVan
         public static string Products_SaveSale() { return "sales"; }
         public static string Products_SelectCategories() { return "SELECT * FROM categories ORDER BY name"; }
         public const string Products_DeleteCategory0 = "DELETE FROM categories WHERE id = ";
-        public static string Products_SelectProduts() { return "SELECT products.*, categories.name AS category_name FROM products LEFT JOIN categories ON categories.id = products.category_id WHERE products.deleted = 0"; }
+        public static string Products_SelectProducts() { return "SELECT products.*, categories.name AS category_name FROM products LEFT JOIN categories ON categories.id = products.category_id WHERE products.deleted = 0"; }
         public static string Products_SelectProductsWhereEnable() { return " AND products.enabled = 1"; }
         public static string Products_SelectProductsWhereStock() { return " AND products.stock > 0"; }
         public static string Products_ChangeProductCategoryToDefault0() { return "UPDATE products SET category_id = 1 WHERE category_id = "; }
