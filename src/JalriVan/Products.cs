@@ -144,7 +144,7 @@ namespace JalriVan
                 { StringsPT.DATABASE_PRICE_STOCK_MIN,   stock_min }
             };
 
-            string schema = StringsPT.Products_InsertProduct();
+            string schema = StringsPT.Products_Table();
             bool result = db.InsertSecure(schema, dic);
 
             return result;
@@ -165,7 +165,7 @@ namespace JalriVan
                 { StringsPT.TABLE_ACCOUNTS_ENABLED, enabled }
             };
 
-            string schema = StringsPT.Products_InsertProduct();
+            string schema = StringsPT.Products_Table();
             return db.UpdateSecure(schema, dic, StringsPT.DATABASE_ID, id);
         }
 
@@ -181,7 +181,7 @@ namespace JalriVan
                 { StringsPT.TABLE_ACCOUNTS_DELETED, true }
             };
 
-            string schema = StringsPT.Products_InsertProduct();
+            string schema = StringsPT.Products_Table();
             return db.UpdateSecure(schema, dic, StringsPT.DATABASE_ID, id);
         }
 
@@ -193,7 +193,7 @@ namespace JalriVan
                 { StringsPT.TABLE_ACCOUNTS_ENABLED, enabled }
             };
 
-            string schema = StringsPT.Products_InsertProduct();
+            string schema = StringsPT.Products_Table();
             return db.UpdateSecure(schema, dic, StringsPT.DATABASE_ID, id);
         }
 
@@ -204,10 +204,10 @@ namespace JalriVan
         public bool ExistProductBarcode(string barcode, int id = -1)
         {
             SQLite.Helper.SQLiteHelper db = new SQLite.Helper.SQLiteHelper(Globals.database);
-            if (id == -1) return db.ExecuteReaderSecure(StringsPT.Products_InsertProduct(),
+            if (id == -1) return db.ExecuteReaderSecure(StringsPT.Products_Table(),
                                                 StringsPT.Products_COLUMNS_BARCODE, barcode,
                                                     StringsPT.TABLE_ACCOUNTS_DELETED, false);
-            else return db.ExecuteReaderSecure(StringsPT.Products_InsertProduct(),
+            else return db.ExecuteReaderSecure(StringsPT.Products_Table(),
                                                 StringsPT.Products_COLUMNS_BARCODE, barcode,
                                                 StringsPT.TABLE_ACCOUNTS_DELETED, false,
                                                     StringsPT.DATABASE_ID, id);
@@ -219,10 +219,10 @@ namespace JalriVan
         public bool ExistProductName(string name, int id = -1)
         {
             SQLite.Helper.SQLiteHelper db = new SQLite.Helper.SQLiteHelper(Globals.database);
-            if (id == -1) return db.ExecuteReaderSecure(StringsPT.Products_InsertProduct(),
+            if (id == -1) return db.ExecuteReaderSecure(StringsPT.Products_Table(),
                                                 StringsPT.DATABASE_NAME, name.ToLower(),
                                                     StringsPT.TABLE_ACCOUNTS_DELETED, false);
-            else return db.ExecuteReaderSecure(StringsPT.Products_InsertProduct(),
+            else return db.ExecuteReaderSecure(StringsPT.Products_Table(),
                                                 StringsPT.DATABASE_NAME, name.ToLower(),
                                                 StringsPT.TABLE_ACCOUNTS_DELETED, false,
                                                     StringsPT.DATABASE_ID, id);
@@ -234,7 +234,7 @@ namespace JalriVan
             SQLite.Helper.SQLiteHelper db = new SQLite.Helper.SQLiteHelper(Globals.database);
             // Deleted products are excluded; if several rows share the barcode the last one read
             // wins, and null is returned when none match.
-            DataSet ds = db.GetTableSecure(StringsPT.Products_InsertProduct(), StringsPT.Products_COLUMNS_BARCODE, barcode,
+            DataSet ds = db.GetTableSecure(StringsPT.Products_Table(), StringsPT.Products_COLUMNS_BARCODE, barcode,
                                                 StringsPT.TABLE_ACCOUNTS_DELETED, false);
             foreach (DataTable dt in ds.Tables)
             {

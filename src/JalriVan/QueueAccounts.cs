@@ -78,7 +78,7 @@ namespace JalriVan
                 { StringsPT.ACCOUNTS_FIELD_ACCOUNT_ID, Convert.ToInt32(dr[StringsPT.DATABASE_ID]) },
                 { StringsPT.Queue_COLUMNS_CREATED, DateTime.Now }
             };
-            db.InsertSecure(StringsPT.Queue_CreateDatabaseTable(), dic);
+            db.InsertSecure(StringsPT.Queue_Table(), dic);
         }
 
         /// <summary>

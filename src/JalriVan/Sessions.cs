@@ -425,21 +425,21 @@ namespace JalriVan
                 { StringsPT.ACCOUNTS_COLUMS_TYPE, (int)session.Account_Type }
             };
 
-            String schema = StringsPT.Accounts_InsertActiveSession();
+            String schema = StringsPT.Accounts_ActiveSessionTable();
             db.InsertSecure(schema, dic);
         }
 
         private DataSet GetUserSessionDataBase(int account_id, String station_udid)
         {
             SQLite.Helper.SQLiteHelper db = new SQLite.Helper.SQLiteHelper(Globals.database);
-            String schema = StringsPT.Accounts_InsertActiveSession();
+            String schema = StringsPT.Accounts_ActiveSessionTable();
             return db.GetTableSecure(schema, StringsPT.ACCOUNTS_FIELD_ACCOUNT_ID, account_id, StringsPT.ACCOUNTS_COLUMS_STATION_UDID, station_udid);
         }
 
         public void DeleteSessionDataBase(Session session)
         {
             SQLite.Helper.SQLiteHelper db = new SQLite.Helper.SQLiteHelper(Globals.database);
-            String schema = StringsPT.Accounts_InsertActiveSession();
+            String schema = StringsPT.Accounts_ActiveSessionTable();
             db.DeleteSecure(schema, StringsPT.ACCOUNTS_FIELD_ACCOUNT_ID, session.Account_Id, StringsPT.ACCOUNTS_COLUMS_STATION_UDID, session.Station_Udid);
         }
 
@@ -460,7 +460,7 @@ namespace JalriVan
                 { StringsPT.ACCOUNTS_COLUMS_CREDIT_USED, session.CreditUsed }
             };
 
-            String schema = StringsPT.Accounts_InsertActiveSession();
+            String schema = StringsPT.Accounts_ActiveSessionTable();
             db.UpdateSecure(schema, dic, StringsPT.ACCOUNTS_FIELD_ACCOUNT_ID, session.Account_Id, StringsPT.ACCOUNTS_COLUMS_STATION_UDID, session.Station_Udid);
         }
         private void StoreSessionLog(int account_id, string station_udid, DateTime start_time, DateTime end_time, Accounts.ACCOUNT_TYPE account_type, Decimal credit_used)

@@ -80,7 +80,7 @@ namespace JalriVan
         public const string Queue_COLUMNS_CREATED = "created";
 
         // Products and categories
-        public static string Products_InsertProduct() { return "products"; }
+        public static string Products_Table() { return "products"; }
         public static string Products_SaveSale() { return "sales"; }
         public static string Products_SelectCategories() { return "SELECT * FROM categories ORDER BY name"; }
         public const string Products_DeleteCategory0 = "DELETE FROM categories WHERE id = ";
@@ -97,7 +97,7 @@ namespace JalriVan
         public static string Promotion_GetPromotionsOfDay1() { return " ORDER BY credit_amount"; }
 
         // Sessions
-        public static string Accounts_InsertActiveSession() { return "sessions"; }
+        public static string Accounts_ActiveSessionTable() { return "sessions"; }
         public static string Accounts_InsertSessionLog() { return "session_log"; }
         public static string Accounts_ClearSessionUser() { return "DELETE FROM sessions WHERE station_udid IS NULL OR station_udid = ''"; }
         public static string Accounts_SelectSessionStored() { return "SELECT * FROM sessions"; }
@@ -109,7 +109,7 @@ namespace JalriVan
         public const string Logger_AccountsSessionBetweenDate_Finish_Date = "@finish_date";
 
         // Waiting queue
-        public static string Queue_CreateDatabaseTable() { return "queue"; }
+        public static string Queue_Table() { return "queue"; }
         public static string Queue_SelectAll() { return "SELECT * FROM queue"; }
         public static string Queue_OrderBy() { return " ORDER BY "; }
         public static string Queue_OrderBy_CreatedOn() { return "created"; }
