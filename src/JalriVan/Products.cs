@@ -113,8 +113,8 @@ namespace JalriVan
                 {
                     list.Add(new Product(Convert.ToInt32(dr[StringsPT.DATABASE_ID]), Functions.FirstCharToUpper(Convert.ToString(dr[StringsPT.DATABASE_NAME])),
                                      Convert.ToString(dr[StringsPT.Products_COLUMNS_BARCODE]), Convert.ToDecimal(dr[StringsPT.DATABASE_PRICE_PURCHASE]), 
-                                        Convert.ToDecimal(dr[StringsPT.DATABASE_PRICE_SALE]), Convert.ToInt32(dr[StringsPT.TABLE_STOCK_AMOUNT]),
-                                            Convert.ToInt32(dr[StringsPT.DATABASE_PRICE_STOCK_MIN]), Convert.ToBoolean(dr[StringsPT.TABLE_ACCOUNTS_ENABLED]),
+                                        Convert.ToDecimal(dr[StringsPT.DATABASE_PRICE_SALE]), Convert.ToInt32(dr[StringsPT.DATABASE_STOCK]),
+                                            Convert.ToInt32(dr[StringsPT.DATABASE_STOCK_MIN]), Convert.ToBoolean(dr[StringsPT.DATABASE_ENABLED]),
                                                    Convert.ToInt32(dr[StringsPT.DATABASE_CATEGORY_ID]), Convert.ToString(dr[StringsPT.DATABASE_CATEGORY_NAME])));
                 }
             }
@@ -140,8 +140,8 @@ namespace JalriVan
                 { StringsPT.DATABASE_CATEGORY_ID,       category_id },
                 { StringsPT.DATABASE_PRICE_PURCHASE,    price_purchase },
                 { StringsPT.DATABASE_PRICE_SALE,        price_sale },
-                { StringsPT.TABLE_STOCK_AMOUNT,         stock },
-                { StringsPT.DATABASE_PRICE_STOCK_MIN,   stock_min }
+                { StringsPT.DATABASE_STOCK,             stock },
+                { StringsPT.DATABASE_STOCK_MIN,         stock_min }
             };
 
             string schema = StringsPT.Products_Table();
@@ -160,9 +160,9 @@ namespace JalriVan
                 { StringsPT.DATABASE_CATEGORY_ID, category_id },
                 { StringsPT.DATABASE_PRICE_PURCHASE, price_purchase },
                 { StringsPT.DATABASE_PRICE_SALE, price_sale },
-                { StringsPT.TABLE_STOCK_AMOUNT, stock },
-                { StringsPT.DATABASE_PRICE_STOCK_MIN, stock_min },
-                { StringsPT.TABLE_ACCOUNTS_ENABLED, enabled }
+                { StringsPT.DATABASE_STOCK, stock },
+                { StringsPT.DATABASE_STOCK_MIN, stock_min },
+                { StringsPT.DATABASE_ENABLED, enabled }
             };
 
             string schema = StringsPT.Products_Table();
@@ -178,7 +178,7 @@ namespace JalriVan
             SQLite.Helper.SQLiteHelper db = new SQLite.Helper.SQLiteHelper(Globals.database);
             Dictionary<string, object> dic = new Dictionary<string, object>()
             {
-                { StringsPT.TABLE_ACCOUNTS_DELETED, true }
+                { StringsPT.DATABASE_DELETED, true }
             };
 
             string schema = StringsPT.Products_Table();
@@ -190,7 +190,7 @@ namespace JalriVan
             SQLite.Helper.SQLiteHelper db = new SQLite.Helper.SQLiteHelper(Globals.database);
             Dictionary<string, object> dic = new Dictionary<string, object>()
             {
-                { StringsPT.TABLE_ACCOUNTS_ENABLED, enabled }
+                { StringsPT.DATABASE_ENABLED, enabled }
             };
 
             string schema = StringsPT.Products_Table();
@@ -206,10 +206,10 @@ namespace JalriVan
             SQLite.Helper.SQLiteHelper db = new SQLite.Helper.SQLiteHelper(Globals.database);
             if (id == -1) return db.ExecuteReaderSecure(StringsPT.Products_Table(),
                                                 StringsPT.Products_COLUMNS_BARCODE, barcode,
-                                                    StringsPT.TABLE_ACCOUNTS_DELETED, false);
+                                                    StringsPT.DATABASE_DELETED, false);
             else return db.ExecuteReaderSecure(StringsPT.Products_Table(),
                                                 StringsPT.Products_COLUMNS_BARCODE, barcode,
-                                                StringsPT.TABLE_ACCOUNTS_DELETED, false,
+                                                StringsPT.DATABASE_DELETED, false,
                                                     StringsPT.DATABASE_ID, id);
         }
 
@@ -221,10 +221,10 @@ namespace JalriVan
             SQLite.Helper.SQLiteHelper db = new SQLite.Helper.SQLiteHelper(Globals.database);
             if (id == -1) return db.ExecuteReaderSecure(StringsPT.Products_Table(),
                                                 StringsPT.DATABASE_NAME, name.ToLower(),
-                                                    StringsPT.TABLE_ACCOUNTS_DELETED, false);
+                                                    StringsPT.DATABASE_DELETED, false);
             else return db.ExecuteReaderSecure(StringsPT.Products_Table(),
                                                 StringsPT.DATABASE_NAME, name.ToLower(),
-                                                StringsPT.TABLE_ACCOUNTS_DELETED, false,
+                                                StringsPT.DATABASE_DELETED, false,
                                                     StringsPT.DATABASE_ID, id);
         }
 
@@ -235,15 +235,15 @@ namespace JalriVan
             // Deleted products are excluded; if several rows share the barcode the last one read
             // wins, and null is returned when none match.
             DataSet ds = db.GetTableSecure(StringsPT.Products_Table(), StringsPT.Products_COLUMNS_BARCODE, barcode,
-                                                StringsPT.TABLE_ACCOUNTS_DELETED, false);
+                                                StringsPT.DATABASE_DELETED, false);
             foreach (DataTable dt in ds.Tables)
             {
                 foreach (DataRow dr in dt.Rows)
                 {
                     product = new Product(Convert.ToInt32(dr[StringsPT.DATABASE_ID]), Functions.FirstCharToUpper(Convert.ToString(dr[StringsPT.DATABASE_NAME])),
                                      Convert.ToString(dr[StringsPT.Products_COLUMNS_BARCODE]), Convert.ToDecimal(dr[StringsPT.DATABASE_PRICE_PURCHASE]),
-                                        Convert.ToDecimal(dr[StringsPT.DATABASE_PRICE_SALE]), Convert.ToInt32(dr[StringsPT.TABLE_STOCK_AMOUNT]),
-                                            Convert.ToInt32(dr[StringsPT.DATABASE_PRICE_STOCK_MIN]), Convert.ToBoolean(dr[StringsPT.TABLE_ACCOUNTS_ENABLED]),
+                                        Convert.ToDecimal(dr[StringsPT.DATABASE_PRICE_SALE]), Convert.ToInt32(dr[StringsPT.DATABASE_STOCK]),
+                                            Convert.ToInt32(dr[StringsPT.DATABASE_STOCK_MIN]), Convert.ToBoolean(dr[StringsPT.DATABASE_ENABLED]),
                                                    Convert.ToInt32(dr[StringsPT.DATABASE_CATEGORY_ID]), StringsPT.EMPTY);
                 }
             }
@@ -303,9 +303,9 @@ namespace JalriVan
             SQLite.Helper.SQLiteHelper db = new SQLite.Helper.SQLiteHelper(Globals.database);
             Dictionary<string, object> dic = new Dictionary<string, object>()
             {
-                { StringsPT.Culture_COLUMNS_GENERATE_ID, transaction_id },
+                { StringsPT.DATABASE_TRANSACTION_ID, transaction_id },
                 { StringsPT.DATABASE_PRODUCT_ID, sale.Product_Id },
-                { StringsPT.TABLE_ACCOUNTS_AMOUNT, sale.Amount }
+                { StringsPT.DATABASE_AMOUNT, sale.Amount }
             };
 
             string schema = StringsPT.Products_SaveSale();
