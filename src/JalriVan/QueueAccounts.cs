@@ -46,7 +46,7 @@ namespace JalriVan
                     ListOfQueue.Add(new Queue(
                         Convert.ToInt32(dr[StringsPT.ACCOUNTS_FIELD_ACCOUNT_ID]),
                         Convert.ToString(dr[StringsPT.DATABASE_NAME]),
-                        Convert.ToString(dr[StringsPT.ACCOUNTS_COLUMS_LOGIN]),
+                        Convert.ToString(dr[StringsPT.ACCOUNTS_COLUMNS_LOGIN]),
                         Convert.ToDateTime(dr[StringsPT.Queue_COLUMNS_CREATED])
                     ));   
                 }
@@ -66,7 +66,7 @@ namespace JalriVan
             Queue q = new Queue(
                         Convert.ToInt32(dr[StringsPT.DATABASE_ID]),
                         Convert.ToString(dr[StringsPT.DATABASE_NAME]),
-                        Convert.ToString(dr[StringsPT.ACCOUNTS_COLUMS_LOGIN]),
+                        Convert.ToString(dr[StringsPT.ACCOUNTS_COLUMNS_LOGIN]),
                         DateTime.Now
                     );
             ListOfQueue.Add(q);

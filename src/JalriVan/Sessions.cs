@@ -419,10 +419,10 @@ namespace JalriVan
             Dictionary<string, object> dic = new Dictionary<string, object>()
             {
                 { StringsPT.ACCOUNTS_FIELD_ACCOUNT_ID, session.Account_Id },
-                { StringsPT.ACCOUNTS_COLUMS_STATION_UDID, session.Station_Udid },
-                { StringsPT.ACCOUNTS_COLUMS_START_TIME, session.StartTime },
-                { StringsPT.ACCOUNTS_COLUMS_END_TIME, session.EndTime },
-                { StringsPT.ACCOUNTS_COLUMS_TYPE, (int)session.Account_Type }
+                { StringsPT.ACCOUNTS_COLUMNS_STATION_UDID, session.Station_Udid },
+                { StringsPT.ACCOUNTS_COLUMNS_START_TIME, session.StartTime },
+                { StringsPT.ACCOUNTS_COLUMNS_END_TIME, session.EndTime },
+                { StringsPT.ACCOUNTS_COLUMNS_TYPE, (int)session.Account_Type }
             };
 
             String schema = StringsPT.Accounts_ActiveSessionTable();
@@ -433,14 +433,14 @@ namespace JalriVan
         {
             SQLite.Helper.SQLiteHelper db = new SQLite.Helper.SQLiteHelper(Globals.database);
             String schema = StringsPT.Accounts_ActiveSessionTable();
-            return db.GetTableSecure(schema, StringsPT.ACCOUNTS_FIELD_ACCOUNT_ID, account_id, StringsPT.ACCOUNTS_COLUMS_STATION_UDID, station_udid);
+            return db.GetTableSecure(schema, StringsPT.ACCOUNTS_FIELD_ACCOUNT_ID, account_id, StringsPT.ACCOUNTS_COLUMNS_STATION_UDID, station_udid);
         }
 
         public void DeleteSessionDataBase(Session session)
         {
             SQLite.Helper.SQLiteHelper db = new SQLite.Helper.SQLiteHelper(Globals.database);
             String schema = StringsPT.Accounts_ActiveSessionTable();
-            db.DeleteSecure(schema, StringsPT.ACCOUNTS_FIELD_ACCOUNT_ID, session.Account_Id, StringsPT.ACCOUNTS_COLUMS_STATION_UDID, session.Station_Udid);
+            db.DeleteSecure(schema, StringsPT.ACCOUNTS_FIELD_ACCOUNT_ID, session.Account_Id, StringsPT.ACCOUNTS_COLUMNS_STATION_UDID, session.Station_Udid);
         }
 
         /// <summary>
@@ -453,15 +453,15 @@ namespace JalriVan
             Dictionary<string, object> dic = new Dictionary<string, object>()
             {
                 { StringsPT.ACCOUNTS_FIELD_ACCOUNT_ID, session.Account_Id },
-                { StringsPT.ACCOUNTS_COLUMS_STATION_UDID, session.Station_Udid },
-                { StringsPT.ACCOUNTS_COLUMS_START_TIME, session.StartTime },
-                { StringsPT.ACCOUNTS_COLUMS_END_TIME, session.EndTime },
-                { StringsPT.ACCOUNTS_COLUMS_TYPE, (int)session.Account_Type },
-                { StringsPT.ACCOUNTS_COLUMS_CREDIT_USED, session.CreditUsed }
+                { StringsPT.ACCOUNTS_COLUMNS_STATION_UDID, session.Station_Udid },
+                { StringsPT.ACCOUNTS_COLUMNS_START_TIME, session.StartTime },
+                { StringsPT.ACCOUNTS_COLUMNS_END_TIME, session.EndTime },
+                { StringsPT.ACCOUNTS_COLUMNS_TYPE, (int)session.Account_Type },
+                { StringsPT.ACCOUNTS_COLUMNS_CREDIT_USED, session.CreditUsed }
             };
 
             String schema = StringsPT.Accounts_ActiveSessionTable();
-            db.UpdateSecure(schema, dic, StringsPT.ACCOUNTS_FIELD_ACCOUNT_ID, session.Account_Id, StringsPT.ACCOUNTS_COLUMS_STATION_UDID, session.Station_Udid);
+            db.UpdateSecure(schema, dic, StringsPT.ACCOUNTS_FIELD_ACCOUNT_ID, session.Account_Id, StringsPT.ACCOUNTS_COLUMNS_STATION_UDID, session.Station_Udid);
         }
         private void StoreSessionLog(int account_id, string station_udid, DateTime start_time, DateTime end_time, Accounts.ACCOUNT_TYPE account_type, Decimal credit_used)
         {
@@ -469,11 +469,11 @@ namespace JalriVan
             Dictionary<string, object> dic = new Dictionary<string, object>()
             {
                 { StringsPT.ACCOUNTS_FIELD_ACCOUNT_ID, account_id },
-                { StringsPT.ACCOUNTS_COLUMS_STATION_UDID, station_udid },
-                { StringsPT.ACCOUNTS_COLUMS_START_TIME, start_time },
-                { StringsPT.ACCOUNTS_COLUMS_END_TIME, end_time },
-                { StringsPT.ACCOUNTS_COLUMS_TYPE, account_type },
-                { StringsPT.ACCOUNTS_COLUMS_CREDIT_USED, credit_used }
+                { StringsPT.ACCOUNTS_COLUMNS_STATION_UDID, station_udid },
+                { StringsPT.ACCOUNTS_COLUMNS_START_TIME, start_time },
+                { StringsPT.ACCOUNTS_COLUMNS_END_TIME, end_time },
+                { StringsPT.ACCOUNTS_COLUMNS_TYPE, account_type },
+                { StringsPT.ACCOUNTS_COLUMNS_CREDIT_USED, credit_used }
             };
 
             String schema = StringsPT.Accounts_InsertSessionLog();
@@ -537,9 +537,9 @@ namespace JalriVan
                 {
                     list.Add(new Session(
                         Convert.ToString(dr[StringsPT.DATABASE_DESCRIPTION]),
-                        Convert.ToDateTime(dr[StringsPT.ACCOUNTS_COLUMS_START_TIME]),
-                        Convert.ToDecimal(dr[StringsPT.ACCOUNTS_COLUMS_CREDIT_USED]),
-                        (Accounts.ACCOUNT_TYPE)Convert.ToInt32(dr[StringsPT.ACCOUNTS_COLUMS_TYPE])
+                        Convert.ToDateTime(dr[StringsPT.ACCOUNTS_COLUMNS_START_TIME]),
+                        Convert.ToDecimal(dr[StringsPT.ACCOUNTS_COLUMNS_CREDIT_USED]),
+                        (Accounts.ACCOUNT_TYPE)Convert.ToInt32(dr[StringsPT.ACCOUNTS_COLUMNS_TYPE])
                     ));
                 }
             }

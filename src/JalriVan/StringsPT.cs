@@ -71,12 +71,12 @@ namespace JalriVan
         public const string Promotion_FIELDS_BONUS = "bonus_amount";
         public const string Promotion_FIELDS_DAY = "day_week";
         public const string ACCOUNTS_FIELD_ACCOUNT_ID = "account_id";
-        public const string ACCOUNTS_COLUMS_STATION_UDID = "station_udid";
-        public const string ACCOUNTS_COLUMS_START_TIME = "start_time";
-        public const string ACCOUNTS_COLUMS_END_TIME = "end_time";
-        public const string ACCOUNTS_COLUMS_TYPE = "type";
-        public const string ACCOUNTS_COLUMS_CREDIT_USED = "credit_used";
-        public const string ACCOUNTS_COLUMS_LOGIN = "login";
+        public const string ACCOUNTS_COLUMNS_STATION_UDID = "station_udid";
+        public const string ACCOUNTS_COLUMNS_START_TIME = "start_time";
+        public const string ACCOUNTS_COLUMNS_END_TIME = "end_time";
+        public const string ACCOUNTS_COLUMNS_TYPE = "type";
+        public const string ACCOUNTS_COLUMNS_CREDIT_USED = "credit_used";
+        public const string ACCOUNTS_COLUMNS_LOGIN = "login";
         public const string Queue_COLUMNS_CREATED = "created";
 
         // Products and categories

@@ -85,7 +85,7 @@ namespace JalriVan.Tests
                 DataTable accounts = new DataTable();
                 accounts.Columns.Add(StringsPT.DATABASE_ID, typeof(int));
                 accounts.Columns.Add(StringsPT.DATABASE_NAME);
-                accounts.Columns.Add(StringsPT.ACCOUNTS_COLUMS_LOGIN);
+                accounts.Columns.Add(StringsPT.ACCOUNTS_COLUMNS_LOGIN);
                 queue.Add(Account(accounts, 3, "ana", "ANA"));
                 queue.Add(Account(accounts, 5, "bruno", "Bruno"));
                 Assert.Equal(new[] { "1", "Ana", "ana" }, Row(lstQueue.Items[0]));
