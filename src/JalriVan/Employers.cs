@@ -22,8 +22,8 @@ namespace JalriVan
             {
                 foreach (DataRow dr in dt.Rows)
                 {
-                    string crypt = Crypt.GetCrypt(CryptAlgo.AES, Convert.ToString(dr[ua.vp.ab()]), Globals.crypt_key, CryptType.Decrypt);
-                    list.Add(new Employer(Convert.ToInt32(dr[ua.vp.aH()]), Functions.FirstCharToUpper(Convert.ToString(dr[ua.vp.aC()])), Convert.ToString(dr[ua.vp.aB()]), crypt, Convert.ToString(dr[ua.vp.Bi()]), Convert.ToBoolean(dr[ua.vp.BJ()])));
+                    string password = Crypt.GetCrypt(CryptAlgo.AES, Convert.ToString(dr[ua.vp.ab()]), Globals.crypt_key, CryptType.Decrypt);
+                    list.Add(new Employer(Convert.ToInt32(dr[ua.vp.aH()]), Functions.FirstCharToUpper(Convert.ToString(dr[ua.vp.aC()])), Convert.ToString(dr[ua.vp.aB()]), password, Convert.ToString(dr[ua.vp.Bi()]), Convert.ToBoolean(dr[ua.vp.BJ()])));
                 }
             }
         }
