@@ -42,8 +42,7 @@ namespace JalriVan
                 { ua.vp.Bi(), perfil }
             };
 
-            bool insert = helper.InsertSecure(ua.vp.Bj(), dic);
-            return insert;
+            return helper.InsertSecure(ua.vp.Bj(), dic);
         }
 
         public bool Edit(int id, string name, string login, string password, string perfil, bool active)
@@ -61,8 +60,7 @@ namespace JalriVan
                 { ua.vp.BJ(), active }
             };
 
-            bool insert = helper.UpdateSecure(ua.vp.Bj(), dic, ua.vp.aH(), id);
-            return insert;
+            return helper.UpdateSecure(ua.vp.Bj(), dic, ua.vp.aH(), id);
         }
 
         public bool Delete(int id)
@@ -74,8 +72,7 @@ namespace JalriVan
                 { ua.vp.ai(), true },
             };
 
-            bool insert = helper.UpdateSecure(ua.vp.Bj(), dic, ua.vp.aH(), id);
-            return insert;
+            return helper.UpdateSecure(ua.vp.Bj(), dic, ua.vp.aH(), id);
         }
 
         public bool SetActive(int id, bool active)
@@ -87,8 +84,7 @@ namespace JalriVan
                 { ua.vp.BJ(), active },
             };
 
-            bool insert = helper.UpdateSecure(ua.vp.Bj(), dic, ua.vp.aH(), id);
-            return insert;
+            return helper.UpdateSecure(ua.vp.Bj(), dic, ua.vp.aH(), id);
         }
         
         public bool ExistEmployer(string login, int id = -1)
