@@ -44,7 +44,7 @@ namespace JalriVan
                 }
 
                 for (int i = 1; i <= 20; i++)
-                    chat_item.AddMessage(DateTime.Now.AddMinutes(i - 2), i % 2 == 0 ? ua.vp.Bg() : ua.vp.BG(), ua.vp.BH(), i % 2 == 0 ? true : false);
+                    chat_item.AddMessage(DateTime.Now.AddMinutes(i - 2), i % 2 == 0 ? ua.vp.Bg() : ua.vp.BG(), ua.vp.BH(), i % 2 == 0);
 
                 ListOfChat.Add(chat_item);
             }
