@@ -151,13 +151,12 @@ namespace JalriVan
     public List<Transactions.CreditTransaction> GetCreditTrasactions(DateTime start_date, DateTime finish_date, int account_id, List<Transactions.CreditTransaction> ListOfCreditTransactions)
     {
       start_date = start_date.Date;
-      DataSet ds;
       finish_date = finish_date.Date;
       finish_date = finish_date.AddDays(1);
       finish_date = finish_date.AddSeconds(-1);
       ListOfCreditTransactions.Clear();
       SQLiteHelper sqlH = new SQLiteHelper(Globals.database);
-      ds = new DataSet();
+      DataSet ds = new DataSet();
       using (var cn = new SQLiteConnection(sqlH.ConnectionString))
       {
         cn.Open();
@@ -423,16 +422,11 @@ namespace JalriVan
       {
         foreach (DataRow r in t.Rows)
         {
-          decimal credit;
-          credit = 0.0m;
-          decimal bonus;
-          bonus = 0.0m;
-          decimal discount;
-          discount = 0.0m;
-          decimal paid;
-          paid = 0.0m;
-          decimal debit;
-          debit = 0.0m;
+          decimal credit = 0.0m;
+          decimal bonus = 0.0m;
+          decimal discount = 0.0m;
+          decimal paid = 0.0m;
+          decimal debit = 0.0m;
           // SUM gives NULL when every value in a group is NULL, for example paid on free-credit
           // rows, so each total falls back to 0.
           if (!r.IsNull("credit"))
