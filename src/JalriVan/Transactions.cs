@@ -189,27 +189,27 @@ namespace JalriVan
       {
         foreach (DataRow r in t.Rows)
         {
-          string eName = "";
-          int rId = -1;
+          string employerName = "";
+          int reversalEmployerId = -1;
           // With no reversal recorded, the date defaults to now and the employee id to -1; check
           // isReversal before trusting either.
-          DateTime rDate = DateTime.Now;
+          DateTime reversalDate = DateTime.Now;
           if (!r.IsNull("reversal_date"))
           {
-            rDate = System.Convert.ToDateTime(r["reversal_date"]);
+            reversalDate = System.Convert.ToDateTime(r["reversal_date"]);
           }
           if (!r.IsNull("reversal_employer_id"))
           {
-            rId = System.Convert.ToInt32(r["reversal_employer_id"]);
+            reversalEmployerId = System.Convert.ToInt32(r["reversal_employer_id"]);
           }
           if (!r.IsNull("name"))
           {
-            eName = System.Convert.ToString(r["name"]);
+            employerName = System.Convert.ToString(r["name"]);
           }
           ListOfCreditTransactions.Add(new CreditTransaction(System.Convert.ToInt32(r["id"]), System.Convert.ToInt32(r["account_id"]), System.Convert.ToDateTime(r["created"]),
           System.Convert.ToDecimal(r["credit"]), System.Convert.ToDecimal(r["bonus"]), System.Convert.ToDecimal(r["discount"]), System.Convert.ToDecimal(r["paid"]),
           System.Convert.ToBoolean(r["isfree"]), System.Convert.ToInt32(r["employer_id"]), System.Convert.ToString(r["name"]),
-          System.Convert.ToBoolean(r["isreversal"]), rId, eName, rDate));
+          System.Convert.ToBoolean(r["isreversal"]), reversalEmployerId, employerName, reversalDate));
         }
       }
       return ListOfCreditTransactions;
