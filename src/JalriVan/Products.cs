@@ -24,8 +24,7 @@ namespace JalriVan
             // keeping old categories.
             list.Clear();
             SQLite.Helper.SQLiteHelper db = new SQLite.Helper.SQLiteHelper(Globals.database);
-            string schema = StringsPT.Products_SelectCategories();
-            DataSet ds = db.GetTable(schema);
+            DataSet ds = db.GetTable(StringsPT.Products_SelectCategories());
             // Every table in the returned set is read, so rows from all result sets end up in one
             // flat list.
             foreach (DataTable dt in ds.Tables)
@@ -144,10 +143,7 @@ namespace JalriVan
                 { StringsPT.DATABASE_STOCK_MIN,         stock_min }
             };
 
-            string schema = StringsPT.Products_Table();
-            bool result = db.InsertSecure(schema, dic);
-
-            return result;
+            return db.InsertSecure(StringsPT.Products_Table(), dic);
         }
 
         public bool Edit(int id, string name, string barcode, int category_id, decimal price_purchase, decimal price_sale, int stock, int stock_min, bool enabled)
@@ -165,8 +161,7 @@ namespace JalriVan
                 { StringsPT.DATABASE_ENABLED, enabled }
             };
 
-            string schema = StringsPT.Products_Table();
-            return db.UpdateSecure(schema, dic, StringsPT.DATABASE_ID, id);
+            return db.UpdateSecure(StringsPT.Products_Table(), dic, StringsPT.DATABASE_ID, id);
         }
 
         /// <summary>
@@ -181,8 +176,7 @@ namespace JalriVan
                 { StringsPT.DATABASE_DELETED, true }
             };
 
-            string schema = StringsPT.Products_Table();
-            return db.UpdateSecure(schema, dic, StringsPT.DATABASE_ID, id);
+            return db.UpdateSecure(StringsPT.Products_Table(), dic, StringsPT.DATABASE_ID, id);
         }
 
         public bool SetActive(int id, bool enabled)
@@ -193,8 +187,7 @@ namespace JalriVan
                 { StringsPT.DATABASE_ENABLED, enabled }
             };
 
-            string schema = StringsPT.Products_Table();
-            return db.UpdateSecure(schema, dic, StringsPT.DATABASE_ID, id);
+            return db.UpdateSecure(StringsPT.Products_Table(), dic, StringsPT.DATABASE_ID, id);
         }
 
         /// <summary>
@@ -308,8 +301,7 @@ namespace JalriVan
                 { StringsPT.DATABASE_AMOUNT, sale.Amount }
             };
 
-            string schema = StringsPT.Products_SaveSale();
-            return db.InsertSecure(schema, dic);
+            return db.InsertSecure(StringsPT.Products_SaveSale(), dic);
         }
     }
 }
