@@ -425,22 +425,19 @@ namespace JalriVan
                 { StringsPT.ACCOUNTS_COLUMNS_TYPE, (int)session.Account_Type }
             };
 
-            String schema = StringsPT.Accounts_ActiveSessionTable();
-            db.InsertSecure(schema, dic);
+            db.InsertSecure(StringsPT.Accounts_ActiveSessionTable(), dic);
         }
 
         private DataSet GetUserSessionDataBase(int account_id, String station_udid)
         {
             SQLite.Helper.SQLiteHelper db = new SQLite.Helper.SQLiteHelper(Globals.database);
-            String schema = StringsPT.Accounts_ActiveSessionTable();
-            return db.GetTableSecure(schema, StringsPT.ACCOUNTS_FIELD_ACCOUNT_ID, account_id, StringsPT.ACCOUNTS_COLUMNS_STATION_UDID, station_udid);
+            return db.GetTableSecure(StringsPT.Accounts_ActiveSessionTable(), StringsPT.ACCOUNTS_FIELD_ACCOUNT_ID, account_id, StringsPT.ACCOUNTS_COLUMNS_STATION_UDID, station_udid);
         }
 
         public void DeleteSessionDataBase(Session session)
         {
             SQLite.Helper.SQLiteHelper db = new SQLite.Helper.SQLiteHelper(Globals.database);
-            String schema = StringsPT.Accounts_ActiveSessionTable();
-            db.DeleteSecure(schema, StringsPT.ACCOUNTS_FIELD_ACCOUNT_ID, session.Account_Id, StringsPT.ACCOUNTS_COLUMNS_STATION_UDID, session.Station_Udid);
+            db.DeleteSecure(StringsPT.Accounts_ActiveSessionTable(), StringsPT.ACCOUNTS_FIELD_ACCOUNT_ID, session.Account_Id, StringsPT.ACCOUNTS_COLUMNS_STATION_UDID, session.Station_Udid);
         }
 
         /// <summary>
@@ -460,8 +457,7 @@ namespace JalriVan
                 { StringsPT.ACCOUNTS_COLUMNS_CREDIT_USED, session.CreditUsed }
             };
 
-            String schema = StringsPT.Accounts_ActiveSessionTable();
-            db.UpdateSecure(schema, dic, StringsPT.ACCOUNTS_FIELD_ACCOUNT_ID, session.Account_Id, StringsPT.ACCOUNTS_COLUMNS_STATION_UDID, session.Station_Udid);
+            db.UpdateSecure(StringsPT.Accounts_ActiveSessionTable(), dic, StringsPT.ACCOUNTS_FIELD_ACCOUNT_ID, session.Account_Id, StringsPT.ACCOUNTS_COLUMNS_STATION_UDID, session.Station_Udid);
         }
         private void StoreSessionLog(int account_id, string station_udid, DateTime start_time, DateTime end_time, Accounts.ACCOUNT_TYPE account_type, Decimal credit_used)
         {
@@ -476,8 +472,7 @@ namespace JalriVan
                 { StringsPT.ACCOUNTS_COLUMNS_CREDIT_USED, credit_used }
             };
 
-            String schema = StringsPT.Accounts_InsertSessionLog();
-            db.InsertSecure(schema, dic);
+            db.InsertSecure(StringsPT.Accounts_InsertSessionLog(), dic);
         }
 
         /// <summary>
