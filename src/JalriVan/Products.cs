@@ -101,11 +101,11 @@ namespace JalriVan
 
             // The two filters are appended in this order after the base select, so each fragment
             // has to fit whatever text precedes it.
-            string schema = StringsPT.Products_SelectProducts();
-            if (only_enabled) schema += StringsPT.Products_SelectProductsWhereEnable();
-            if (only_instock) schema += StringsPT.Products_SelectProductsWhereStock();
+            string query = StringsPT.Products_SelectProducts();
+            if (only_enabled) query += StringsPT.Products_SelectProductsWhereEnable();
+            if (only_instock) query += StringsPT.Products_SelectProductsWhereStock();
 
-            DataSet ds = db.GetTable(schema);
+            DataSet ds = db.GetTable(query);
             foreach (DataTable dt in ds.Tables)
             {
                 foreach (DataRow dr in dt.Rows)

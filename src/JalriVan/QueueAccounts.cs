@@ -35,10 +35,10 @@ namespace JalriVan
         {
             ListOfQueue.Clear();
             SQLite.Helper.SQLiteHelper db = new SQLite.Helper.SQLiteHelper(Globals.database);
-            String schema = StringsPT.Queue_SelectAll();
-            schema += StringsPT.Queue_OrderBy();
-            schema += StringsPT.Queue_OrderBy_CreatedOn();
-            DataSet ds = db.GetTable(schema);
+            String query = StringsPT.Queue_SelectAll();
+            query += StringsPT.Queue_OrderBy();
+            query += StringsPT.Queue_OrderBy_CreatedOn();
+            DataSet ds = db.GetTable(query);
             foreach (DataTable dt in ds.Tables)
             {
                 foreach (DataRow dr in dt.Rows)
