@@ -17,8 +17,8 @@ namespace JalriVan
             if (only_active)
                 sql += ua.vp.BI();
 
-            DataSet query = helper.GetTable(sql);
-            foreach (DataTable dt in query.Tables)
+            DataSet ds = helper.GetTable(sql);
+            foreach (DataTable dt in ds.Tables)
             {
                 foreach (DataRow dr in dt.Rows)
                 {
@@ -105,8 +105,8 @@ namespace JalriVan
             Employer employer = null;
             SQLiteHelper helper = new SQLiteHelper(Globals.database);
             string crypt = Crypt.GetCrypt(EpLibrary.cs.CryptAlgo.AES, password.ToLower(), Globals.crypt_key, EpLibrary.cs.CryptType.Crypt);
-            DataSet query = helper.GetTableSecure(ua.vp.Bj(), ua.vp.aB(), login.ToLower(), ua.vp.ab(), crypt, ua.vp.ai(), false);
-            foreach (DataTable dt in query.Tables)
+            DataSet ds = helper.GetTableSecure(ua.vp.Bj(), ua.vp.aB(), login.ToLower(), ua.vp.ab(), crypt, ua.vp.ai(), false);
+            foreach (DataTable dt in ds.Tables)
             {
                 foreach (DataRow dr in dt.Rows)
                 {
