@@ -5,8 +5,8 @@ namespace JalriVan
     /// </summary>
     public static partial class Constants
     {
-        public const string TABLE_STATIONS = "SELECT * FROM station WHERE deleted = 0";
-        public const string TABLE_DELETED_STATIONS = "SELECT * FROM station WHERE udid = '";
+        public const string SQL_SELECT_STATIONS = "SELECT * FROM station WHERE deleted = 0";
+        public const string SQL_SELECT_STATION_BY_UDID = "SELECT * FROM station WHERE udid = '";
         public const string SQL_UPDATE_STATION = "UPDATE station SET deleted = 0, name = '";
         public const string SQL_UPDATE_STATION_BY = "' WHERE udid = '";
         public const string SQL_UPDATE_STATION_MACID = "UPDATE station SET mac = '";
@@ -15,7 +15,7 @@ namespace JalriVan
         public const string SQL_DELETE_STATION = "UPDATE station SET deleted = 1 WHERE udid = '";
         public const string SQL_COMMA = "', ";
         public const string SQL_EQUAL = " = '";
-        public const string SQL_AND = "' WHERE ";
+        public const string SQL_WHERE = "' WHERE ";
         public const string SQL_PARAM_SEP = "', '";
         public const string SQL_QUOTE_CLOSE = "'";
 

@@ -123,7 +123,7 @@ namespace JalriVan
         private void InitializeStationsFromDataBase()
         {
             SQLite.Helper.SQLiteHelper sqLiteHelper = new SQLite.Helper.SQLiteHelper(Globals.database);            
-            DataSet tables = sqLiteHelper.GetTable(Constants.TABLE_STATIONS);
+            DataSet tables = sqLiteHelper.GetTable(Constants.SQL_SELECT_STATIONS);
 
             foreach (DataTable table in tables.Tables)
             {
@@ -145,7 +145,7 @@ namespace JalriVan
         public void UpdatePriceGroupStationsFromDataBase()
         {
             SQLite.Helper.SQLiteHelper sqLiteHelper = new SQLite.Helper.SQLiteHelper(Globals.database);
-            DataSet tables = sqLiteHelper.GetTable(Constants.TABLE_STATIONS);
+            DataSet tables = sqLiteHelper.GetTable(Constants.SQL_SELECT_STATIONS);
 
             foreach (DataTable table in tables.Tables)
             {
@@ -161,7 +161,7 @@ namespace JalriVan
         public DataSet GetAllStations()
         {
             SQLite.Helper.SQLiteHelper sqLiteHelper = new SQLite.Helper.SQLiteHelper(Globals.database);
-            return sqLiteHelper.GetTable(Constants.TABLE_STATIONS);
+            return sqLiteHelper.GetTable(Constants.SQL_SELECT_STATIONS);
         }    
         
         public Station GetStation(String udid)
@@ -215,7 +215,7 @@ namespace JalriVan
             bool isnew = false;
 
             SQLite.Helper.SQLiteHelper sqLiteHelper = new SQLite.Helper.SQLiteHelper(Globals.database);
-            DataSet recset = sqLiteHelper.GetTable(Constants.TABLE_DELETED_STATIONS+SqlEscape(udid)+Constants.SQL_QUOTE_CLOSE);
+            DataSet recset = sqLiteHelper.GetTable(Constants.SQL_SELECT_STATION_BY_UDID+SqlEscape(udid)+Constants.SQL_QUOTE_CLOSE);
             bool isDeleted = false;
             int reg_id = -1;
 
@@ -232,7 +232,7 @@ namespace JalriVan
             {
                 if (isDeleted)
                 {
-                    sqLiteHelper.ExecuteQuery(Constants.SQL_UPDATE_STATION + SqlEscape(name.ToUpper()) + Constants.SQL_COMMA + Constants.STATION_MAC + Constants.SQL_EQUAL + SqlEscape(macid) + Constants.SQL_AND + Constants.STATION_UDID + Constants.SQL_EQUAL + SqlEscape(udid) + Constants.SQL_QUOTE_CLOSE);
+                    sqLiteHelper.ExecuteQuery(Constants.SQL_UPDATE_STATION + SqlEscape(name.ToUpper()) + Constants.SQL_COMMA + Constants.STATION_MAC + Constants.SQL_EQUAL + SqlEscape(macid) + Constants.SQL_WHERE + Constants.STATION_UDID + Constants.SQL_EQUAL + SqlEscape(udid) + Constants.SQL_QUOTE_CLOSE);
                     retorno = new Station(name, udid, macid,1);
                     retorno.OriginalName = original_name;
                     isnew = true;
