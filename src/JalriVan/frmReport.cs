@@ -18,7 +18,7 @@ namespace JalriVan
         protected string[]                      keys = new string[0];
         protected string                        total_key;
 
-        private List<int>                       ListOfEmployers = new List<int>();
+        private List<int>                       ListOfEmployerIds = new List<int>();
         private List<ReportRow>                 ListOfRows = new List<ReportRow>();
 
         public frmReport()
@@ -61,7 +61,7 @@ namespace JalriVan
         /// </summary>
         protected int EmployerId
         {
-            get { return cboEmployers.SelectedIndex > 0 ? ListOfEmployers[cboEmployers.SelectedIndex - 1] : -1; }
+            get { return cboEmployers.SelectedIndex > 0 ? ListOfEmployerIds[cboEmployers.SelectedIndex - 1] : -1; }
         }
 
         protected DateTime StartDate
@@ -87,7 +87,7 @@ namespace JalriVan
             {
                 foreach (DataRow dr in dt.Rows)
                 {
-                    ListOfEmployers.Add(Convert.ToInt32(dr["id"]));
+                    ListOfEmployerIds.Add(Convert.ToInt32(dr["id"]));
                     cboEmployers.Items.Add(Convert.ToString(dr["name"]).ToUpper());
                 }
             }
