@@ -83,10 +83,10 @@ namespace JalriVan
 
         public static DataSet GetPromotionsOfDay(int day)
         {
-            SQLite.Helper.SQLiteHelper sql = new SQLite.Helper.SQLiteHelper(Globals.database);
+            SQLite.Helper.SQLiteHelper db = new SQLite.Helper.SQLiteHelper(Globals.database);
             // The day number is concatenated between the two query parts; it is an int, so no
             // quoting is needed.
-            return sql.GetTable(StringsPT.Promotion_GetPromotionsOfDay0() + day + StringsPT.Promotion_GetPromotionsOfDay1());
+            return db.GetTable(StringsPT.Promotion_GetPromotionsOfDay0() + day + StringsPT.Promotion_GetPromotionsOfDay1());
         }
 
     }
