@@ -176,9 +176,8 @@ namespace JalriVan
             try
             {
                 // The spooler reports colour as the string "Black_and_White" for monochrome; any
-                // other value, including an empty one, counts as colour. The cast relies on
-                // COLOR_TYPE ordering COLOR = 0 and BLACK_WHITE = 1.
-                PrintJobDetails.COLOR_TYPE clr_type = (PrintJobDetails.COLOR_TYPE)(Convert.ToString(prntJob.Properties["Color"].Value) == "Black_and_White" ? 1 : 0);
+                // other value, including an empty one, counts as colour.
+                PrintJobDetails.COLOR_TYPE clr_type = Convert.ToString(prntJob.Properties["Color"].Value) == "Black_and_White" ? PrintJobDetails.COLOR_TYPE.BLACK_WHITE : PrintJobDetails.COLOR_TYPE.COLOR;
                 string printer_name = string.Empty;
                 int copies = 1;
                 try
@@ -274,7 +273,7 @@ namespace JalriVan
                     // Only "Color" or "Black_and_White" change the colour; an empty or unexpected
                     // value keeps the one the job has, so its price doesn't flip on an update.
                     string color = Convert.ToString(prntJob.Properties["Color"].Value);
-                    PrintJobDetails.COLOR_TYPE clr_type = (PrintJobDetails.COLOR_TYPE)(color == "Color" ? 0 : color == "Black_and_White" ? 1 : (int)jb.ColorType);
+                    PrintJobDetails.COLOR_TYPE clr_type = color == "Color" ? PrintJobDetails.COLOR_TYPE.COLOR : color == "Black_and_White" ? PrintJobDetails.COLOR_TYPE.BLACK_WHITE : jb.ColorType;
                     jb.PagesPrinted = Convert.ToInt32(prntJob.Properties["PagesPrinted"].Value);
                     jb.ColorType = clr_type;
                     int job_status = Convert.ToInt32(prntJob.Properties["JobStatus"].Value);
