@@ -422,7 +422,7 @@ namespace JalriVan
             /// <summary>
             /// A null-terminated string that specifies the name of the printer device. This is the device name specified by GetPrinter in the pPrinterName member of the PRINTER_INFO_2 structure. The first CCHDEVICENAME characters of this member always form a null-terminated string. Although the driver cannot change the value of the dmDeviceName member, the driver can change the contents of the structure. For example, for a printer named PCL printer on Lpt1, the driver might set this member to PCL printer on Lpt1.
             /// </summary>
-            [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 32)]
+            [MarshalAs(UnmanagedType.ByValTStr, SizeConst = CCHDEVICENAME)]
             public string dmDeviceName;
 
             /// <summary>
@@ -592,7 +592,7 @@ namespace JalriVan
             /// This member is limited to CCHFORMNAME characters and is always 
             /// null-terminated. Windows 95: This member is ignored.
             /// </summary>
-            [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 32)]
+            [MarshalAs(UnmanagedType.ByValTStr, SizeConst = CCHFORMNAME)]
             public string dmFormName;
             public short dmLogPixels;
 
