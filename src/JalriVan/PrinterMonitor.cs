@@ -329,7 +329,7 @@ namespace JalriVan
         {
             ObjectQuery oQuery = new ObjectQuery("SELECT * FROM Win32_PrintJob");
             ManagementObjectSearcher mos = new ManagementObjectSearcher(getScope(), oQuery);
-            foreach (System.Management.ManagementObject obj in mos.Get().Cast<ManagementObject>())
+            foreach (ManagementObject obj in mos.Get())
             {
                 this.InserJobToList(obj);
             }
