@@ -51,9 +51,9 @@ namespace JalriVan
             ManagementScope scope = getScope();
             // WITHIN 1 makes WMI poll about once a second, so events can arrive up to a second
             // late and short changes between polls can be missed.
-            string qr_add = string.Format("SELECT * FROM __InstanceCreationEvent WITHIN 1 WHERE TargetInstance ISA 'Win32_PrintJob'");
-            string qr_del = string.Format("SELECT * FROM __InstanceDeletionEvent WITHIN 1 WHERE TargetInstance ISA 'Win32_PrintJob'");
-            string qr_mod = string.Format("SELECT * FROM __InstanceModificationEvent WITHIN 1 WHERE TargetInstance ISA 'Win32_PrintJob'");
+            string qr_add = "SELECT * FROM __InstanceCreationEvent WITHIN 1 WHERE TargetInstance ISA 'Win32_PrintJob'";
+            string qr_del = "SELECT * FROM __InstanceDeletionEvent WITHIN 1 WHERE TargetInstance ISA 'Win32_PrintJob'";
+            string qr_mod = "SELECT * FROM __InstanceModificationEvent WITHIN 1 WHERE TargetInstance ISA 'Win32_PrintJob'";
             WqlEventQuery add_query = new WqlEventQuery(qr_add);
             watcherAdd = new ManagementEventWatcher(scope, add_query);
             WqlEventQuery del_query = new WqlEventQuery(qr_del);
