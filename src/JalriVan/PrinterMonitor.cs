@@ -100,13 +100,13 @@ namespace JalriVan
             if (pd != null)
             {
                 ManagementBaseObject mbo = pd.Value as ManagementBaseObject;
-                string jname = mbo.Properties["HostPrintQueue"].Value.ToString().Replace(@"\\", "");
+                string machine = mbo.Properties["HostPrintQueue"].Value.ToString().Replace(@"\\", "");
                 bool paused = false;
 
                 // The queue's machine name matching this host means the job came from the server
                 // itself; otherwise it came from a client station, and each side has its own pause
                 // setting.
-                if(jname == Dns.GetHostName())
+                if(machine == Dns.GetHostName())
                 {
                     if (Settings.printer_pause_server) paused = true;
                 }else
