@@ -121,7 +121,7 @@ namespace JalriVan
                     this.PausePrintJob(mbo.Properties["JobId"].Value.ToString());
                 }
 
-                PrintJobDetails jb = InserJobToList(mbo, paused);
+                PrintJobDetails jb = InsertJobToList(mbo, paused);
                
                 if (jb != null)
                 {
@@ -171,7 +171,7 @@ namespace JalriVan
             }
         }
 
-        private PrintJobDetails InserJobToList(ManagementBaseObject prntJob, bool paused = false)
+        private PrintJobDetails InsertJobToList(ManagementBaseObject prntJob, bool paused = false)
         {
             try
             {
@@ -331,7 +331,7 @@ namespace JalriVan
             ManagementObjectSearcher mos = new ManagementObjectSearcher(getScope(), oQuery);
             foreach (ManagementObject obj in mos.Get())
             {
-                this.InserJobToList(obj);
+                this.InsertJobToList(obj);
             }
             // A null job with isnew true tells subscribers to reload the whole list rather than
             // add a single row.
@@ -923,7 +923,7 @@ namespace JalriVan
             {
                 this.JobId = jobid;
                 this.HostPrintQueue = hostPrintQueue;
-                // Starts as the machine name from the queue path; InserJobToList then replaces it
+                // Starts as the machine name from the queue path; InsertJobToList then replaces it
                 // with the server label or the station name.
                 this.StationName = hostPrintQueue.Replace(@"\\", "");
                 this.PrinterName = printer_name;
