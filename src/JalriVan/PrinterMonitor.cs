@@ -696,10 +696,10 @@ namespace JalriVan
             System.Management.ManagementObjectSearcher searcher1 = new System.Management.ManagementObjectSearcher("SELECT * FROM Win32_PrintJob");
             foreach (ManagementObject prntJob in searcher1.Get())
             {
-                string printer = prntJob.Properties["Description"].Value.ToString();
+                string description = prntJob.Properties["Description"].Value.ToString();
                 // Description is "printer, JobId"; the space before the id is allowed by ToInt32.
-                string prname = printer.Split(',')[0];
-                int prjobid = Convert.ToInt32((printer.Split(',')[1]));
+                string prname = description.Split(',')[0];
+                int prjobid = Convert.ToInt32((description.Split(',')[1]));
 
                 string value_ = prntJob.Properties["Document"].Value.ToString();
 
