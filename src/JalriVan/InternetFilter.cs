@@ -45,8 +45,7 @@ namespace JalriVan
                 { ua.vp.Bk(), url }
             };
 
-            bool insert = helper.InsertSecure(ua.vp.BL(), dic);
-            return insert;
+            return helper.InsertSecure(ua.vp.BL(), dic);
         }
         public bool Delete(int id)
         {
