@@ -1,7 +1,7 @@
 namespace JalriVan
 {
     /// <summary>
-    /// Texts of the main window's start (frmMain.3.cs names this holder Constant): licence and clock
+    /// Texts of the main window's start (frmMain.StartAndSessions.cs names this holder Constant): licence and clock
     /// messages, folders, registry and firewall names, and the columns of the stored sessions.
     /// </summary>
     public static partial class Constants
