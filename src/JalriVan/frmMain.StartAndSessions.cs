@@ -531,17 +531,17 @@ namespace JalriVan
 				{
 					lstStations.ContextMenuStrip = has_access_delete_station ? menuStations : null;
 
-					menuStations.Items[stationOpenRemoteMenu_ID].Enabled = false;
-					menuStations.Items[stationShowScreenMenu_ID].Enabled = false;
-					menuStations.Items[stationCloseRemoteMenu_ID].Enabled = false;
-					menuStations.Items[stationRestartMenu_ID].Enabled = false;
-					menuStations.Items[stationOpenStationRestrictions_ID].Enabled = false;
-					menuStations.Items[stationSyncTimeMenu_ID].Enabled = false;
-					menuStations.Items[stationSoftwareUpdateMenu_ID].Enabled = false;
-					menuStations.Items[stationRestart_ID].Enabled = false;
-					menuStations.Items[stationViewProcessesMenu_ID].Enabled = false;
+					menuStations.Items[remoteControlActionMenu_ID].Enabled = false;
+					menuStations.Items[loginStationActionMenu_ID].Enabled = false;
+					menuStations.Items[logoutStationActionMenu_ID].Enabled = false;
+					menuStations.Items[restrictStationActionMenu_ID].Enabled = false;
+					menuStations.Items[powerOffStationActionMenu_ID].Enabled = false;
+					menuStations.Items[restartStationActionMenu_ID].Enabled = false;
+					menuStations.Items[monitorOffStationActionMenu_ID].Enabled = false;
+					menuStations.Items[openUrlStationActionMenu_ID].Enabled = false;
+					menuStations.Items[volumeControlStationActionMenu_ID].Enabled = false;
 
-					menuStations.Items[stationWakeUpMenu_ID].Enabled = true;
+					menuStations.Items[wakeUpOnLanActionMenu_ID].Enabled = true;
 					menuStations.Items[removeStationActionMenu_ID].Enabled = has_access_delete_station;
 					menuStations.Items[renameStationActionMenu_ID].Enabled = has_access_delete_station;
 				}
@@ -551,33 +551,33 @@ namespace JalriVan
 
 					if (station.Status == Stations.Station.STATION_STATUS.ONLINE)
 					{
-						menuStations.Items[stationShowScreenMenu_ID].Enabled = true;
+						menuStations.Items[loginStationActionMenu_ID].Enabled = true;
 					}
 					else
 					{
-						menuStations.Items[stationShowScreenMenu_ID].Enabled = false;
+						menuStations.Items[loginStationActionMenu_ID].Enabled = false;
 					}
 
-					// Remote close and restart are enabled only for states above ONLINE.
+					// Log out and open URL are enabled only for states above ONLINE.
 					if (station.Status > Stations.Station.STATION_STATUS.ONLINE)
 					{
-						menuStations.Items[stationCloseRemoteMenu_ID].Enabled = true;
-						menuStations.Items[stationRestart_ID].Enabled = true;
+						menuStations.Items[logoutStationActionMenu_ID].Enabled = true;
+						menuStations.Items[openUrlStationActionMenu_ID].Enabled = true;
 					}
 					else
 					{
-						menuStations.Items[stationCloseRemoteMenu_ID].Enabled = false;
-						menuStations.Items[stationRestart_ID].Enabled = false;
+						menuStations.Items[logoutStationActionMenu_ID].Enabled = false;
+						menuStations.Items[openUrlStationActionMenu_ID].Enabled = false;
 					}
 
-					menuStations.Items[stationOpenRemoteMenu_ID].Enabled = true;
-					menuStations.Items[stationWakeUpMenu_ID].Enabled = false;
+					menuStations.Items[remoteControlActionMenu_ID].Enabled = true;
+					menuStations.Items[wakeUpOnLanActionMenu_ID].Enabled = false;
 
-					menuStations.Items[stationRestartMenu_ID].Enabled = has_access_restrict_station;
-					menuStations.Items[stationOpenStationRestrictions_ID].Enabled = true;
-					menuStations.Items[stationSyncTimeMenu_ID].Enabled = true;
-					menuStations.Items[stationSoftwareUpdateMenu_ID].Enabled = true;
-					menuStations.Items[stationViewProcessesMenu_ID].Enabled = true;
+					menuStations.Items[restrictStationActionMenu_ID].Enabled = has_access_restrict_station;
+					menuStations.Items[powerOffStationActionMenu_ID].Enabled = true;
+					menuStations.Items[restartStationActionMenu_ID].Enabled = true;
+					menuStations.Items[monitorOffStationActionMenu_ID].Enabled = true;
+					menuStations.Items[volumeControlStationActionMenu_ID].Enabled = true;
 
 					menuStations.Items[removeStationActionMenu_ID].Enabled = false;
 					menuStations.Items[renameStationActionMenu_ID].Enabled = has_access_delete_station;

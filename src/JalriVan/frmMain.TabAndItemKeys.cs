@@ -50,16 +50,16 @@ namespace JalriVan
         /// fits the item's own handler (e.g. log in only on a free station, log out and open URL
         /// only on a busy one, restrictions only with the RESTRICT_STATION access).
         /// </summary>
-        const string stationOpenRemoteMenu_ID = "remoteControlActionMenu";
-        const string stationShowScreenMenu_ID = "loginStationActionMenu";
-        const string stationCloseRemoteMenu_ID = "logoutStationActionMenu";
-        const string stationRestart_ID = "openUrlStationActionMenu";
-        const string stationRestartMenu_ID = "restrictStationActionMenu";
-        const string stationOpenStationRestrictions_ID = "powerOffStationActionMenu";
-        const string stationSyncTimeMenu_ID = "restartStationActionMenu";
-        const string stationSoftwareUpdateMenu_ID = "monitorOffStationActionMenu";
-        const string stationViewProcessesMenu_ID = "volumeControlStationActionMenu";
-        const string stationWakeUpMenu_ID = "wakeUpOnLanActionMenu";
+        const string remoteControlActionMenu_ID = "remoteControlActionMenu";
+        const string loginStationActionMenu_ID = "loginStationActionMenu";
+        const string logoutStationActionMenu_ID = "logoutStationActionMenu";
+        const string openUrlStationActionMenu_ID = "openUrlStationActionMenu";
+        const string restrictStationActionMenu_ID = "restrictStationActionMenu";
+        const string powerOffStationActionMenu_ID = "powerOffStationActionMenu";
+        const string restartStationActionMenu_ID = "restartStationActionMenu";
+        const string monitorOffStationActionMenu_ID = "monitorOffStationActionMenu";
+        const string volumeControlStationActionMenu_ID = "volumeControlStationActionMenu";
+        const string wakeUpOnLanActionMenu_ID = "wakeUpOnLanActionMenu";
         const string removeStationActionMenu_ID = "removeStationActionMenu";
         const string renameStationActionMenu_ID = "renameStationActionMenu";
     }
