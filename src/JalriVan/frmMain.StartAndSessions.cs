@@ -18,7 +18,7 @@ namespace JalriVan
 	public partial class frmMain : Form
 	{
 		#region Call Backs
-		private void Form1_Load(object sender, EventArgs e)
+		private void frmMain_Load(object sender, EventArgs e)
 		{
 			panelQueue.Visible = false;
 
