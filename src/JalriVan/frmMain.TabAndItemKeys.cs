@@ -6,7 +6,6 @@ namespace JalriVan
     using System.Net.Sockets;
     using System.Security.Cryptography;
 
-    // EXTERNAL LIB FILES
     using BrightIdeasSoftware;
     using EpLibrary;
     using EpServerEngine;
