@@ -543,7 +543,7 @@ namespace JalriVan
                     }
                     else
                     {
-                        if (tabControl1.SelectedIndex != 2 && job.JobStatus == PrinterMonitor.PrintJobDetails.JOB_TYPE.PAUSED)
+                        if (tabControl1.SelectedIndex != (int)TABMENU.PRINTER && job.JobStatus == PrinterMonitor.PrintJobDetails.JOB_TYPE.PAUSED)
                         {
                             Functions.PlayNotificationSound(vp.tY());
                             this.PrintAlert(true);
@@ -638,7 +638,7 @@ namespace JalriVan
                         lstMessages.RefreshObject(chatitem);
                     }
 
-                    if (tabControl1.SelectedIndex != 1)
+                    if (tabControl1.SelectedIndex != (int)TABMENU.MESSAGES)
                     {
                         Functions.PlayNotificationSound(vp.ty());
                         this.MessageAlert(true);
