@@ -357,8 +357,7 @@ namespace JalriVan
 
 		private void adjustColumns()
 		{
-			Size Gambiarra = this.Size;
-			int width = Gambiarra.Width;
+			int width = this.Size.Width;
 			// Widths are never computed below 1024 px, so shrinking the window does not squash the
 			// columns further.
 			if (width < 1024) width = 1024;
