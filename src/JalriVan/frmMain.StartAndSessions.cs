@@ -149,21 +149,21 @@ namespace JalriVan
 			{
 				// Each column width is stored as a percentage of a 1366-pixel design width.
 				// Example: 137 px becomes 10%, later redrawn as 102 px on a 1024-wide window.
-				int size = Convert.ToInt32(column.Width * 100) / 1366;
+				int size = column.Width * 100 / 1366;
 				listSizePercent_Users.Add(size);
 			}
 
 			// Calculate Percent Machines Status
 			foreach (ColumnHeader column in lstStationsStatus.Columns)
 			{
-				int size = Convert.ToInt32(column.Width * 100) / 1366;
+				int size = column.Width * 100 / 1366;
 				listSizePercent_StationsStatus.Add(size);
 			}
 
 			// Calculate Percent PrintQueue
 			foreach (ColumnHeader column in lstPrint.Columns)
 			{
-				int size = Convert.ToInt32(column.Width * 100) / 1366;
+				int size = column.Width * 100 / 1366;
 				listSizePercent_Print.Add(size);
 			}
 
