@@ -141,7 +141,7 @@ namespace JalriVan
         {
             // This cast assumes every row model in lstQueue is a QueueAccounts.Queue. Any other
             // model throws instead of showing a tooltip.
-            QueueAccounts.Queue account = (QueueAccounts.Queue)((BrightIdeasSoftware.CellEventArgs)e).Model;
+            QueueAccounts.Queue account = (QueueAccounts.Queue)e.Model;
             // The time waited is measured against local time when the tooltip appears. The "hh"
             // format shows the hours part only, so waits of a day or more lose their days.
             TimeSpan ts = DateTime.Now - account.Created;
