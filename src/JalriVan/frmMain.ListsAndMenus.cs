@@ -524,7 +524,7 @@ namespace JalriVan {
 
                         IPAddress station_ip;
 
-                        if (File.Exists(Resources.ROOT_SYSTEM + FolderHelper.GetModuleFileDirectory() + Resources.FILENAME_VNC_DESKTOP) == false && IPAddress.TryParse(Convert.ToString(d.IpAddress), out station_ip)) {
+                        if (File.Exists(Resources.ROOT_SYSTEM + FolderHelper.GetModuleFileDirectory() + Resources.FILENAME_VNC_DESKTOP) == false && IPAddress.TryParse(d.IpAddress, out station_ip)) {
                             Process objTeamViewer = new Process();
                             objTeamViewer.EnableRaisingEvents = false;
                             objTeamViewer.StartInfo.UseShellExecute = false;
