@@ -25,7 +25,7 @@ namespace JalriVan
         public const string ACCOUNT_DISCOUNT = "discount";
         public const string ACCOUNT_USERNAME = "login";
         public const string ACCOUNT_FIRSTNAME = "name";
-        public const string ACCOUNT_PICTURE = "station_name";
+        public const string SESSION_STATION_NAME = "station_name";
         public const string LOG_START_DATE_TIME = "start_time";
         public const string LOG_TYPE_ACCOUNT = "type";
         public const string LOGDETAIL_VALUE = "credit_used";

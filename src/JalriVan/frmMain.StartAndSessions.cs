@@ -217,7 +217,7 @@ namespace JalriVan
 																   account_credit,
 																   account_bonus,
 																   Convert.ToString(row[Constant.PC_UDID]),
-																   Convert.ToString(row[Constant.ACCOUNT_PICTURE]),
+																   Convert.ToString(row[Constant.SESSION_STATION_NAME]),
 																   discount,
 																   user_hour_value,
 																   station.Price_group_id,
