@@ -29,26 +29,26 @@ namespace JalriVan {
                     e.Text = String.Format(Resources.lstUsers_ToolTip_02, elapsed.ToString(Resources.GENERIC_DATE_4));
                 } else 
                 if(d.Account_Type == Accounts.ACCOUNT_TYPE.POSTPAY) {
-                    TimeSpan tp = DateTime.Now - d.UpdateTime;
-                    decimal vm = d.Hour_value / 60;
-                    decimal actual_tp = (d.CreditUsed + (Convert.ToDecimal(Math.Floor(tp.TotalMinutes)) * vm));
+                    TimeSpan since_update = DateTime.Now - d.UpdateTime;
+                    decimal minute_value = d.Hour_value / 60;
+                    decimal credit_used = (d.CreditUsed + (Convert.ToDecimal(Math.Floor(since_update.TotalMinutes)) * minute_value));
 
                     e.Title = String.Format(Resources.lstUsers_ToolTip_03, d.Account_Login);
-                    e.Text = String.Format(Resources.lstUsers_ToolTip_04, elapsed.ToString(Resources.GENERIC_DATE_4), actual_tp);
+                    e.Text = String.Format(Resources.lstUsers_ToolTip_04, elapsed.ToString(Resources.GENERIC_DATE_4), credit_used);
                     return;
                 } else {
 
-                    TimeSpan tp = DateTime.Now - d.UpdateTime;
-                    decimal vm = d.Hour_value / 60;
-                    decimal actual_tp = (d.CreditUsed + (Convert.ToDecimal(Math.Floor(tp.TotalMinutes)) * vm));
+                    TimeSpan since_update = DateTime.Now - d.UpdateTime;
+                    decimal minute_value = d.Hour_value / 60;
+                    decimal credit_used = (d.CreditUsed + (Convert.ToDecimal(Math.Floor(since_update.TotalMinutes)) * minute_value));
 
-                    actual_tp = Math.Round((Convert.ToInt32(Math.Floor(elapsed.TotalMinutes)) * vm), 2, MidpointRounding.ToEven);
+                    credit_used = Math.Round((Convert.ToInt32(Math.Floor(elapsed.TotalMinutes)) * minute_value), 2, MidpointRounding.ToEven);
 
                     e.Title = String.Format(Resources.lstUsers_ToolTip_05, d.Account_Login);
-                    e.Text = String.Format(Resources.lstUsers_ToolTip_06, elapsed.ToString(Resources.GENERIC_DATE_4), actual_tp, (d.Credit + d.Bonus) - actual_tp);
+                    e.Text = String.Format(Resources.lstUsers_ToolTip_06, elapsed.ToString(Resources.GENERIC_DATE_4), credit_used, (d.Credit + d.Bonus) - credit_used);
 
                     try {
-                        TimeSpan remaining_time = TimeSpan.FromMinutes((Convert.ToDouble((d.Credit + d.Bonus) / vm) - elapsed.TotalMinutes));
+                        TimeSpan remaining_time = TimeSpan.FromMinutes((Convert.ToDouble((d.Credit + d.Bonus) / minute_value) - elapsed.TotalMinutes));
 
                         int hours = (int)remaining_time.TotalHours;
                         int minutes = remaining_time.Minutes;
