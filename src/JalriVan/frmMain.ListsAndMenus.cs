@@ -16,39 +16,39 @@ namespace JalriVan {
     public partial class frmMain {
 
         private void lstUsers_CellToolTipShowing(object sender, ToolTipShowingEventArgs e) {
-            Sessions.Session d = (Sessions.Session)e.Model;
-            TimeSpan elapsed = DateTime.Now - d.StartTime;
+            Sessions.Session session = (Sessions.Session)e.Model;
+            TimeSpan elapsed = DateTime.Now - session.StartTime;
 
             e.IsBalloon = true;
             e.StandardIcon = ToolTipControl.StandardIcons.Info;
 
-            if (d.Status == Sessions.Session.STATUS.CONNECTED && d.Account_Type != Accounts.ACCOUNT_TYPE.ADMIN) {
+            if (session.Status == Sessions.Session.STATUS.CONNECTED && session.Account_Type != Accounts.ACCOUNT_TYPE.ADMIN) {
 
-                if(d.Account_Type == Accounts.ACCOUNT_TYPE.FREE) {
-                    e.Title = String.Format(Resources.lstUsers_ToolTip_01, d.Account_Login);
+                if(session.Account_Type == Accounts.ACCOUNT_TYPE.FREE) {
+                    e.Title = String.Format(Resources.lstUsers_ToolTip_01, session.Account_Login);
                     e.Text = String.Format(Resources.lstUsers_ToolTip_02, elapsed.ToString(Resources.GENERIC_DATE_4));
                 } else 
-                if(d.Account_Type == Accounts.ACCOUNT_TYPE.POSTPAY) {
-                    TimeSpan since_update = DateTime.Now - d.UpdateTime;
-                    decimal minute_value = d.Hour_value / 60;
-                    decimal credit_used = (d.CreditUsed + (Convert.ToDecimal(Math.Floor(since_update.TotalMinutes)) * minute_value));
+                if(session.Account_Type == Accounts.ACCOUNT_TYPE.POSTPAY) {
+                    TimeSpan since_update = DateTime.Now - session.UpdateTime;
+                    decimal minute_value = session.Hour_value / 60;
+                    decimal credit_used = (session.CreditUsed + (Convert.ToDecimal(Math.Floor(since_update.TotalMinutes)) * minute_value));
 
-                    e.Title = String.Format(Resources.lstUsers_ToolTip_03, d.Account_Login);
+                    e.Title = String.Format(Resources.lstUsers_ToolTip_03, session.Account_Login);
                     e.Text = String.Format(Resources.lstUsers_ToolTip_04, elapsed.ToString(Resources.GENERIC_DATE_4), credit_used);
                     return;
                 } else {
 
-                    TimeSpan since_update = DateTime.Now - d.UpdateTime;
-                    decimal minute_value = d.Hour_value / 60;
-                    decimal credit_used = (d.CreditUsed + (Convert.ToDecimal(Math.Floor(since_update.TotalMinutes)) * minute_value));
+                    TimeSpan since_update = DateTime.Now - session.UpdateTime;
+                    decimal minute_value = session.Hour_value / 60;
+                    decimal credit_used = (session.CreditUsed + (Convert.ToDecimal(Math.Floor(since_update.TotalMinutes)) * minute_value));
 
                     credit_used = Math.Round((Convert.ToInt32(Math.Floor(elapsed.TotalMinutes)) * minute_value), 2, MidpointRounding.ToEven);
 
-                    e.Title = String.Format(Resources.lstUsers_ToolTip_05, d.Account_Login);
-                    e.Text = String.Format(Resources.lstUsers_ToolTip_06, elapsed.ToString(Resources.GENERIC_DATE_4), credit_used, (d.Credit + d.Bonus) - credit_used);
+                    e.Title = String.Format(Resources.lstUsers_ToolTip_05, session.Account_Login);
+                    e.Text = String.Format(Resources.lstUsers_ToolTip_06, elapsed.ToString(Resources.GENERIC_DATE_4), credit_used, (session.Credit + session.Bonus) - credit_used);
 
                     try {
-                        TimeSpan remaining_time = TimeSpan.FromMinutes((Convert.ToDouble((d.Credit + d.Bonus) / minute_value) - elapsed.TotalMinutes));
+                        TimeSpan remaining_time = TimeSpan.FromMinutes((Convert.ToDouble((session.Credit + session.Bonus) / minute_value) - elapsed.TotalMinutes));
 
                         int hours = (int)remaining_time.TotalHours;
                         int minutes = remaining_time.Minutes;
@@ -64,18 +64,18 @@ namespace JalriVan {
                     } catch { }
                 }
             } else {
-                if (d.Status == Sessions.Session.STATUS.DISCONNECTED && d.Account_Type == Accounts.ACCOUNT_TYPE.POSTPAY) {
-                    e.Title = String.Format(Resources.lstUsers_ToolTip_03, d.Account_Login);
-                    e.Text = String.Format(Resources.lstUsers_ToolTip_09, d.CreditUsed);
+                if (session.Status == Sessions.Session.STATUS.DISCONNECTED && session.Account_Type == Accounts.ACCOUNT_TYPE.POSTPAY) {
+                    e.Title = String.Format(Resources.lstUsers_ToolTip_03, session.Account_Login);
+                    e.Text = String.Format(Resources.lstUsers_ToolTip_09, session.CreditUsed);
                 }
             }
         }
 
         private void lstUsers_FormatRow(object sender, FormatRowEventArgs e) {
-            Sessions.Session d = e.Model as Sessions.Session;
+            Sessions.Session session = e.Model as Sessions.Session;
 
-            if (d != null) {
-                if(d.Account_Type == Accounts.ACCOUNT_TYPE.POSTPAY && d.Status == Sessions.Session.STATUS.DISCONNECTED) {
+            if (session != null) {
+                if(session.Account_Type == Accounts.ACCOUNT_TYPE.POSTPAY && session.Status == Sessions.Session.STATUS.DISCONNECTED) {
                     e.Item.BackColor = Color.FromArgb(253, 249, 247);
                     e.Item.ForeColor = Color.FromArgb(229, 77, 66);
                 } else {
@@ -87,13 +87,13 @@ namespace JalriVan {
 
         private void lstUsers_DoubleClick(object sender, EventArgs e) {
             
-            Sessions.Session d = lstUsers.SelectedObject as Sessions.Session;
+            Sessions.Session session = lstUsers.SelectedObject as Sessions.Session;
 
-            if (d != null) {
-                if(d.Account_Type == Accounts.ACCOUNT_TYPE.POSTPAY && d.Status == Sessions.Session.STATUS.DISCONNECTED) {
-                    DataRow account = objAccounts.SelectAccountByID(d.Account_Id).Tables[0].Rows[0];
+            if (session != null) {
+                if(session.Account_Type == Accounts.ACCOUNT_TYPE.POSTPAY && session.Status == Sessions.Session.STATUS.DISCONNECTED) {
+                    DataRow account = objAccounts.SelectAccountByID(session.Account_Id).Tables[0].Rows[0];
 
-                    frmPay2 frm = new frmPay2(d.CreditUsed, Convert.ToInt32(account[Resources.TABLE_ACCOUNTS_CATEGORY_ID]), d.Account_Login, Convert.ToBoolean(account[Resources.TABLE_ACCOUNTS_BONUS_DAILY_INACTIVE]));
+                    frmPay2 frm = new frmPay2(session.CreditUsed, Convert.ToInt32(account[Resources.TABLE_ACCOUNTS_CATEGORY_ID]), session.Account_Login, Convert.ToBoolean(account[Resources.TABLE_ACCOUNTS_BONUS_DAILY_INACTIVE]));
                     frm.ShowDialog();
 
                     if (frm.pay_confirm) {
@@ -109,19 +109,19 @@ namespace JalriVan {
                                 limit_debit = 0;
                             }
 
-                            objAccounts.AddDebit(d.Account_Id, frm._total_debit, limit_debit);
+                            objAccounts.AddDebit(session.Account_Id, frm._total_debit, limit_debit);
                         }
                         
-                        objTransactions.AddPostPayTransaction(d.Account_Id, d.CreditUsed, frm._discount_value, frm._total_pay, frm._total_debit);
+                        objTransactions.AddPostPayTransaction(session.Account_Id, session.CreditUsed, frm._discount_value, frm._total_pay, frm._total_debit);
 
-                        RemoveList(lstUsers, d);
-                        objSessions.RemoveUserLogged(d, false);
+                        RemoveList(lstUsers, session);
+                        objSessions.RemoveUserLogged(session, false);
 
-                        objSessions.ForceDeleteSession(d);
+                        objSessions.ForceDeleteSession(session);
                     }
-                } else if (d.Account_Type == Accounts.ACCOUNT_TYPE.NORMAL && d.Status == Sessions.Session.STATUS.CONNECTED) {
+                } else if (session.Account_Type == Accounts.ACCOUNT_TYPE.NORMAL && session.Status == Sessions.Session.STATUS.CONNECTED) {
 
-                    DataRow account = objAccounts.SelectAccountByID(d.Account_Id).Tables[0].Rows[0];
+                    DataRow account = objAccounts.SelectAccountByID(session.Account_Id).Tables[0].Rows[0];
 
                     frmAddCredit add_credit = new frmAddCredit(account);
                     add_credit.ShowDialog();
@@ -158,12 +158,12 @@ namespace JalriVan {
                 }
             }
 
-            Stations.Station d = lstStations.SelectedObject as Stations.Station;
+            Stations.Station station = lstStations.SelectedObject as Stations.Station;
 
-            if (d != null) {
-                if (d.Status == Stations.Station.STATION_STATUS.ONLINE) {
+            if (station != null) {
+                if (station.Status == Stations.Station.STATION_STATUS.ONLINE) {
                     string login = Crypt.GetCrypt(CryptAlgo.TripleDES, Convert.ToString(dr[Resources.TABLE_ACCOUNTS_LOGIN]), Globals.crypt_key, CryptType.DECRYPT);
-                    CheckLogin(Convert.ToString(dr[Resources.TABLE_ACCOUNTS_SESSION]), login, d.Socket, d);
+                    CheckLogin(Convert.ToString(dr[Resources.TABLE_ACCOUNTS_SESSION]), login, station.Socket, station);
                 } else {
                     MessageBox.Show(Resources.MESSAGE_STATION_OFFLINE, Resources.MESSAGE_WARNING, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 }
@@ -174,13 +174,13 @@ namespace JalriVan {
 
         private void logoutStationActionMenu_Click(object sender, EventArgs e) {
 
-            Stations.Station d = lstStations.SelectedObject as Stations.Station;
+            Stations.Station station = lstStations.SelectedObject as Stations.Station;
 
-            if (d != null) {
-                if (MessageBox.Show(Resources.FMAIN_LOGOFF_01 + d.Name.ToUpper() + Resources.QUESTION_1, Resources.MESSAGE_SESSION, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes) {
+            if (station != null) {
+                if (MessageBox.Show(Resources.FMAIN_LOGOFF_01 + station.Name.ToUpper() + Resources.QUESTION_1, Resources.MESSAGE_SESSION, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes) {
 
-                    if (d.Status > Stations.Station.STATION_STATUS.ONLINE) {
-                        objNetworkServer.SendMessage(d.Socket, COMMAND.LOGOUT, Resources.EMPTY, Resources.EMPTY, Resources.EMPTY, Resources.EMPTY, Resources.EMPTY);
+                    if (station.Status > Stations.Station.STATION_STATUS.ONLINE) {
+                        objNetworkServer.SendMessage(station.Socket, COMMAND.LOGOUT, Resources.EMPTY, Resources.EMPTY, Resources.EMPTY, Resources.EMPTY, Resources.EMPTY);
                     } else {
                         MessageBox.Show(Resources.FMAIN_LOGOFF_02, Resources.MESSAGE_WARNING, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     }
@@ -190,20 +190,20 @@ namespace JalriVan {
 
         private void openUrlStationActionMenu_Click(object sender, EventArgs e) {
 
-            Stations.Station d = lstStations.SelectedObject as Stations.Station;
+            Stations.Station station = lstStations.SelectedObject as Stations.Station;
 
-            if (d != null && d.Status > Stations.Station.STATION_STATUS.ONLINE) {
-                frmOpenURL obj = new frmOpenURL(d);
+            if (station != null && station.Status > Stations.Station.STATION_STATUS.ONLINE) {
+                frmOpenURL obj = new frmOpenURL(station);
                 obj.ShowDialog();
             }
         }
 
         private void volumeControlStationActionMenu_Click(object sender, EventArgs e) {
 
-            Stations.Station d = lstStations.SelectedObject as Stations.Station;
+            Stations.Station station = lstStations.SelectedObject as Stations.Station;
 
-            if (d != null && d.Status != Stations.Station.STATION_STATUS.OFFLINE) {
-                objNetworkServer.SendMessage(d.Socket, COMMAND.GET_VOLUME_CONTROL, Resources.EMPTY, Resources.EMPTY, Resources.EMPTY, Resources.EMPTY, Resources.EMPTY);
+            if (station != null && station.Status != Stations.Station.STATION_STATUS.OFFLINE) {
+                objNetworkServer.SendMessage(station.Socket, COMMAND.GET_VOLUME_CONTROL, Resources.EMPTY, Resources.EMPTY, Resources.EMPTY, Resources.EMPTY, Resources.EMPTY);
             }
         }
 
@@ -213,13 +213,13 @@ namespace JalriVan {
         }
 
         private void lstUsers_CellRightClick(object sender, CellRightClickEventArgs e) {
-            Sessions.Session d = lstUsers.SelectedObject as Sessions.Session;
+            Sessions.Session session = lstUsers.SelectedObject as Sessions.Session;
 
-            if (d != null && d.Status == Sessions.Session.STATUS.CONNECTED) {
+            if (session != null && session.Status == Sessions.Session.STATUS.CONNECTED) {
 
                 lstUsers.ContextMenuStrip = menuUsers;
 
-                if (d.IsTicket) {
+                if (session.IsTicket) {
                     this.menuUsers.Items["OpenUserAccount"].Enabled = false;
                     this.menuUsers.Items["addUserCredit"].Enabled = false;
                 } else {
@@ -236,10 +236,10 @@ namespace JalriVan {
         }
 
         private void stopUserAccess_Click(object sender, EventArgs e) {
-            Sessions.Session d = lstUsers.SelectedObject as Sessions.Session;
+            Sessions.Session session = lstUsers.SelectedObject as Sessions.Session;
 
-            if (d != null && MessageBox.Show(Resources.FMAIN_CLOSESESSION_01 + d.Account_Login.ToUpper() + Resources.QUESTION_1, Resources.MESSAGE_SESSION, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes) {
-                Stations.Station station = this.objStations.GetStation(d.Station_Udid);
+            if (session != null && MessageBox.Show(Resources.FMAIN_CLOSESESSION_01 + session.Account_Login.ToUpper() + Resources.QUESTION_1, Resources.MESSAGE_SESSION, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes) {
+                Stations.Station station = this.objStations.GetStation(session.Station_Udid);
 
                 if(station.Status > Stations.Station.STATION_STATUS.ONLINE) {
                     objNetworkServer.SendMessage(station.Socket, COMMAND.LOGOUT, Resources.EMPTY, Resources.EMPTY, Resources.EMPTY, Resources.EMPTY, Resources.EMPTY);
@@ -260,28 +260,28 @@ namespace JalriVan {
         }
 
         private void OpenUserAccount_Click(object sender, EventArgs e) {
-            Sessions.Session d = lstUsers.SelectedObject as Sessions.Session;
+            Sessions.Session session = lstUsers.SelectedObject as Sessions.Session;
 
-            if (d != null) {
-                frmAccounts objAccount = new frmAccounts(d.Account_Id);
+            if (session != null) {
+                frmAccounts objAccount = new frmAccounts(session.Account_Id);
                 objAccount.ShowDialog();
             }
         }
 
         private void AddUserSale_Click(object sender, EventArgs e) {
-            Sessions.Session d = lstUsers.SelectedObject as Sessions.Session;
+            Sessions.Session session = lstUsers.SelectedObject as Sessions.Session;
 
-            if (d != null) {
-                frmSales objSales = new frmSales(d.Account_Id);
+            if (session != null) {
+                frmSales objSales = new frmSales(session.Account_Id);
                 objSales.ShowDialog();
             }
         }
 
         private void addUserCredit_Click(object sender, EventArgs e) {
-            Sessions.Session d = lstUsers.SelectedObject as Sessions.Session;
+            Sessions.Session session = lstUsers.SelectedObject as Sessions.Session;
 
-            if (d != null) {
-                DataRow account = objAccounts.SelectAccountByID(d.Account_Id).Tables[0].Rows[0];
+            if (session != null) {
+                DataRow account = objAccounts.SelectAccountByID(session.Account_Id).Tables[0].Rows[0];
 
                 frmAddCredit add_credit = new frmAddCredit(account);
                 add_credit.ShowDialog();
@@ -325,18 +325,18 @@ namespace JalriVan {
         }
 
         private void addRestrict_Click(object sender, EventArgs e) {
-            Stations.Station d = lstStations.SelectedObject as Stations.Station;
+            Stations.Station station = lstStations.SelectedObject as Stations.Station;
 
-            if (d != null && d.Status != Stations.Station.STATION_STATUS.OFFLINE) {
-                objNetworkServer.SendMessage(d.Socket, COMMAND.APPLY_RESTRICTIONS, Resources.EMPTY, Resources.EMPTY, Resources.EMPTY, Resources.EMPTY, Resources.EMPTY);
+            if (station != null && station.Status != Stations.Station.STATION_STATUS.OFFLINE) {
+                objNetworkServer.SendMessage(station.Socket, COMMAND.APPLY_RESTRICTIONS, Resources.EMPTY, Resources.EMPTY, Resources.EMPTY, Resources.EMPTY, Resources.EMPTY);
             }
         }
 
         private void removeRestrict_Click(object sender, EventArgs e) {
-            Stations.Station d = lstStations.SelectedObject as Stations.Station;
+            Stations.Station station = lstStations.SelectedObject as Stations.Station;
 
-            if (d != null && d.Status != Stations.Station.STATION_STATUS.OFFLINE) {
-                objNetworkServer.SendMessage(d.Socket, COMMAND.REMOVE_RESTRICTIONS, Resources.EMPTY, Resources.EMPTY, Resources.EMPTY, Resources.EMPTY, Resources.EMPTY);
+            if (station != null && station.Status != Stations.Station.STATION_STATUS.OFFLINE) {
+                objNetworkServer.SendMessage(station.Socket, COMMAND.REMOVE_RESTRICTIONS, Resources.EMPTY, Resources.EMPTY, Resources.EMPTY, Resources.EMPTY, Resources.EMPTY);
             }
         }
 
@@ -367,10 +367,10 @@ namespace JalriVan {
 
             if (MessageBox.Show(Resources.QUESTION_2, Resources.MESSAGE_WARNING, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes) {
 
-                Stations.Station d = lstStations.SelectedObject as Stations.Station;
+                Stations.Station station = lstStations.SelectedObject as Stations.Station;
 
-                if (d != null && d.Status != Stations.Station.STATION_STATUS.OFFLINE) {
-                    objNetworkServer.SendMessage(d.Socket, COMMAND.STATION_POWEROFF, Resources.EMPTY, Resources.EMPTY, Resources.EMPTY, Resources.EMPTY, Resources.EMPTY);
+                if (station != null && station.Status != Stations.Station.STATION_STATUS.OFFLINE) {
+                    objNetworkServer.SendMessage(station.Socket, COMMAND.STATION_POWEROFF, Resources.EMPTY, Resources.EMPTY, Resources.EMPTY, Resources.EMPTY, Resources.EMPTY);
                 }
             }
 
@@ -402,10 +402,10 @@ namespace JalriVan {
 
             if (MessageBox.Show(Resources.QUESTION_5, Resources.MESSAGE_WARNING, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes) {
 
-                Stations.Station d = lstStations.SelectedObject as Stations.Station;
+                Stations.Station station = lstStations.SelectedObject as Stations.Station;
 
-                if (d != null && d.Status != Stations.Station.STATION_STATUS.OFFLINE) {
-                    objNetworkServer.SendMessage(d.Socket, COMMAND.STATION_RESTART, Resources.EMPTY, Resources.EMPTY, Resources.EMPTY, Resources.EMPTY, Resources.EMPTY);
+                if (station != null && station.Status != Stations.Station.STATION_STATUS.OFFLINE) {
+                    objNetworkServer.SendMessage(station.Socket, COMMAND.STATION_RESTART, Resources.EMPTY, Resources.EMPTY, Resources.EMPTY, Resources.EMPTY, Resources.EMPTY);
                 }
             }
         }
@@ -434,9 +434,9 @@ namespace JalriVan {
         private void toolStripMenuItem5_Click(object sender, EventArgs e) {
             if (MessageBox.Show(Resources.QUESTION_8, Resources.MESSAGE_WARNING, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes) {
 
-                Stations.Station d = lstStations.SelectedObject as Stations.Station;
-                if (d != null && d.Status != Stations.Station.STATION_STATUS.OFFLINE) {
-                    objNetworkServer.SendMessage(d.Socket, COMMAND.MONITOR_TURNOFF, Resources.EMPTY, Resources.EMPTY, Resources.EMPTY, Resources.EMPTY, Resources.EMPTY);
+                Stations.Station station = lstStations.SelectedObject as Stations.Station;
+                if (station != null && station.Status != Stations.Station.STATION_STATUS.OFFLINE) {
+                    objNetworkServer.SendMessage(station.Socket, COMMAND.MONITOR_TURNOFF, Resources.EMPTY, Resources.EMPTY, Resources.EMPTY, Resources.EMPTY, Resources.EMPTY);
                 }
             }
         }
@@ -478,10 +478,10 @@ namespace JalriVan {
         }
 
         private void lstPrint_FormatRow(object sender, FormatRowEventArgs e) {
-            PrinterMonitor.PrintJobDetails d = e.Model as PrinterMonitor.PrintJobDetails;
+            PrinterMonitor.PrintJobDetails job = e.Model as PrinterMonitor.PrintJobDetails;
 
-            if (d != null) {
-                if (d.JobStatus == PrinterMonitor.PrintJobDetails.JOB_TYPE.PAUSED || d.JobStatus == PrinterMonitor.PrintJobDetails.JOB_TYPE.SPOOL) {
+            if (job != null) {
+                if (job.JobStatus == PrinterMonitor.PrintJobDetails.JOB_TYPE.PAUSED || job.JobStatus == PrinterMonitor.PrintJobDetails.JOB_TYPE.SPOOL) {
                     e.Item.ForeColor = Color.FromArgb(64, 64,64);
                 } else {
                     e.Item.ForeColor = Color.Gray;
@@ -493,10 +493,10 @@ namespace JalriVan {
 
             if(MessageBox.Show(Resources.FMAIN_WAKEUPONLAN_01, Resources.MESSAGE_WARNING, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes) {
 
-                Stations.Station d = lstStations.SelectedObject as Stations.Station;
+                Stations.Station station = lstStations.SelectedObject as Stations.Station;
 
-                if (d != null && d.Status == Stations.Station.STATION_STATUS.OFFLINE) {
-                    WakeUpOnLan.WaKeUpWithMacAddress(d.MacAddress);
+                if (station != null && station.Status == Stations.Station.STATION_STATUS.OFFLINE) {
+                    WakeUpOnLan.WaKeUpWithMacAddress(station.MacAddress);
                 }
             }
         }
@@ -504,9 +504,9 @@ namespace JalriVan {
         private void wakeUpOnLanAll_Click(object sender, EventArgs e) {
 
             if (MessageBox.Show(Resources.FMAIN_WAKEUPONLAN_02, Resources.MESSAGE_WARNING, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes) {
-                foreach (Stations.Station d in lstStations.Objects) {
-                    if (d.Status == Stations.Station.STATION_STATUS.OFFLINE) {
-                        WakeUpOnLan.WaKeUpWithMacAddress(d.MacAddress);
+                foreach (Stations.Station station in lstStations.Objects) {
+                    if (station.Status == Stations.Station.STATION_STATUS.OFFLINE) {
+                        WakeUpOnLan.WaKeUpWithMacAddress(station.MacAddress);
                     }
                 }
             }
@@ -514,17 +514,17 @@ namespace JalriVan {
 
         private void remoteControlActionMenu_Click(object sender, EventArgs e) {
 
-            Stations.Station d = lstStations.SelectedObject as Stations.Station;
+            Stations.Station station = lstStations.SelectedObject as Stations.Station;
 
-            if (d != null && d.Status >= Stations.Station.STATION_STATUS.ONLINE) {
+            if (station != null && station.Status >= Stations.Station.STATION_STATUS.ONLINE) {
 
                 if (MessageBox.Show(Resources.FMAIN_REMOTE_CONTROL, Resources.MESSAGE_WARNING, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes) {
 
-                    if(d.Status >= Stations.Station.STATION_STATUS.ONLINE) {
+                    if(station.Status >= Stations.Station.STATION_STATUS.ONLINE) {
 
                         IPAddress station_ip;
 
-                        if (File.Exists(Resources.ROOT_SYSTEM + FolderHelper.GetModuleFileDirectory() + Resources.FILENAME_VNC_DESKTOP) == false && IPAddress.TryParse(d.IpAddress, out station_ip)) {
+                        if (File.Exists(Resources.ROOT_SYSTEM + FolderHelper.GetModuleFileDirectory() + Resources.FILENAME_VNC_DESKTOP) == false && IPAddress.TryParse(station.IpAddress, out station_ip)) {
                             Process objTeamViewer = new Process();
                             objTeamViewer.EnableRaisingEvents = false;
                             objTeamViewer.StartInfo.UseShellExecute = false;
@@ -541,10 +541,10 @@ namespace JalriVan {
         }
 
         private void lstMessages_FormatRow(object sender, FormatRowEventArgs e) {
-            ChatMessage.ChatItem d = e.Model as ChatMessage.ChatItem;
+            ChatMessage.ChatItem chatItem = e.Model as ChatMessage.ChatItem;
 
-            if (d != null) {
-                if (d.Status == ChatMessage.STATUS.UNREAD) {
+            if (chatItem != null) {
+                if (chatItem.Status == ChatMessage.STATUS.UNREAD) {
                     e.Item.ForeColor = Color.FromArgb(64, 64, 64);
                 } else {
                     e.Item.ForeColor = Color.Gray;
@@ -567,22 +567,22 @@ namespace JalriVan {
         }
 
         private void MenuItemReadMessage_Click(object sender, EventArgs e) {
-            ChatMessage.ChatItem d = lstMessages.SelectedObject as ChatMessage.ChatItem;
+            ChatMessage.ChatItem chatItem = lstMessages.SelectedObject as ChatMessage.ChatItem;
 
-            if (d != null) {
-                ShowMessage(d);
+            if (chatItem != null) {
+                ShowMessage(chatItem);
             }
         }
 
         private void MenuItemDeleteMessage_Click(object sender, EventArgs e) {
-            ChatMessage.ChatItem d = lstMessages.SelectedObject as ChatMessage.ChatItem;
+            ChatMessage.ChatItem chatItem = lstMessages.SelectedObject as ChatMessage.ChatItem;
 
-            if (d != null) {
+            if (chatItem != null) {
                 if (MessageBox.Show(Resources.MESSAGE_DELETE_01, Resources.MESSAGE_WARNING, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes) {
 
-                    objChatMessage.DeleteMessage(d);
+                    objChatMessage.DeleteMessage(chatItem);
 
-                    lstMessages.RemoveObject(d);
+                    lstMessages.RemoveObject(chatItem);
 
                     RefreshMessages();
                 }
@@ -590,20 +590,20 @@ namespace JalriVan {
         }
 
         private void MenuItemDeleteAllUserMessage_Click(object sender, EventArgs e) {
-            ChatMessage.ChatItem d = lstMessages.SelectedObject as ChatMessage.ChatItem;
+            ChatMessage.ChatItem chatItem = lstMessages.SelectedObject as ChatMessage.ChatItem;
 
-            if (d != null) {
-                if(MessageBox.Show(Resources.MESSAGE_DELETE_02 + d.Login.ToUpper() + Resources.QUESTION_1, Resources.MESSAGE_WARNING, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes) {
-                    objChatMessage.DeleteAllUserMessages(d.Login);
+            if (chatItem != null) {
+                if(MessageBox.Show(Resources.MESSAGE_DELETE_02 + chatItem.Login.ToUpper() + Resources.QUESTION_1, Resources.MESSAGE_WARNING, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes) {
+                    objChatMessage.DeleteAllUserMessages(chatItem.Login);
                     RefreshMessages();
                 }
             }
         }
 
         private void MenuItemDeleteAllReadMessages_Click(object sender, EventArgs e) {
-            ChatMessage.ChatItem d = lstMessages.SelectedObject as ChatMessage.ChatItem;
+            ChatMessage.ChatItem chatItem = lstMessages.SelectedObject as ChatMessage.ChatItem;
 
-            if (d != null) {
+            if (chatItem != null) {
                 if (MessageBox.Show(Resources.MESSAGE_DELETE_03, Resources.MESSAGE_WARNING, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes) {
                     objChatMessage.DeleteAllReadMessages();
                     RefreshMessages();
@@ -612,9 +612,9 @@ namespace JalriVan {
         }
 
         private void MenuItemDeleteAllMessages_Click(object sender, EventArgs e) {
-            ChatMessage.ChatItem d = lstMessages.SelectedObject as ChatMessage.ChatItem;
+            ChatMessage.ChatItem chatItem = lstMessages.SelectedObject as ChatMessage.ChatItem;
 
-            if (d != null) {
+            if (chatItem != null) {
                 if (MessageBox.Show(Resources.MESSAGE_DELETE_04, Resources.MESSAGE_WARNING, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes) {
                     objChatMessage.DeleteAllMessages();
                     RefreshMessages();
@@ -623,9 +623,9 @@ namespace JalriVan {
         }
 
         private void lstMessages_CellRightClick(object sender, CellRightClickEventArgs e) {
-            ChatMessage.ChatItem d = lstMessages.SelectedObject as ChatMessage.ChatItem;
+            ChatMessage.ChatItem chatItem = lstMessages.SelectedObject as ChatMessage.ChatItem;
 
-            if (d != null) {
+            if (chatItem != null) {
 
                 lstMessages.ContextMenuStrip = menuMessage;
 
@@ -635,10 +635,10 @@ namespace JalriVan {
         }
 
         private void lstMessages_SelectedIndexChanged(object sender, EventArgs e) {
-            ChatMessage.ChatItem d = lstMessages.SelectedObject as ChatMessage.ChatItem;
+            ChatMessage.ChatItem chatItem = lstMessages.SelectedObject as ChatMessage.ChatItem;
 
-            if (d != null) {
-                d.Status = ChatMessage.STATUS.READ;
+            if (chatItem != null) {
+                chatItem.Status = ChatMessage.STATUS.READ;
             }
         }
 
@@ -647,10 +647,10 @@ namespace JalriVan {
         }
 
         private void lstMessages_DoubleClick(object sender, EventArgs e) {
-            ChatMessage.ChatItem d = lstMessages.SelectedObject as ChatMessage.ChatItem;
+            ChatMessage.ChatItem chatItem = lstMessages.SelectedObject as ChatMessage.ChatItem;
 
-            if (d != null) {
-                ShowMessage(d);
+            if (chatItem != null) {
+                ShowMessage(chatItem);
             }
         }
     }
