@@ -13,13 +13,13 @@ namespace JalriVan
 
         private void SendUserMessage_Click(object sender, EventArgs e)
         {
-            Sessions.Session dr = lstUsers.SelectedObject as Sessions.Session;
+            Sessions.Session session = lstUsers.SelectedObject as Sessions.Session;
             // Without a selected session there is no station to message, so the click does
             // nothing.
-            if (dr != null)
+            if (session != null)
             {
-                ChatMessage.ChatItem chatItem = objChatMessage.SelectChatMessage(dr.Account_Login, dr.Station_Udid);
-                ShowMessage(chatItem, dr.Account_Login, dr.Station_Name, dr.Station_Udid);
+                ChatMessage.ChatItem chatItem = objChatMessage.SelectChatMessage(session.Account_Login, session.Station_Udid);
+                ShowMessage(chatItem, session.Account_Login, session.Station_Name, session.Station_Udid);
             }
         }
 
