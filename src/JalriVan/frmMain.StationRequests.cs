@@ -128,15 +128,15 @@ namespace JalriVan
                                 value_hour = 0;
                         }
 
-                        String encode_balance_value = vp.aw();
-                        String encode_bonus_value = vp.aw();
+                        String balance_value = vp.aw();
+                        String bonus_value = vp.aw();
                         if (!AccountRow.IsNull(vp.af()))
                         {
-                            encode_balance_value = EpLibrary.cs.Crypt.GetCrypt(CryptAlgo.TRIPLEDES, Convert.ToString(AccountRow[vp.af()]), Globals.crypt_key, CryptType.DECRYPT);
+                            balance_value = EpLibrary.cs.Crypt.GetCrypt(CryptAlgo.TRIPLEDES, Convert.ToString(AccountRow[vp.af()]), Globals.crypt_key, CryptType.DECRYPT);
                         }
                         if (!AccountRow.IsNull(vp.@as()))
                         {
-                            encode_bonus_value = EpLibrary.cs.Crypt.GetCrypt(CryptAlgo.TRIPLEDES, Convert.ToString(AccountRow[vp.@as()]), Globals.crypt_key, CryptType.DECRYPT);
+                            bonus_value = EpLibrary.cs.Crypt.GetCrypt(CryptAlgo.TRIPLEDES, Convert.ToString(AccountRow[vp.@as()]), Globals.crypt_key, CryptType.DECRYPT);
                         }
 
                         Accounts.ACCOUNT_TYPE accountType = Accounts.ACCOUNT_TYPE.NORMAL;
@@ -150,8 +150,8 @@ namespace JalriVan
                                                                                 Convert.ToString(AccountRow[vp.aB()]),
                                                                                 Convert.ToString(AccountRow[vp.aC()]), 
                                                                                 DateTime.Now, 
-                                                                                Convert.ToDecimal(encode_balance_value), 
-                                                                                Convert.ToDecimal(encode_bonus_value),
+                                                                                Convert.ToDecimal(balance_value), 
+                                                                                Convert.ToDecimal(bonus_value),
                                                                                 station.Udid, station.Name, 
                                                                                 discount, 
                                                                                 value_hour, 
