@@ -605,11 +605,11 @@ namespace JalriVan
                             Form frm = Application.OpenForms[i];
                             if (frm.Name == vp.Rz())
                             {
-                                frmChatView temp = frm as frmChatView;
-                                if (temp != null && temp._ChatItem.Login.ToLower() == login.ToLower())
+                                frmChatView chatView = frm as frmChatView;
+                                if (chatView != null && chatView._ChatItem.Login.ToLower() == login.ToLower())
                                 {
-                                    temp._ChatItem = chatitem;
-                                    temp.Populate();
+                                    chatView._ChatItem = chatitem;
+                                    chatView.Populate();
                                 }
                             }
                         }
@@ -623,10 +623,10 @@ namespace JalriVan
                             Form frm = Application.OpenForms[i];
                             if (frm.Name == vp.Rz())
                             {
-                                frmChatView temp = frm as frmChatView;
-                                if (temp != null && temp._ChatItem.Login.ToLower() == login.ToLower())
+                                frmChatView chatView = frm as frmChatView;
+                                if (chatView != null && chatView._ChatItem.Login.ToLower() == login.ToLower())
                                 {
-                                    temp.AddMessage(login, message, false, true);
+                                    chatView.AddMessage(login, message, false, true);
                                     open_form = true;
                                 }
                             }
