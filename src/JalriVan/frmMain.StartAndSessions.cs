@@ -400,7 +400,7 @@ namespace JalriVan
 
 		private void RefreshTabMenu()
 		{
-			if (tabControl1.SelectedIndex == (int)TABMENU.USERS) // Strations
+			if (tabControl1.SelectedIndex == (int)TABMENU.USERS)
 			{
 				tabButton1.BackColor = Color.FromArgb(235, 233, 236);
 				tabButton2.BackColor = Color.FromArgb(226, 223, 227);
