@@ -886,13 +886,12 @@ namespace JalriVan
 
 				if (session.Account_Type != Accounts.ACCOUNT_TYPE.ADMIN)
 				{
-					TimeSpan total = now - session.StartTime;
 					decimal total_credit = (session.Credit + session.Bonus);
 
 					// The charge is capped at the credit plus bonus when the session ran at least
 					// as many minutes as that balance buys. Example: 2.00 balance at 0.05 per
 					// minute buys 40 minutes; a 45-minute session is charged 2.00, not 2.25.
-					if (minute_value > 0 && Convert.ToDouble(total_credit / minute_value) - total.TotalMinutes <= 0)
+					if (minute_value > 0 && Convert.ToDouble(total_credit / minute_value) - spanTotal.TotalMinutes <= 0)
 					{
 						minValueTotal = total_credit;
 						session.CreditUsed = minValueTotal;
