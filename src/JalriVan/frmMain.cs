@@ -327,7 +327,7 @@ namespace JalriVan
         /// </summary>
         private void InitializeLeftStationsList()
         {
-            // Set station name column.
+            // Set station icon column.
             olvColumn1.AspectToStringConverter = delegate (object x)
             {
                 return "";
@@ -340,7 +340,7 @@ namespace JalriVan
             lstStations.SetObjects(objStations.ListOfStations);
             lstStations.Sort(lstStations.AllColumns[1], SortOrder.Ascending);
 
-            // Set station name column.
+            // Set station icon column.
             colStationsStatus1.AspectToStringConverter = delegate (object x)
             {
                 return "";
@@ -360,7 +360,7 @@ namespace JalriVan
         /// </summary>
         private void InitializeUsersLogged()
         {
-            // Set account name column.
+            // Set account icon column.
             olvColumn3.AspectToStringConverter = delegate (object x)
             {
                 return "";
