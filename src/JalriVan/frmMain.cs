@@ -355,8 +355,8 @@ namespace JalriVan
         }
 
         /// <summary>
-        /// Initialize userss logged on
-        /// left panel ListView.
+        /// Initialize users logged on
+        /// users tab ListView.
         /// </summary>
         private void InitializeUsersLogged()
         {
