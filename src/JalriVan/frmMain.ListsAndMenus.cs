@@ -60,7 +60,7 @@ namespace JalriVan {
 
                         e.Text += String.Format(Resources.lstUsers_ToolTip_07, hours, minutes, seconds);
 
-                        e.Text += String.Format(Resources.lstUsers_ToolTip_08);
+                        e.Text += Resources.lstUsers_ToolTip_08;
                     } catch { }
                 }
             } else {
