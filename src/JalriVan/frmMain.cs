@@ -397,8 +397,8 @@ namespace JalriVan
 
         private void InitializePrinterMonitor()
         {
-            Task task1 = new Task(new Action(this.StartPrinterMonitor));
-            task1.Start();
+            Task printerMonitorTask = new Task(new Action(this.StartPrinterMonitor));
+            printerMonitorTask.Start();
 
             this.olvColumn10.AspectToStringConverter = delegate (object x)
             {
