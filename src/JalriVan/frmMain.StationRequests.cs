@@ -417,8 +417,7 @@ namespace JalriVan
         {
             if (list.InvokeRequired)
             {
-                RefreshList_Involk a = new RefreshList_Involk(this.RefreshList);
-                list.Invoke(a, new object[] { list, item_object, isnew, sort_order, index_order });
+                list.Invoke(new RefreshList_Involk(this.RefreshList), new object[] { list, item_object, isnew, sort_order, index_order });
                 return;
             }
 
@@ -449,8 +448,7 @@ namespace JalriVan
         {
             if (list.InvokeRequired)
             {
-                RemoveList_Involk a = new RemoveList_Involk(this.RemoveList);
-                list.Invoke(a, new object[] { list, item_object });
+                list.Invoke(new RemoveList_Involk(this.RemoveList), new object[] { list, item_object });
                 return;
             }
 
@@ -462,8 +460,7 @@ namespace JalriVan
         {
             if (list.InvokeRequired)
             {
-                RebuildList_Involk a = new RebuildList_Involk(this.RebuildList);
-                list.Invoke(a, new object[] { list });
+                list.Invoke(new RebuildList_Involk(this.RebuildList), new object[] { list });
                 return;
             }
 
