@@ -77,13 +77,13 @@ namespace JalriVan
             Send(socket, new Message { Command = command, Data = data });
         }
 
-        public void Boradcast(COMMAND command, string arg)
+        public void Broadcast(COMMAND command, string arg)
         {
             foreach (INetworkSocket socket in Sockets())
                 SendMessage(socket, command, arg);
         }
 
-        public void Boradcast(COMMAND command, Dictionary<string, object> data)
+        public void Broadcast(COMMAND command, Dictionary<string, object> data)
         {
             foreach (INetworkSocket socket in Sockets())
                 SendMessage(socket, command, data);

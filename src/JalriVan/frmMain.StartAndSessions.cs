@@ -676,7 +676,7 @@ namespace JalriVan
 		private void timerCheckStations_Tick(object sender, EventArgs e)
 		{
 			// Broadcast Ping
-			objNetworkServer.Boradcast(COMMAND.PING, "");
+			objNetworkServer.Broadcast(COMMAND.PING, "");
 		}
 
 		private void settingsButton_Click(object sender, EventArgs e)

@@ -512,13 +512,13 @@ namespace JalriVan
                 d.Add("end_session_redirect", txtStartWeb.Text);
                 d.Add("restrictions", restrictions);
                 d.Add("ds_delete", drivesToDeleteValue);
-                objNetworkServer.Boradcast(COMMAND.NEW_SETTINGS, d);
+                objNetworkServer.Broadcast(COMMAND.NEW_SETTINGS, d);
 
                 //Envio Filtro de internet
                 d = new Dictionary<string, object>();
                 // The current internet filter is sent together with the new settings.
                 objInternetFilter.Populate(d);
-                objNetworkServer.Boradcast(COMMAND.INTERNET_FILTER, d);
+                objNetworkServer.Broadcast(COMMAND.INTERNET_FILTER, d);
 
                 //Si se modifico banners y es correcto, envio banners
                 if (BannersChanged)

@@ -89,7 +89,7 @@ namespace JalriVan.Tests
             Next(COMMAND.CONNECT);
 
             server.SendMessage(socket1, COMMAND.EDIT_COMPUTER_NAME, "PC09");
-            server.Boradcast(COMMAND.NEW_SETTINGS, new Dictionary<string, object> { { "start_page", "http://127.0.0.1/" } });
+            server.Broadcast(COMMAND.NEW_SETTINGS, new Dictionary<string, object> { { "start_page", "http://127.0.0.1/" } });
 
             Assert.Equal("PC09", Take(inbox1, COMMAND.EDIT_COMPUTER_NAME).Args[0]);
             Assert.Equal("http://127.0.0.1/", Take(inbox1, COMMAND.NEW_SETTINGS).Data["start_page"]);
