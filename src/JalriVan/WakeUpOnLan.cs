@@ -18,7 +18,7 @@ namespace JalriVan
         /// The packet is 6 bytes 0xFF, then the 6 bytes of the MAC address 16 times; the address
         /// may be written with or without separators (00-1A-2B-3C-4D-5E, 00:1A:..., 001A2B...).
         /// </summary>
-        public static void WaKeUpWithMacAddress(string mac)
+        public static void WakeUpWithMacAddress(string mac)
         {
             string hex = new string(mac.Where(Uri.IsHexDigit).ToArray());
             byte[] packet = new byte[6 + 16 * 6];

@@ -496,7 +496,7 @@ namespace JalriVan {
                 Stations.Station station = lstStations.SelectedObject as Stations.Station;
 
                 if (station != null && station.Status == Stations.Station.STATION_STATUS.OFFLINE) {
-                    WakeUpOnLan.WaKeUpWithMacAddress(station.MacAddress);
+                    WakeUpOnLan.WakeUpWithMacAddress(station.MacAddress);
                 }
             }
         }
@@ -506,7 +506,7 @@ namespace JalriVan {
             if (MessageBox.Show(Resources.FMAIN_WAKEUPONLAN_02, Resources.MESSAGE_WARNING, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes) {
                 foreach (Stations.Station station in lstStations.Objects) {
                     if (station.Status == Stations.Station.STATION_STATUS.OFFLINE) {
-                        WakeUpOnLan.WaKeUpWithMacAddress(station.MacAddress);
+                        WakeUpOnLan.WakeUpWithMacAddress(station.MacAddress);
                     }
                 }
             }

@@ -51,7 +51,7 @@ namespace JalriVan.Tests
             {
                 listener.Client.ReceiveTimeout = 5000;
                 WakeUpOnLan.port = ((IPEndPoint)listener.Client.LocalEndPoint).Port;
-                WakeUpOnLan.WaKeUpWithMacAddress("00-1A-2B-3C-4D-5E");
+                WakeUpOnLan.WakeUpWithMacAddress("00-1A-2B-3C-4D-5E");
                 IPEndPoint from = null;
                 byte[] packet = listener.Receive(ref from);
                 byte[] mac = { 0x00, 0x1A, 0x2B, 0x3C, 0x4D, 0x5E };
