@@ -11,7 +11,7 @@ namespace JalriVan
         HKEY_CURRENT_CONFIG,
         HKEY_CURRENT_USER,
         HKEY_DYNDATA,
-        HKEY_LOCALE_MACHINE,
+        HKEY_LOCAL_MACHINE,
         HKEY_PERFORMANCE_DATA,
         HKEY_USERS,
     }

@@ -128,7 +128,7 @@ namespace JalriVan
 			AutoUpdaterTask.Start();
 
 			WinRegistry objWinRegistry = new WinRegistry();
-			objWinRegistry.CreateValue(ERegistryPossibleRoots.HKEY_LOCALE_MACHINE, Constant.PATH_DB_SQLITE, Constant.PATH_DB, 1);
+			objWinRegistry.CreateValue(ERegistryPossibleRoots.HKEY_LOCAL_MACHINE, Constant.PATH_DB_SQLITE, Constant.PATH_DB, 1);
 
 			string path = FolderHelper.GetModuleFileDirectory() + Constant.IMG_FOLDER;
 			if (!FolderHelper.IsDirectoryExist(path))
