@@ -148,7 +148,7 @@ namespace JalriVan
     /// widened to whole days: start becomes midnight and finish becomes 23:59:59 of its day, so
     /// 14:20 on the finish day still covers that entire day.
     /// </summary>
-    public List<Transactions.CreditTransaction> GetCreditTrasactions(DateTime start_date, DateTime finish_date, int account_id, List<Transactions.CreditTransaction> ListOfCreditTransactions)
+    public List<Transactions.CreditTransaction> GetCreditTransactions(DateTime start_date, DateTime finish_date, int account_id, List<Transactions.CreditTransaction> ListOfCreditTransactions)
     {
       start_date = start_date.Date;
       finish_date = finish_date.Date;

@@ -81,7 +81,7 @@ namespace JalriVan
 
         private void dtPeriod_ValueChanged(object sender, EventArgs e)
         {
-            objTransactions.GetCreditTrasactions(dtStart.Value, dtFinish.Value, account_id, ListOfCredits);
+            objTransactions.GetCreditTransactions(dtStart.Value, dtFinish.Value, account_id, ListOfCredits);
             lstCredits.SetObjects(ListOfCredits);
         }
 

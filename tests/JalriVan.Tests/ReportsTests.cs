@@ -88,7 +88,7 @@ namespace JalriVan.Tests
             Assert.Equal(100m, Rows(r.GetTopAccounts("01", "2020")).Single()["total_expense"]);
 
             // the account's credits open for reversal: the first; the second is reversed
-            var open = new Transactions().GetCreditTrasactions(Today, Today, 5, new List<Transactions.CreditTransaction>());
+            var open = new Transactions().GetCreditTransactions(Today, Today, 5, new List<Transactions.CreditTransaction>());
             Assert.Equal(12m, Assert.Single(open).Credit);
         }
 
