@@ -147,7 +147,7 @@ namespace JalriVan
 			this.InitializeComponent();
 		}
 
-		private void PopulatPriceGroup()
+		private void PopulatePriceGroup()
 		{
 			this.ListOfPriceGroup.Clear();
 			this.cboPriceGroup.Items.Clear();
@@ -215,7 +215,7 @@ namespace JalriVan
 		{
 			Promotion.PopulatePromotions(this.ListOfPromotions);
 			this.lstPromotions.SetObjects(this.ListOfPromotions);
-			this.PopulatPriceGroup();
+			this.PopulatePriceGroup();
 			if (this.dr_account == null)
 			{
 				this.FindAccountAction();
@@ -256,7 +256,7 @@ namespace JalriVan
 		private void ObjFindAccount_AccountSelectedCallBack(DataRow dr)
 		{
 			// This indexes the price-group list by the combo selection. It fails when no price
-			// group exists (SelectedIndex -1). It is also called from Load, so PopulatPriceGroup
+			// group exists (SelectedIndex -1). It is also called from Load, so PopulatePriceGroup
 			// must run first.
 			this.hour_value = Settings.GetHourValue(Convert.ToInt32(DateTime.Now.DayOfWeek + 1), DateTime.Now.Hour, this.ListOfPriceGroup[this.cboPriceGroup.SelectedIndex].Id);
 			this.txtCredit.Value = 0m;
