@@ -10,8 +10,8 @@ namespace JalriVan
 
         // Columns of an account row (the login is kept in "login", the password, encrypted, in "password").
         public const string TABLE_ACCOUNTS_ID = "id";
-        public const string TABLE_ACCOUNTS_SESSION = "login";
-        public const string TABLE_ACCOUNTS_LOGIN = "password";
+        public const string TABLE_ACCOUNTS_LOGIN = "login";
+        public const string TABLE_ACCOUNTS_PASSWORD = "password";
         public const string TABLE_ACCOUNTS_IS_POSTPAY = "is_postpay";
         public const string TABLE_ACCOUNTS_IS_ADMIN = "is_admin";
         public const string TABLE_ACCOUNTS_CATEGORY_ID = "category_id";

@@ -162,8 +162,8 @@ namespace JalriVan {
 
             if (station != null) {
                 if (station.Status == Stations.Station.STATION_STATUS.ONLINE) {
-                    string password = Crypt.GetCrypt(CryptAlgo.TripleDES, Convert.ToString(dr[Resources.TABLE_ACCOUNTS_LOGIN]), Globals.crypt_key, CryptType.DECRYPT);
-                    CheckLogin(Convert.ToString(dr[Resources.TABLE_ACCOUNTS_SESSION]), password, station.Socket, station);
+                    string password = Crypt.GetCrypt(CryptAlgo.TripleDES, Convert.ToString(dr[Resources.TABLE_ACCOUNTS_PASSWORD]), Globals.crypt_key, CryptType.DECRYPT);
+                    CheckLogin(Convert.ToString(dr[Resources.TABLE_ACCOUNTS_LOGIN]), password, station.Socket, station);
                 } else {
                     MessageBox.Show(Resources.MESSAGE_STATION_OFFLINE, Resources.MESSAGE_WARNING, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 }
