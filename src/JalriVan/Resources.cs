@@ -68,7 +68,7 @@ namespace JalriVan
         public const string ROOT_SYSTEM = "";
         public const string FILENAME_VNC_DESKTOP = "/remote/desktop.lock";
         public const string FILENAME_TEAMVIEWER = "/remote/viewer.exe";
-        public const string LOGOFF_ARGS_01 = "-host ";
-        public const string LOGOFF_ARGS_02 = "";
+        public const string REMOTE_CONTROL_ARGS_01 = "-host ";
+        public const string REMOTE_CONTROL_ARGS_02 = "";
     }
 }

@@ -529,7 +529,7 @@ namespace JalriVan {
                             objTeamViewer.EnableRaisingEvents = false;
                             objTeamViewer.StartInfo.UseShellExecute = false;
                             objTeamViewer.StartInfo.FileName = FolderHelper.GetModuleFileDirectory() + Resources.FILENAME_TEAMVIEWER;
-                            objTeamViewer.StartInfo.Arguments = Resources.LOGOFF_ARGS_01 + station_ip.ToString() + Resources.LOGOFF_ARGS_02;
+                            objTeamViewer.StartInfo.Arguments = Resources.REMOTE_CONTROL_ARGS_01 + station_ip.ToString() + Resources.REMOTE_CONTROL_ARGS_02;
                             objTeamViewer.Start();
                         }
                     } else {
