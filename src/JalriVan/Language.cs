@@ -21,7 +21,7 @@ namespace JalriVan
         public static string lbl80019 = " (crédito: {0:N2} DH)";
         public static string lbl80023 = "Descontar a compra do crédito da conta?";
 
-        public string FindAccount = "Fila de espera";
+        public string QueueTitle = "Fila de espera";
         public string FontRegularSystem = "Microsoft Sans Serif";
         public string QuestionTitle = "Pergunta";
         public string RemoveClientQueue = "Tirar {0} da fila e adicionar crédito?";

@@ -68,7 +68,7 @@ namespace JalriVan
             // caption.
             g.FillRectangle(Brushes.Transparent, ((Button)sender).ClientRectangle);
 
-            String text = Language.Current.FindAccount;
+            String text = Language.Current.QueueTitle;
             Font fontRotate = new Font(Language.Current.FontRegularSystem, 12F);
             SizeF s = g.MeasureString(text, fontRotate);
 
