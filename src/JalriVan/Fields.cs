@@ -14,7 +14,7 @@ namespace JalriVan
             public const string DISCOUNT = "discount";
             public const string BALANCE = "debit";
             public const string IS_BLOCKED = "blocked";
-            public const string IS_INVALID = "deleted";
+            public const string IS_DELETED = "deleted";
         }
 
         public static class PriceGroups

@@ -267,7 +267,7 @@ namespace JalriVan
 				{
 					MessageBox.Show((Strings.ACCOUNT_DISABLED_MSG), (Strings.ATTENTION), MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 				}
-				else if (Convert.ToBoolean(dr[(Fields.Accounts.IS_INVALID)]))
+				else if (Convert.ToBoolean(dr[(Fields.Accounts.IS_DELETED)]))
 				{
 					MessageBox.Show((Strings.ACCOUNT_EXPIRED_MSG), (Strings.ATTENTION), MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 				}
