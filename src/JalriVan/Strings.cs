@@ -37,7 +37,7 @@ namespace JalriVan
         public const string PROMO_BONUS = "Bônus";
         public const string PROMO_DESCRIPTION = "Dia";
 
-        public const string ACCOUNT_IN_PROMOTION = "Conta sem desconto";
+        public const string ACCOUNT_WITHOUT_DISCOUNT = "Conta sem desconto";
         public const string ACCOUNT_DISABLED_MSG = "Esta conta está bloqueada.";
         public const string ACCOUNT_EXPIRED_MSG = "Esta conta expirou.";
         public const string ACCOUNT_BALANCE_MSG = "Esta conta tem débito em aberto.";

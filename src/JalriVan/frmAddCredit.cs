@@ -287,7 +287,7 @@ namespace JalriVan
 					this.discount = Convert.ToInt32(dr[(Fields.Accounts.DISCOUNT)]);
 					if (this.discount == 0)
 					{
-						this.lblDiscountDesc.Text = (Strings.ACCOUNT_IN_PROMOTION);
+						this.lblDiscountDesc.Text = (Strings.ACCOUNT_WITHOUT_DISCOUNT);
 						this.lblDiscountDesc.Font = new Font(this.lblDiscountDesc.Font, FontStyle.Regular);
 						this.lblDiscountDesc.ForeColor = Color.FromArgb(64, 64, 64);
 						this.lblDiscountValue.Visible = false;
@@ -1049,7 +1049,7 @@ namespace JalriVan
 			this.lblDiscountDesc.Padding = new Padding(10, 0, 0, 0);
 			this.lblDiscountDesc.Size = new Size(393, 46);
 			this.lblDiscountDesc.TabIndex = 5;
-			this.lblDiscountDesc.Text = (Strings.ACCOUNT_IN_PROMOTION);
+			this.lblDiscountDesc.Text = (Strings.ACCOUNT_WITHOUT_DISCOUNT);
 			this.lblDiscountDesc.TextAlign = ContentAlignment.MiddleLeft;
 			this.label5.AutoSize = true;
 			this.label5.Font = new Font("Microsoft Sans Serif", 12f, FontStyle.Regular, GraphicsUnit.Point, 0);
