@@ -15,7 +15,7 @@ namespace JalriVan
         public const string CONFIRM = "Confirmar";
         public const string CLOSE_ESC = "Fechar (Esc)";
         public const string SHOW_CREDIT_F5 = "Ver crédito (F5)";
-        public const string END_SIMBOL = "?";
+        public const string END_SYMBOL = "?";
         public const string PERCENT = "%";
         public const string DISCOUNT = "Desconto de ";
 

@@ -351,7 +351,7 @@ namespace JalriVan
 			}
 			else if (this.chkFree.Checked)
 			{
-				if (MessageBox.Show((Strings.ADD_FREE_CREDIT_ASK_MSG) + this.lblTotalCredit.Text + (Strings.CONFIRM_CREDIT_TO_ACCOUNT_MSG) + this.txtLogin.Text.ToLower() + Strings.END_SIMBOL, (Strings.ATTENTION), MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
+				if (MessageBox.Show((Strings.ADD_FREE_CREDIT_ASK_MSG) + this.lblTotalCredit.Text + (Strings.CONFIRM_CREDIT_TO_ACCOUNT_MSG) + this.txtLogin.Text.ToLower() + Strings.END_SYMBOL, (Strings.ATTENTION), MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
 				{
 					this.AddCredit();
 				}
