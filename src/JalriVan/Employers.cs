@@ -22,7 +22,7 @@ namespace JalriVan
             {
                 foreach (DataRow dr in dt.Rows)
                 {
-                    string password = Crypt.GetCrypt(CryptAlgo.AES, Convert.ToString(dr[ua.vp.ab()]), Globals.crypt_key, CryptType.Decrypt);
+                    string password = Crypt.GetCrypt(CryptAlgo.AES, Convert.ToString(dr[ua.vp.ab()]), Globals.crypt_key, CryptType.DECRYPT);
                     list.Add(new Employer(Convert.ToInt32(dr[ua.vp.aH()]), Functions.FirstCharToUpper(Convert.ToString(dr[ua.vp.aC()])), Convert.ToString(dr[ua.vp.aB()]), password, Convert.ToString(dr[ua.vp.Bi()]), Convert.ToBoolean(dr[ua.vp.BJ()])));
                 }
             }
@@ -30,7 +30,7 @@ namespace JalriVan
 
         public bool New(string name, string login, string password, string perfil)
         {
-            string crypt = Crypt.GetCrypt(EpLibrary.cs.CryptAlgo.AES, password.ToLower(), Globals.crypt_key, EpLibrary.cs.CryptType.Crypt);
+            string crypt = Crypt.GetCrypt(EpLibrary.cs.CryptAlgo.AES, password.ToLower(), Globals.crypt_key, EpLibrary.cs.CryptType.ENCRYPT);
 
             SQLiteHelper helper = new SQLiteHelper(Globals.database);
 
@@ -47,7 +47,7 @@ namespace JalriVan
 
         public bool Edit(int id, string name, string login, string password, string perfil, bool active)
         {
-            string crypt = Crypt.GetCrypt(EpLibrary.cs.CryptAlgo.AES, password.ToLower(), Globals.crypt_key, EpLibrary.cs.CryptType.Crypt);
+            string crypt = Crypt.GetCrypt(EpLibrary.cs.CryptAlgo.AES, password.ToLower(), Globals.crypt_key, EpLibrary.cs.CryptType.ENCRYPT);
 
             SQLiteHelper helper = new SQLiteHelper(Globals.database);
 
@@ -104,13 +104,13 @@ namespace JalriVan
         {
             Employer employer = null;
             SQLiteHelper helper = new SQLiteHelper(Globals.database);
-            string crypt = Crypt.GetCrypt(EpLibrary.cs.CryptAlgo.AES, password.ToLower(), Globals.crypt_key, EpLibrary.cs.CryptType.Crypt);
+            string crypt = Crypt.GetCrypt(EpLibrary.cs.CryptAlgo.AES, password.ToLower(), Globals.crypt_key, EpLibrary.cs.CryptType.ENCRYPT);
             DataSet ds = helper.GetTableSecure(ua.vp.Bj(), ua.vp.aB(), login.ToLower(), ua.vp.ab(), crypt, ua.vp.ai(), false);
             foreach (DataTable dt in ds.Tables)
             {
                 foreach (DataRow dr in dt.Rows)
                 {
-                    string _pass = Crypt.GetCrypt(EpLibrary.cs.CryptAlgo.AES, Convert.ToString(dr[ua.vp.ab()]), Globals.crypt_key, EpLibrary.cs.CryptType.Decrypt);
+                    string _pass = Crypt.GetCrypt(EpLibrary.cs.CryptAlgo.AES, Convert.ToString(dr[ua.vp.ab()]), Globals.crypt_key, EpLibrary.cs.CryptType.DECRYPT);
                     employer = new Employer(Convert.ToInt32(dr[ua.vp.aH()]), Functions.FirstCharToUpper(Convert.ToString(dr[ua.vp.aC()])), Convert.ToString(dr[ua.vp.aB()]), _pass, Convert.ToString(dr[ua.vp.Bi()]), Convert.ToBoolean(dr[ua.vp.BJ()]));
                 }
             }

@@ -86,11 +86,11 @@ namespace JalriVan
                         decimal bonus = 0;
                         if (!AccountRow.IsNull(vp.af()))
                         {
-                            balance = Convert.ToDecimal(EpLibrary.cs.Crypt.GetCrypt(CryptAlgo.TRIPLEDES, Convert.ToString(AccountRow[vp.af()]), Globals.crypt_key, CryptType.DECRYPT));
+                            balance = Convert.ToDecimal(EpLibrary.cs.Crypt.GetCrypt(CryptAlgo.TripleDES, Convert.ToString(AccountRow[vp.af()]), Globals.crypt_key, CryptType.DECRYPT));
                         }
                         if (!AccountRow.IsNull(vp.@as()))
                         {
-                            bonus = Convert.ToDecimal(EpLibrary.cs.Crypt.GetCrypt(CryptAlgo.TRIPLEDES, Convert.ToString(AccountRow[vp.@as()]), Globals.crypt_key, CryptType.DECRYPT));
+                            bonus = Convert.ToDecimal(EpLibrary.cs.Crypt.GetCrypt(CryptAlgo.TripleDES, Convert.ToString(AccountRow[vp.@as()]), Globals.crypt_key, CryptType.DECRYPT));
                         }
 
                         CurrentSession.Credit = balance;
@@ -132,11 +132,11 @@ namespace JalriVan
                         String bonus_value = vp.aw();
                         if (!AccountRow.IsNull(vp.af()))
                         {
-                            balance_value = EpLibrary.cs.Crypt.GetCrypt(CryptAlgo.TRIPLEDES, Convert.ToString(AccountRow[vp.af()]), Globals.crypt_key, CryptType.DECRYPT);
+                            balance_value = EpLibrary.cs.Crypt.GetCrypt(CryptAlgo.TripleDES, Convert.ToString(AccountRow[vp.af()]), Globals.crypt_key, CryptType.DECRYPT);
                         }
                         if (!AccountRow.IsNull(vp.@as()))
                         {
-                            bonus_value = EpLibrary.cs.Crypt.GetCrypt(CryptAlgo.TRIPLEDES, Convert.ToString(AccountRow[vp.@as()]), Globals.crypt_key, CryptType.DECRYPT);
+                            bonus_value = EpLibrary.cs.Crypt.GetCrypt(CryptAlgo.TripleDES, Convert.ToString(AccountRow[vp.@as()]), Globals.crypt_key, CryptType.DECRYPT);
                         }
 
                         Accounts.ACCOUNT_TYPE accountType = Accounts.ACCOUNT_TYPE.NORMAL;
@@ -309,11 +309,11 @@ namespace JalriVan
                         {
                             if (!AccountRow.IsNull(vp.af()))
                             {
-                                balance_value = EpLibrary.cs.Crypt.GetCrypt(CryptAlgo.TRIPLEDES, Convert.ToString(AccountRow[vp.af()]), Globals.crypt_key, CryptType.DECRYPT);
+                                balance_value = EpLibrary.cs.Crypt.GetCrypt(CryptAlgo.TripleDES, Convert.ToString(AccountRow[vp.af()]), Globals.crypt_key, CryptType.DECRYPT);
                             }
                             if (!AccountRow.IsNull(vp.@as()))
                             {
-                                bonus_value = EpLibrary.cs.Crypt.GetCrypt(CryptAlgo.TRIPLEDES, Convert.ToString(AccountRow[vp.@as()]), Globals.crypt_key, CryptType.DECRYPT);
+                                bonus_value = EpLibrary.cs.Crypt.GetCrypt(CryptAlgo.TripleDES, Convert.ToString(AccountRow[vp.@as()]), Globals.crypt_key, CryptType.DECRYPT);
                             }
 
                             // VERIFICA SE O USUÁRIO TEM SALDO SUFICIENTO PARA LOGAR NO SISTEMA

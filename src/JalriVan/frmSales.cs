@@ -305,7 +305,7 @@ namespace JalriVan
 
       // The stored credit is kept encrypted. A decrypted value that is not numeric makes
       // Convert.ToDecimal throw.
-      this._account_credit = Convert.ToDecimal( Crypt.GetCrypt( CryptAlgo.TripleDES, Convert.ToString( dr[ "account_credit" ] ), Globals.crypt_key, CryptType.Decrypt ) );
+      this._account_credit = Convert.ToDecimal( Crypt.GetCrypt( CryptAlgo.TripleDES, Convert.ToString( dr[ "account_credit" ] ), Globals.crypt_key, CryptType.DECRYPT ) );
 
       if( Settings.pay_credit )
       {

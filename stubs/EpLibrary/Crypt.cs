@@ -9,43 +9,26 @@ namespace EpLibrary.cs
 {
     public enum CryptAlgo
     {
-        SHA1,
-        TRIPLEDES,
         TripleDES,
-        MD5,
         AES
     }
 
     public enum CryptType
     {
         DECRYPT,
-        Decrypt,
-        ENCRYPT,
-        Crypt
+        ENCRYPT
     }
 
     public static class Crypt
     {
         /// <summary>
-        /// Encrypts or decrypts data with the key. TripleDES and AES are reversible and give Base64
-        /// text; MD5 and SHA1 are one-way hashes (hex) and can't decrypt.
+        /// Encrypts or decrypts data with the key. Both algorithms are reversible; the encrypted
+        /// text is Base64.
         /// </summary>
         public static string GetCrypt(CryptAlgo algo, string data, string key, CryptType type)
         {
-            bool encrypt = type == CryptType.ENCRYPT || type == CryptType.Crypt;
-            switch (algo)
-            {
-                case CryptAlgo.MD5:
-                case CryptAlgo.SHA1:
-                    if (!encrypt)
-                        throw new CryptographicException(algo + " is a hash and can't decrypt");
-                    using (HashAlgorithm hash = algo == CryptAlgo.MD5 ? (HashAlgorithm)MD5.Create() : System.Security.Cryptography.SHA1.Create())
-                    {
-                        return BitConverter.ToString(hash.ComputeHash(Encoding.UTF8.GetBytes(key + data))).Replace("-", "").ToLowerInvariant();
-                    }
-            }
-
-            using (SymmetricAlgorithm cipher = algo == CryptAlgo.TRIPLEDES || algo == CryptAlgo.TripleDES ? (SymmetricAlgorithm)System.Security.Cryptography.TripleDES.Create() : Aes.Create())
+            bool encrypt = type == CryptType.ENCRYPT;
+            using (SymmetricAlgorithm cipher = algo == CryptAlgo.TripleDES ? (SymmetricAlgorithm)System.Security.Cryptography.TripleDES.Create() : Aes.Create())
             {
                 byte[] material;
                 using (SHA512 sha = System.Security.Cryptography.SHA512.Create())
